@@ -27,8 +27,9 @@ namespace ADVOexpert.Tests
         public void Steuer24_Lohnsteuer_Klasse1()
         {
             var s = Monat(new Steuer24(), 2024, 2, 1, 3000);
-            System.Console.WriteLine($"LSt {s.ASt_Lohn} Soli {s.ASt_Soli} RV {s.ASt_Rente} KV {s.ASt_KV} PV {s.ASt_PV} ALV {s.ASt_ALV} Netto {s.ASt_Netto}");
-            Assert.Equal(0, s.ASt_Lohn);
+            // BMF Lohnsteuer table January 2024: 3,000 EUR a month, class I, no church tax.
+            Assert.Equal(317.08, s.ASt_Lohn, 2);
+            Assert.Equal(0, s.ASt_Soli, 2);
         }
     }
 }

@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using PelnoDex.Reader;
 
 namespace PelnoDex
 {

@@ -26,7 +26,7 @@ namespace PelnoDex
         private Infragistics.Win.Misc.UltraButton Cancelbutton;
         private Infragistics.Win.Misc.UltraButton okbutton;
         private Infragistics.Win.UltraWinGrid.UltraGrid Grid1;
-        FallListe fliste = new FallListe();
+        UFallListe fliste = new UFallListe();
         private System.ComponentModel.IContainer components = null;
 
         public Open()
@@ -49,7 +49,7 @@ namespace PelnoDex
             tbl = dset.Tables[0];
             foreach (DataRow row in tbl.Rows)
             {
-                FallItem fitem = new FallItem();
+                UFallItem fitem = new UFallItem();
                 fitem.fall_id = Convert.ToInt32(row["FallID"]);
                 fitem.Bezeichnung = row["Bezeichnung"].ToString();
                 // A case counts as locked only if this field is non-blank after trimming and names
@@ -125,9 +125,9 @@ namespace PelnoDex
                 tbl1.Dispose();
                 dset1.Dispose();
 
-                // Dates are kept as strings. A DBNull column gives an empty string, which later
-                // code checks with Length.
-                fitem.Datum = row["Erstellungsdatum"].ToString();
+                // The creation date is read as a date, the other dates are kept as strings. A
+                // DBNull column gives an empty string, which later code checks with Length.
+                fitem.Datum = Convert.ToDateTime(row["Erstellungsdatum"]);
                 fitem.m_heirat = row["HeiratsDatum"].ToString();
                 fitem.m_antrag = row["ZustellungScheidungsantragDatum"].ToString();
                 fitem.U = Convert.ToBoolean(row["Unterhalt"]);
@@ -168,7 +168,7 @@ namespace PelnoDex
             global.AktFall = new Fall();
             global.AktFall.fall_id = fliste[selrow].fall_id;
             global.AktFall.Bezeichnung = fliste[selrow].Bezeichnung;
-            global.AktFall.Erstellungsdatum = fliste[selrow].Datum;
+            global.AktFall.Erstellungsdatum = fliste[selrow].Datum.Value.ToShortDateString();
             global.AktFall.Heiratsdatum = fliste[selrow].m_heirat;
             global.AktFall.Ehefrauname = fliste[selrow].Ehefrau;
             global.AktFall.Ehemannname = fliste[selrow].Ehemann;
@@ -249,7 +249,7 @@ namespace PelnoDex
             this.components = new System.ComponentModel.Container();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("FallItem", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("UFallItem", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Bezeichnung");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Ehemann");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Ehefrau");
@@ -350,7 +350,7 @@ namespace PelnoDex
             // 
             // fallListeBindingSource
             // 
-            this.fallListeBindingSource.DataSource = typeof(FallListe);
+            this.fallListeBindingSource.DataSource = typeof(UFallListe);
             // 
             // Open
             // 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ADV = LorroRen.Basis;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 namespace PelnoDex
@@ -875,20 +874,20 @@ namespace PelnoDex
         {
             JW = LSTJAHR * 100;
             UPANTEIL13();
-            Anteil1 = LSTLZZ;
+            LSTLZZ = Anteil1;
         }
         private void UPLSTLZZ14()
         {
             JW = LSTJAHR * 100;
             UPANTEIL14();
-            Anteil1 = LSTLZZ;
+            LSTLZZ = Anteil1;
         }
 
         private void UPLSTLZZ15()
         {
             JW = LSTJAHR * 100;
             UPANTEIL15();
-            Anteil1 = LSTLZZ;
+            LSTLZZ = Anteil1;
         }
         private void UPLSTLZZ1512()
         {
@@ -903,7 +902,7 @@ namespace PelnoDex
             else
                 JWLSTA = JW;
             UPANTEIL1512();
-            Anteil1 = LSTLZZ;
+            LSTLZZ = Anteil1;
         }
         private void UPLSTLZZ16()
         {

@@ -751,13 +751,12 @@ namespace PelnoDex
         #region Method MPARA
 
         /// <summary>
-        /// Sets the yearly parameters for the tax part. The pension rate and ceiling are only set
-        /// when KRV is below 1. Otherwise VSP1 in UPEVP uses whatever BBGRV and RVSATZAN already
-        /// hold, which start at 0.
+        /// Sets the yearly parameters for the tax part. The pension rate and ceiling are set unless
+        /// KRV is 2 (no statutory pension insurance), as UPEVP reads KRV.
         /// </summary>
         public void MPARA()
         {
-            if (KRV < 1)
+            if (KRV < 2)
             {
                 BBGRV = 96600.0;
 

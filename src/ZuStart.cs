@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using QuadaRix.Update;
 using Infragistics.Win.UltraWinToolbars;
-using static QuadaRix.ADVOgetText;
 
 namespace PelnoDex
 {

@@ -76,6 +76,36 @@ namespace PelnoDex
             get { return this.m_datum; }
             set { this.m_datum = value; }
         }
+
+        public string Ehemann
+        {
+            get { return this.m_ehemann; }
+            set { this.m_ehemann = value; }
+        }
+
+        public string Ehefrau
+        {
+            get { return this.m_ehefrau; }
+            set { this.m_ehefrau = value; }
+        }
+
+        public bool U
+        {
+            get { return this.m_unterhalt; }
+            set { this.m_unterhalt = value; }
+        }
+
+        public bool V
+        {
+            get { return this.m_versorgung; }
+            set { this.m_versorgung = value; }
+        }
+
+        public bool Z
+        {
+            get { return this.m_zugewinn; }
+            set { this.m_zugewinn = value; }
+        }
     }
 
     class UFallListe : List<UFallItem>

@@ -12,8 +12,6 @@ using Infragistics.Win.UltraWinGrid.RowLayout;
 
 using Infragistics.Documents;
 
-using ADVOexpert;
-using ADVOexpert.Messages;
 
 namespace PelnoDex
 {

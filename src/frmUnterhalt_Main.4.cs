@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using OSVersionInfo;
 using System.Security.Principal;
 using System.Windows.Forms;
 using System.Drawing;

@@ -13,7 +13,6 @@ using DevExpress.XtraPrinting;
 
 using PelnoDex;
 using System.Linq.Expressions;
-using PelviFen;
 using System.Runtime;
 
 // ReSharper disable ArrangeToStringBraces

@@ -1,6 +1,5 @@
 namespace PelnoDex
 {
-    using FamFact;
     using System;
     using System.Data;
     using System.Windows.Forms;

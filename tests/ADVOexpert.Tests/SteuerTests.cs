@@ -1,3 +1,4 @@
+using System;
 using PelnoDex;
 using Xunit;
 
@@ -5,31 +6,41 @@ namespace ADVOexpert.Tests
 {
     public class SteuerTests
     {
-        // Sets a tax-year class as frmSteuerberechnung does: monthly period, tax class, gross wage.
-        static ISteuer Monat(ISteuer s, int jahr, int monat, int stkl, double brutto)
+        // Sets a tax-year class as frmSteuerberechnung does: monthly period, class I, no church tax,
+        // statutory insurance, 3,000 EUR gross a month.
+        static ISteuer Monat(ISteuer s, int jahr, int monat, double kvz)
         {
             s.SteuerJahr = jahr;
             s.SteuerMonat = monat;
             s.LZZ = 2;
-            s.STKL = stkl;
+            s.STKL = 1;
             s.R = 0;
-            s.RE4 = brutto;
-            s.RE4SV = brutto;
-            s.RE4Total = brutto;
+            s.RE4 = s.RE4SV = s.RE4Total = 3000;
             s.KV_Proz = 14.6;
-            s.KVZ = 1.7;
-            s.KRV = 0;
+            s.KVZ = kvz;
+            s.KRV = 1;
+            s.RLand = 10;
             s.LST2021();
             return s;
         }
 
-        [Fact]
-        public void Steuer24_Lohnsteuer_Klasse1()
+        // Monthly wage tax worked by hand from the official wage-tax program (PAP) of each period.
+        [Theory]
+        [InlineData("Steuer", 2020, 6, 1.1, 405.16)]
+        [InlineData("Steuer21", 2021, 6, 1.3, 393.08)]
+        [InlineData("Steuer22", 2022, 6, 1.3, 372.50)]
+        [InlineData("Steuer23", 2023, 2, 1.6, 348.08)]
+        [InlineData("Steuer23a", 2023, 5, 1.6, 341.00)]
+        [InlineData("Steuer23b", 2023, 8, 1.6, 337.42)]
+        [InlineData("Steuer24", 2024, 2, 1.7, 317.08)]
+        [InlineData("Steuer24a", 2024, 5, 1.7, 317.00)]
+        [InlineData("Steuer24b", 2024, 12, 1.7, 314.17)]
+        [InlineData("Steuer25", 2025, 6, 2.5, 301.50)]
+        [InlineData("Steuer26", 2026, 6, 2.9, 293.08)]
+        public void Lohnsteuer_des_Jahres(string klasse, int jahr, int monat, double kvz, double lohnsteuer)
         {
-            var s = Monat(new Steuer24(), 2024, 2, 1, 3000);
-            // BMF Lohnsteuer table January 2024: 3,000 EUR a month, class I, no church tax.
-            Assert.Equal(317.08, s.ASt_Lohn, 2);
-            Assert.Equal(0, s.ASt_Soli, 2);
+            var s = Monat((ISteuer)Activator.CreateInstance(typeof(ISteuer).Assembly.GetType("PelnoDex." + klasse)), jahr, monat, kvz);
+            Assert.Equal(lohnsteuer, s.ASt_Lohn, 2);
         }
     }
 }

@@ -1,0 +1,214 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace PelnoDex
+{
+    /// <summary>
+    /// Program-wide state: paths, settings from the registry and the Einstellungen row, licence state,
+    /// the shared Word instance, intermediate results of the calculations, and small input helpers.
+    /// </summary>
+    public static partial class global
+    {
+        public static string AnwName = "ADVO EXPERT Familienrecht";
+        public static string pName = AnwName;
+        public static string Version = "";
+        public static string Datenpfad = "";
+        public static string AltDatenpfad;
+        public static string FallDBF = "Fall.db";
+        public static string ParameterDBF = "Parameter.db";
+        public static string HelpDatei = "";
+        public static string ComputerName = "";
+        public static string UserName = "";
+        public static string LoginName = "";
+        public static float DPI;
+        public static bool DbOpen;
+        public static bool GotOld;
+
+        // Licence state: 1 licensed, 2 restricted (nothing can be saved).
+        public static int sstat = 2;
+        public static LicProtector.LicProtector500 lic;
+        public static Word.Application wordApp;
+
+        public static string AdAnrede = "", AdName = "", AdVorname = "", AdNachName = "", AdStrasse = "", AdOrt = "",
+            AdTelefon = "", AdFax = "", AdMail = "";
+        public static bool Useproxy;
+        public static string Proxy = "", Proxyport = "", Proxyuser = "", Proxypw = "";
+        public static Color backf = Color.FromArgb(237, 255, 237);
+        public static Color backm = Color.FromArgb(237, 237, 255);
+        public static string AnlagenBezAVM = "AVM -", AnlagenBezAVF = "AVF -", AnlagenBezEVM = "EVM -", AnlagenBezEVF = "EVF -",
+            AnlagenBezZRM = "ZRM -", AnlagenBezZRF = "ZRF -", AnlagenBezZEM = "ZEM -", AnlagenBezZEF = "ZEF -",
+            AnlagenBezETM = "ETM -", AnlagenBezETF = "ETF -";
+
+        // Court list (Db.GetOLGListe) and the court chosen in the settings (index into it).
+        public static List<string> OLGListe = new List<string>();
+        public static int selOlg;
+
+        // Selbstbehalte of the chosen court's guidelines, and the settings that choose among them.
+        public static decimal SB_angem, SB_billig, SB_billigne, SB_notw, SB_notwne;
+        public static bool Notwendig;
+        public static bool use_notwendig;
+        public static bool Use2022;
+        public static int neediff;
+        public static decimal neeproz;
+
+        // Intermediate results of the spousal support calculation, read by the reports.
+        public static decimal anrEinkommenPflichtiger_fuer_GattenUnterhalt, anrEinkommenGatte_fuer_GattenUnterhalt;
+        public static decimal EE_PF, EE_Gatte, nEE_PF, nEE_Gatte, eeAbzuege_PF, eeAbzuege_Gatte, neeAbzuege_PF, neeAbzuege_Gatte;
+        public static decimal neeQuote_PF, neeQuote_Gatte, Erwerbsbonus_PF, Erwerbsbonus_Gatte, eheb_Belastung_PF, eheb_Belastung_Gatte;
+        public static decimal MangelQuote;
+        public static bool sbnot;
+        public static bool cp_manuel, cg_manuel;
+        public static bool praegenderKI;
+        public static bool neurecht;
+        public static int KettePG = -1;
+        public static int BNMode;
+        public static int BerAnzahl;
+        public static int PE2_Anzahl;
+        public static string Quelle = "";
+        public static List<changeItem> ChangeList = new List<changeItem>();
+
+        // Report lines of the text summary (Text1, Text2, FONT, UNDERLINE, BOLD) and plain text output.
+        public static DataTable outText;
+        public static string AusgabeText = "";
+
+        /// <summary>
+        /// Adds a line to outText. "r" starts a row with a label; the next "dl" text fills its amount
+        /// column, otherwise "dl" writes a row of its own.
+        /// </summary>
+        public static void UB_Text(string text, string art, int font, int bold, int underline)
+        {
+            DataRow last = outText.Rows.Count > 0 ? outText.Rows[outText.Rows.Count - 1] : null;
+            if (art.StartsWith("dl") && last != null && ReferenceEquals(last, offeneZeile))
+                last["Text2"] = text;
+            else
+            {
+                last = outText.NewRow();
+                last["Text1"] = text;
+                last["Text2"] = "";
+                last["FONT"] = font;
+                last["UNDERLINE"] = underline != 0;
+                last["BOLD"] = bold != 0;
+                outText.Rows.Add(last);
+            }
+            offeneZeile = art.StartsWith("r") ? last : null;
+        }
+
+        private static DataRow offeneZeile;
+
+        public static bool IsNumeric(string s)
+        {
+            decimal d;
+            return decimal.TryParse(s, NumberStyles.Number, CultureInfo.CurrentCulture, out d);
+        }
+
+        public static bool IsDate(string s)
+        {
+            DateTime d;
+            return DateTime.TryParse(s, out d);
+        }
+
+        /// <summary>
+        /// Checks an amount typed into a field: a number (an empty field counts as 0) with at most
+        /// the given decimals between min and max. A valid amount is written back formatted, a wrong
+        /// one keeps the focus in the field.
+        /// </summary>
+        public static bool EingabeOK(Control feld, bool betrag, int stellen, decimal min, decimal max)
+        {
+            decimal wert;
+            if (!Pruefe(feld.Text, stellen, min, max, out wert))
+            {
+                feld.Focus();
+                return false;
+            }
+            feld.Text = betrag ? wert.ToString("N" + stellen) : wert.ToString();
+            return true;
+        }
+
+        public static void EingabeOKG(Control feld, int stellen, decimal min, decimal max)
+        {
+            EingabeOK(feld, true, stellen, min, max);
+        }
+
+        public static bool EingabeOKC(UltraGridCell zelle, int stellen, decimal min, decimal max)
+        {
+            decimal wert;
+            return Pruefe(zelle.Text, stellen, min, max, out wert);
+        }
+
+        private static bool Pruefe(string text, int stellen, decimal min, decimal max, out decimal wert)
+        {
+            string s = text.Replace("€", "").Trim();
+            if (s.Length == 0)
+                s = "0";
+            return decimal.TryParse(s, NumberStyles.Number, CultureInfo.CurrentCulture, out wert)
+                && wert >= min && wert <= max && decimal.Round(wert, stellen) == wert;
+        }
+
+        public static string MakeValidFileName(string name, char ersatz)
+        {
+            foreach (char c in Path.GetInvalidFileNameChars())
+                name = name.Replace(c, ersatz);
+            return name;
+        }
+
+        /// <summary>
+        /// Fits a case read from a .sav file to this installation: it has no rows in this case
+        /// database, and its court must be in the court list.
+        /// </summary>
+        public static void checkandsetFall()
+        {
+            AktFall.fall_id = -1;
+            AktFall.Ehemann.BeteiligtenID = -1;
+            AktFall.Ehefrau.BeteiligtenID = -1;
+            foreach (Kind k in AktFall.Kinder)
+                k.kinder_id = -1;
+            if (AktFall.OLG < 0 || AktFall.OLG >= OLGListe.Count)
+                AktFall.OLG = selOlg;
+        }
+
+        /// <summary>Starts the shared Word instance if needed and opens a new document in it.</summary>
+        public static bool StarteWord(bool sichtbar)
+        {
+            try
+            {
+                if (wordApp == null)
+                    wordApp = new Word.Application();
+                wordApp.Documents.Add();
+                wordApp.Visible = sichtbar;
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>Gives the grids of a window the program's flat look.</summary>
+        public static void SetViewStyle(Control.ControlCollection controls, IContainer components)
+        {
+            setViewStyle(controls);
+        }
+
+        public static void setViewStyle(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                UltraGridBase grid = c as UltraGridBase;
+                if (grid != null)
+                {
+                    grid.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+                    grid.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+                }
+                setViewStyle(c.Controls);
+            }
+        }
+    }
+}

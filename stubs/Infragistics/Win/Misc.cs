@@ -1,0 +1,200 @@
+// Stand-in for Infragistics.Win.Misc (button, label, group box, panel, popup container) and
+// Infragistics.Win.FormattedLinkLabel, built on the matching System.Windows.Forms controls.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Misc
+{
+    public enum GroupBoxBorderStyle { Default, Rectangular3D, RoundedSolid, RoundedSolidSharp }
+
+    public partial class UltraButton : Button
+    {
+        private readonly AppearanceHolder appearance;
+        private UIElementButtonStyle buttonStyle;
+
+        public UltraButton() { appearance = new AppearanceHolder(this); }
+
+        public AppearanceBase Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+
+        public UIElementButtonStyle ButtonStyle
+        {
+            get { return buttonStyle; }
+            set
+            {
+                buttonStyle = value;
+                switch (value)
+                {
+                    case UIElementButtonStyle.Flat:
+                    case UIElementButtonStyle.Borderless:
+                    case UIElementButtonStyle.FlatBorderless:
+                        FlatStyle = FlatStyle.Flat;
+                        FlatAppearance.BorderSize = value == UIElementButtonStyle.Flat ? 1 : 0;
+                        break;
+                    case UIElementButtonStyle.PopupBorderless:
+                    case UIElementButtonStyle.PopupSoft:
+                        FlatStyle = FlatStyle.Popup;
+                        break;
+                    default:
+                        FlatStyle = FlatStyle.Standard;
+                        break;
+                }
+            }
+        }
+
+        public Size ImageSize { get; set; }
+        public Color ImageTransparentColor { get; set; }
+        public bool ShowFocusRect { get; set; }
+        public bool ShowOutline { get; set; }
+        public bool UseAppStyling { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DefaultableBoolean UseHotTracking { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+    }
+
+    public partial class UltraLabel : Label
+    {
+        private readonly AppearanceHolder appearance;
+        private AppearanceBase hotTrack;
+        private Color savedBack, savedFore;
+        private Font savedFont;
+        private bool hot;
+
+        public UltraLabel() { appearance = new AppearanceHolder(this); }
+
+        public AppearanceBase Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+        public AppearanceBase HotTrackAppearance { get { return hotTrack ?? (hotTrack = new Infragistics.Win.Appearance()); } set { hotTrack = value; } }
+        public DefaultableBoolean UseHotTracking { get; set; }
+        public UIElementBorderStyle BorderStyleOuter
+        {
+            get { return outer; }
+            set
+            {
+                outer = value;
+                BorderStyle = value == UIElementBorderStyle.Solid || value == UIElementBorderStyle.Dotted || value == UIElementBorderStyle.Rounded1 ? BorderStyle.FixedSingle
+                    : value == UIElementBorderStyle.Inset || value == UIElementBorderStyle.InsetSoft ? BorderStyle.Fixed3D : BorderStyle.None;
+            }
+        }
+        private UIElementBorderStyle outer;
+        public Size InnerBorderPadding { get; set; }
+
+        /// <summary>Space around the text (horizontal, vertical).</summary>
+        public new Size Padding
+        {
+            get { return new Size(base.Padding.Left, base.Padding.Top); }
+            set { base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
+        }
+
+        protected override void OnMouseEnter(EventArgs e)
+        {
+            if (UseHotTracking == DefaultableBoolean.True && hotTrack != null && !hot)
+            {
+                hot = true;
+                savedBack = BackColor;
+                savedFore = ForeColor;
+                savedFont = Font;
+                hotTrack.ApplyTo(this);
+            }
+            base.OnMouseEnter(e);
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            if (hot)
+            {
+                hot = false;
+                BackColor = savedBack;
+                ForeColor = savedFore;
+                Font = savedFont;
+            }
+            base.OnMouseLeave(e);
+        }
+    }
+
+    public partial class UltraGroupBox : GroupBox, ISupportInitialize
+    {
+        private readonly AppearanceHolder appearance, content;
+
+        public UltraGroupBox()
+        {
+            appearance = new AppearanceHolder(this);
+            content = new AppearanceHolder(this);
+        }
+
+        public AppearanceBase Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+        public AppearanceBase ContentAreaAppearance { get { return content.Value; } set { content.Value = value; } }
+        public AppearanceBase HeaderAppearance { get; set; }
+        public GroupBoxBorderStyle BorderStyle { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>The panel inside an UltraPanel that holds its child controls.</summary>
+    public partial class UltraPanelClientArea : Panel { }
+
+    public partial class UltraPanel : UltraControlBase
+    {
+        private readonly UltraPanelClientArea clientArea = new UltraPanelClientArea();
+        private UIElementBorderStyle borderStyle;
+
+        public UltraPanel()
+        {
+            clientArea.Dock = DockStyle.Fill;
+            clientArea.Name = "ClientArea";
+            Controls.Add(clientArea);
+        }
+
+        public UltraPanelClientArea ClientArea { get { return clientArea; } }
+
+        public UIElementBorderStyle BorderStyle
+        {
+            get { return borderStyle; }
+            set
+            {
+                borderStyle = value;
+                clientArea.BorderStyle = value == UIElementBorderStyle.None || value == UIElementBorderStyle.Default ? System.Windows.Forms.BorderStyle.None
+                    : value == UIElementBorderStyle.Inset || value == UIElementBorderStyle.InsetSoft ? System.Windows.Forms.BorderStyle.Fixed3D
+                    : System.Windows.Forms.BorderStyle.FixedSingle;
+            }
+        }
+    }
+
+    public partial class UltraPopupControlContainer : Component
+    {
+        public UltraPopupControlContainer(IContainer container) { container?.Add(this); }
+    }
+}
+
+namespace Infragistics.Win.FormattedLinkLabel
+{
+    /// <summary>Shows formatted text (markup tags are dropped, line breaks kept).</summary>
+    public partial class UltraFormattedTextEditor : RichTextBox
+    {
+        private readonly AppearanceHolder appearance;
+        private object value;
+
+        public UltraFormattedTextEditor()
+        {
+            appearance = new AppearanceHolder(this);
+            BorderStyle = BorderStyle.None;
+        }
+
+        public AppearanceBase Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+        public Color ImageTransparentColor { get; set; }
+
+        public object Value
+        {
+            get { return value; }
+            set
+            {
+                this.value = value;
+                string s = Convert.ToString(value);
+                s = Regex.Replace(s, @"<br\s*/?>", "\n", RegexOptions.IgnoreCase);
+                Text = System.Net.WebUtility.HtmlDecode(Regex.Replace(s, "<[^>]+>", ""));
+            }
+        }
+    }
+}

@@ -116,9 +116,9 @@ namespace PelnoDex
         }
 
         /// <summary>
-        /// Checks an amount typed into a field: a number (an empty field counts as 0) with at most
-        /// the given decimals between min and max. A valid amount is written back formatted, a wrong
-        /// one keeps the focus in the field.
+        /// Checks a number typed into a field: an empty field counts as 0, at most the given decimals,
+        /// between min and max. A valid amount (betrag) is written back formatted, an empty field as 0;
+        /// a wrong entry keeps the focus in the field.
         /// </summary>
         public static bool EingabeOK(Control feld, bool betrag, int stellen, decimal min, decimal max)
         {
@@ -128,7 +128,10 @@ namespace PelnoDex
                 feld.Focus();
                 return false;
             }
-            feld.Text = betrag ? wert.ToString("N" + stellen) : wert.ToString();
+            if (betrag)
+                feld.Text = wert.ToString("N" + stellen);
+            else if (feld.Text.Trim().Length == 0)
+                feld.Text = "0";
             return true;
         }
 

@@ -42,5 +42,38 @@ namespace ADVOexpert.Tests
             var s = Monat((ISteuer)Activator.CreateInstance(typeof(ISteuer).Assembly.GetType("PelnoDex." + klasse)), jahr, monat, kvz);
             Assert.Equal(lohnsteuer, s.ASt_Lohn, 2);
         }
+    
+        // The tax screen as the start window opens it: class I, 3,000 EUR a month, 2025.
+        static frmSteuerberechnung Formular2025()
+        {
+            var f = new frmSteuerberechnung();
+            f.Show();
+            Ui.Setze(f, "W_Jahr", "2025");
+            Ui.Feld<System.Windows.Forms.RadioButton>(f, "O_Steuerklasse1").Checked = true;
+            Ui.Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "C_Kirche").Checked = false;
+            return f;
+        }
+
+        [Fact]
+        public void Formular_Brutto_zu_Netto_2025()
+        {
+            var f = Formular2025();
+            foreach (var feld in new[] { "E_Brutto", "E_StPflicht", "E_SVPflicht" }) Ui.Setze(f, feld, "3000");
+            f.BerechnenSteuer();
+            Assert.Equal("301,50 €", Ui.Text(f, "A_SumLohn0"));
+            Assert.Equal("2.052,00 €", Ui.Text(f, "A_SumNetto0"));
+            f.Close();
+        }
+
+        [Fact]
+        public void Formular_Netto_zu_Brutto()
+        {
+            var f = Formular2025();
+            Ui.Feld<Infragistics.Win.Misc.UltraButton>(f, "B_BerechnungsArt").PerformClick();
+            Ui.Setze(f, "E_Netto", "2052");
+            f.BerechnenSteuer();
+            Assert.Equal("3.000,00 €", Ui.Text(f, "A_Brutto"));
+            f.Close();
+        }
     }
 }

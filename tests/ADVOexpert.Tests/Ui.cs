@@ -1,0 +1,67 @@
+using System;
+using System.Globalization;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ADVOexpert.Tests
+{
+    // Reaches a form's controls and handlers as the user's clicks do.
+    static class Ui
+    {
+        static Ui()
+        {
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
+        }
+
+        public static T Feld<T>(object form, string name) where T : class
+        {
+            for (var t = form.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
+        }
+
+        public static string Text(object form, string name) => Feld<Control>(form, name).Text;
+
+        public static void Setze(object form, string name, string text) => Feld<Control>(form, name).Text = text;
+
+        public static object Rufe(object form, string methode, params object[] args)
+        {
+            var m = form.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { form, EventArgs.Empty };
+            try { return m.Invoke(m.IsStatic ? null : form, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        // Runs an action that shows message boxes or dialogs, closes each one and returns their texts.
+        public static string Bestaetige(Action aktion, DialogResult antwort = DialogResult.OK)
+        {
+            var texte = "";
+            var offen = new System.Collections.Generic.List<Form>();
+            foreach (Form f in Application.OpenForms) offen.Add(f);
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (!offen.Contains(f) && f.Modal)
+                    {
+                        texte += f.Text + "|";
+                        foreach (Control c in f.Controls) texte += c.Text + "|";
+                        f.DialogResult = antwort;
+                        f.Close();
+                        break;
+                    }
+            };
+            timer.Start();
+            try { aktion(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texte;
+        }
+    }
+}

@@ -248,7 +248,7 @@ namespace QuaraTo
                     MessageBox.Show(other.Message);
                 }
             }
-            else if (e.Tool.Key == "ADVOexpert")
+            else if (e.Tool.Key == "QuadaRix")
             {
                 try
                 {
@@ -264,12 +264,12 @@ namespace QuaraTo
                     MessageBox.Show(other.Message);
                 }
             }
-            else if (e.Tool.Key == "ADVOexpertI")
+            else if (e.Tool.Key == "QuadaRixI")
             {
                 PelnoDex.frmAbout frmAbout = new PelnoDex.frmAbout();
                 frmAbout.ShowDialog();
             }
-            else if (e.Tool.Key == "Fbn")
+            else if (e.Tool.Key == "Fbn" || e.Tool.Key == "Feedback")
             {
                 PelnoDex.frm_Feedback frmFb = new PelnoDex.frm_Feedback();
                 frmFb.ShowDialog();
@@ -345,7 +345,7 @@ namespace QuaraTo
             {
                 StartFormular("VKH.pdf");
             }  
-            else if (e.Tool.Key == "VersionsInfo")
+            else if (e.Tool.Key == "VersionsInfo" || e.Tool.Key == "Versionsinfos")
             {
                 StartFormular("H_WNEW.pdf");
             }

@@ -373,5 +373,48 @@ namespace PelnoDex
             if (global.AktFall != null && global.AktFall.fall_id > -1)
                 Ausfuehren(DBFall, "UPDATE Fall SET InBearbeitungVon = '' WHERE FallID = ? AND InBearbeitungVon = ?", global.AktFall.fall_id, global.LoginName);
         }
+
+        /// <summary>Stores the gain equalisation of AktFall (its Zugewinn row and all asset groups with their items).</summary>
+        public static bool SaveZugewinnDaten()
+        {
+            Fall f = global.AktFall;
+            try
+            {
+                if (Convert.ToInt32(Wert(DBFall, "SELECT COUNT(*) FROM Zugewinn WHERE FallID = ?", f.fall_id)) == 0)
+                    Ausfuehren(DBFall, "INSERT INTO Zugewinn (FallID) VALUES (?)", f.fall_id);
+                f.ZugewinnID = Convert.ToInt32(Wert(DBFall, "SELECT MAX(ZugewinnID) FROM Zugewinn WHERE FallID = ?", f.fall_id));
+                f.Zugewinn.ZugewinnID = f.ZugewinnID;
+                Ausfuehren(DBFall, "UPDATE Zugewinn SET Memo = ?, Tabelle = ? WHERE ZugewinnID = ?", f.Zugewinn.Memo, f.Zugewinn.Tabelle, f.ZugewinnID);
+                Ausfuehren(DBFall, "INSERT OR REPLACE INTO ZugewinnDaten (FallID, Daten) VALUES (?, ?)", f.fall_id, Serialisiere(f.Zugewinn));
+                Ausfuehren(DBFall, "UPDATE Fall SET Zugewinn = 1 WHERE FallID = ?", f.fall_id);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>Reads the stored gain equalisation of AktFall; false when none is stored.</summary>
+        public static bool GetZugewinnDaten()
+        {
+            Fall f = global.AktFall;
+            DataTable t = Abfrage(DBFall, "SELECT Daten FROM ZugewinnDaten WHERE FallID = ?", f.fall_id);
+            if (t.Rows.Count == 0)
+                return false;
+            f.Zugewinn = (ZugewinnRec)Deserialisiere(t.Rows[0]["Daten"]);
+            f.ZugewinnID = (int)f.Zugewinn.ZugewinnID;
+            return true;
+        }
+
+        /// <summary>Deletes a case with its parties, gain equalisation and pension rights.</summary>
+        public static void DeleteZugewinnFall(int fallId)
+        {
+            Ausfuehren(DBFall, "DELETE FROM ZugewinnDaten WHERE FallID = ?", fallId);
+            Ausfuehren(DBFall, "DELETE FROM Zugewinn WHERE FallID = ?", fallId);
+            Ausfuehren(DBFall, "DELETE FROM Beteiligte WHERE FallID = ?", fallId);
+            Ausfuehren(DBParameter, "DELETE FROM Versorgungen WHERE fall_id = ?", fallId);
+            Ausfuehren(DBFall, "DELETE FROM Fall WHERE FallID = ?", fallId);
+        }
     }
 }

@@ -273,9 +273,14 @@ namespace PelnoDex
                 this.label1.Text = "Trennungsvermögen Ehemann";
             else if (what == 6)
                 this.label1.Text = "Trennungsvermögen Ehefrau";
+            else if (what == 7 || what == 8)
+                this.label1.Text = what == 7 ? "Zuerwerb Ehemann" : "Zuerwerb Ehefrau";
+            else if (what == 9 || what == 10)
+                this.label1.Text = what == 9 ? "Zurechnung Ehemann" : "Zurechnung Ehefrau";
 
 			ultraGrid1.DataSource = record.Position; 
 			ultraGrid1.DataBind();
+			ultraGrid1.DisplayLayout.Bands[0].Columns["Datum"].Hidden = !record.mitDatum;
 
 			// At this point old still holds its default value. This clears the designer's
 			// highlight on ultraLabel1 before the chosen column is marked again below.
@@ -870,6 +875,10 @@ namespace PelnoDex
 					s3 = "Endvermögen";
                 if (what == 5 || what == 6)
                     s3 = "Trennungsvermögen";
+                if (what == 7 || what == 8)
+                    s3 = "Zuerwerb";
+                if (what == 9 || what == 10)
+                    s3 = "Zurechnung";
 
 				if (z == 1)
 					dbws = db1;

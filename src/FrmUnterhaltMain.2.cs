@@ -11,8 +11,6 @@ namespace PelnoDex
 {
 	public partial class FrmUnterhaltMain : System.Windows.Forms.Form
 	{
-		private static byte[] _salt;
-
 		private void B3_Leave(object sender, System.EventArgs e)
 		{
 			@global.EingabeOKG(B3,2,0,999999.99M);
@@ -82,7 +80,7 @@ namespace PelnoDex
                                     ultraGrid1.SetDataBinding(@global.AktFall.Kinder, null);
                                     @global.AktFall.Mangelstufe = 0;
                                     showValues();
-                                    UNeu unn = new UNeu();
+                                    UNeu unn = new UNeu(); unn.ShowDialog();
                                     showValues();
                                 }
 
@@ -104,7 +102,7 @@ namespace PelnoDex
                                 RankChildren();
                                 ultraGrid1.SetDataBinding(@global.AktFall.Kinder, null);
                                 showValues();
-                                UNeu unn = new UNeu();
+                                UNeu unn = new UNeu(); unn.ShowDialog();
                                 showValues();
                             }
                         }
@@ -126,7 +124,7 @@ namespace PelnoDex
                             ultraGrid1.SetDataBinding(@global.AktFall.Kinder, null);
                             @global.AktFall.Mangelstufe = 0;
                             showValues();
-                            UNeu unn = new UNeu();
+                            UNeu unn = new UNeu(); unn.ShowDialog();
                             showValues();
                         }
                     }
@@ -147,7 +145,7 @@ namespace PelnoDex
                         @global.AktFall.Mangelstufe = 0;
                         ultraGrid1.SetDataBinding(@global.AktFall.Kinder, null);
                         showValues();
-                        UNeu unn = new UNeu();
+                        UNeu unn = new UNeu(); unn.ShowDialog();
                         showValues();
                     }
 					break;
@@ -516,7 +514,7 @@ namespace PelnoDex
 					frmdus.ShowDialog();					
 					break;
 				case "OLG-Leitlinien-Parameter":
-					frmOLGLeitlinienParameter2 frmol = new frmOLGLeitlinienParameter2();
+					frmOLGLeitlinienParameter frmol = new frmOLGLeitlinienParameter();
 					frmol.ShowDialog();
 					break;
 				case "Taschenrechner":

@@ -1394,9 +1394,9 @@ namespace PelnoDex
             this.Name = "VAStart";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = " ";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VAStart_FormClosing);
             this.Load += new System.EventHandler(this.VAStart_Load);
-            this.Shown += new System.EventHandler(this.Form1_Shown);
+            this.Shown += new System.EventHandler(this.VAStart_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.Box1)).EndInit();
             this.Box1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox4)).EndInit();

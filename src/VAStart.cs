@@ -150,7 +150,7 @@ namespace PelnoDex
 						e.Graph.DrawString(text, Color.Black, r, DevExpress.XtraPrinting.BorderSide.None);
 						if (vg.Ausgleichstyp == 1)
 						{
-							text = "Bei der " + vg.Versorgungsträger + ", " + vg.VersicherungsNr + " monatlich " + vg.EheErwerb.ToString("C2") + " " + vg.Versorgungspunkte;
+							text = "Bei der " + vg.Versorgungsträger + ", " + vg.VersicherungsNr + " monatlich " + vg.EheErwerb.ToString("C2").Replace(" €", "") + " " + vg.Versorgungspunkte;
 							e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
 							e.Graph.Font = new Font("Tahoma", 10, System.Drawing.FontStyle.Regular);
 							r = new RectangleF(41, y, e.Graph.ClientPageSize.Width - 41, 30);

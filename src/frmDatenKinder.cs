@@ -137,7 +137,7 @@ namespace PelnoDex
 
 		private void E_Geburt_Leave(object sender, EventArgs e)
 		{
-			if (global.EingabeOK(E_Geburt,false,0,99,99999999))
+			if (global.EingabeOK(E_Geburt,false,0,0,99999999))
 			{
 				enabledUnterhalt();
 				showvalues();
@@ -279,7 +279,7 @@ namespace PelnoDex
 		/// </summary>
 		private void E_Bedarf_Leave(object sender, EventArgs e)
 		{
-			if (global.EingabeOK(E_Bedarf,true,2,10000,99999999))
+			if (global.EingabeOK(E_Bedarf,true,2,0,99999999))
 			{
 				aktKind.V_Bedarf = Convert.ToDecimal(E_Bedarf.Text.Replace("€","").Trim());
 			    if (aktKind.V_Bedarf > 0) aktKind.p_vjunach = 0;
@@ -303,7 +303,7 @@ namespace PelnoDex
 
 		private void E_Kindergeld_Leave(object sender, EventArgs e)
 		{
-			if (global.EingabeOK(E_Kindergeld,true,2,10000,99999999)) aktKind.Kindergeld = Convert.ToDecimal(E_Kindergeld.Text.Replace("€","").Trim());
+			if (global.EingabeOK(E_Kindergeld,true,2,0,99999999)) aktKind.Kindergeld = Convert.ToDecimal(E_Kindergeld.Text.Replace("€","").Trim());
 		}
 
 	
@@ -852,7 +852,7 @@ namespace PelnoDex
 
 		private void E_Wohnmehrbedarf_Leave(object sender, EventArgs e)
 		{
-			if (global.EingabeOK(E_Wohnmehrkosten, true, 2, 10000, 99999999)) global.AktFall.Ehemann.p_wohnmehrkosten = Convert.ToDecimal(E_Wohnmehrkosten.Text.Replace("€", "").Trim());
+			if (global.EingabeOK(E_Wohnmehrkosten, true, 2, 0, 99999999)) global.AktFall.Ehemann.p_wohnmehrkosten = Convert.ToDecimal(E_Wohnmehrkosten.Text.Replace("€", "").Trim());
 		}
 
 		private void E_Geburt2_TextChanged(object sender, EventArgs e)
@@ -928,7 +928,7 @@ namespace PelnoDex
 
 		private void E_WohnmehrbedarfB_Leave(object sender, EventArgs e)
 		{
-			if (global.EingabeOK(E_WohnmehrkostenB, true, 2, 10000, 99999999)) global.AktFall.Ehefrau.p_wohnmehrkosten = Convert.ToDecimal(E_WohnmehrkostenB.Text.Replace("€", "").Trim());
+			if (global.EingabeOK(E_WohnmehrkostenB, true, 2, 0, 99999999)) global.AktFall.Ehefrau.p_wohnmehrkosten = Convert.ToDecimal(E_WohnmehrkostenB.Text.Replace("€", "").Trim());
 		}
 
 		private void wbox_ExpandedStateChanging(object sender, CancelEventArgs e)

@@ -12,7 +12,7 @@ namespace PelnoDex
 /// Settings dialog with three tabs keyed "allgemein", "selbstbehalte" and "mangelfall". Code that
 /// selects a tab by key must use these exact strings.
 /// </summary>
-public class frmOLGLeitlinienParameter : Form
+public partial class frmOLGLeitlinienParameter : Form
 {
     private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
     private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
@@ -166,7 +166,7 @@ public class frmOLGLeitlinienParameter : Form
     private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor13;
     private System.ComponentModel.IContainer components = null;
 
-    public frmOLGLeitlinienParameter() { InitializeComponent(); }
+    public frmOLGLeitlinienParameter() { InitializeComponent(); LeitlinienVerbinden(); }
     protected override void Dispose(bool disposing)
     {
         // Child components are released only on an explicit Dispose, never from a finalizer pass.

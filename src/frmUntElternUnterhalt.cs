@@ -6,7 +6,7 @@ namespace PelnoDex {
 	/// <summary>
 	/// Summary description for frmUntElternUnterhalt.
 	/// </summary>
-	public class frmUntElternUnterhalt : System.Windows.Forms.Form {
+	public partial class frmUntElternUnterhalt : System.Windows.Forms.Form {
 		private Infragistics.Win.UltraWinEditors.UltraCheckEditor ultraCheckEditor2;
 		/// <summary>
 		/// Shows the payer's capacity and is read-only, like the other result fields 8, 19, 15 and
@@ -54,6 +54,7 @@ namespace PelnoDex {
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			Verbinden();
 		}
 
 		/// <summary>

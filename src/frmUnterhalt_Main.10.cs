@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 namespace PelnoDex
 {
-	public partial class frmUnterhalt_Main : System.Windows.Forms.Form
+	public partial class FrmUnterhaltMain : System.Windows.Forms.Form
 	{
 		#region "Konstanten, Strukturen & Enumerationen"
 		/// <summary>

@@ -18,7 +18,7 @@ namespace PelnoDex
     /// <summary>
     /// Grundmaske Antrag auf Ehegattenunterhalt
     /// </summary>
-    public partial class frmUnterhalt_Main : Form
+    public partial class FrmUnterhaltMain : Form
     {
         private void CheckOtherParent()
         {
@@ -199,7 +199,7 @@ namespace PelnoDex
                     global.AktFall.PB_Einkommensstufe = global.AktFall.Ehefrau.Einkommensstufe;
 
                 this.KindesunterhaltBerechnen();
-                this.KindesunterhaltVjBerechnen();
+                @global.KindesunterhaltVjBerechnen();
 
                 zwischenbedarf = global.AktFall.Ehefrau.BedarfmjKinder + global.AktFall.Ehefrau.BedarfvjKinder + global.AktFall.Ehefrau.BedarfprivKinder;
 
@@ -283,7 +283,7 @@ namespace PelnoDex
                 if ( elternteilEinkommen > 0 )
                 {
                     // nicht unterhaltsberechtigte Kinder
-                    this.KindesunterhaltVjBerechnen();
+                    @global.KindesunterhaltVjBerechnen();
                 }
             }
 

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace PelnoDex
 {
-    public partial class frmUnterhalt_Main : Form
+    public partial class FrmUnterhaltMain : Form
     {
         private void MangelfallKontrolle()
         {
@@ -77,7 +77,7 @@ namespace PelnoDex
                         @global.AktFall.PB_Einkommensstufe = @global.AktFall.Ehemann.Einkommensstufe;
                     }
                     KindesunterhaltBerechnen();
-                    KindesunterhaltVjBerechnen();
+                    @global.KindesunterhaltVjBerechnen();
                     gesamtUnterhalt = @global.AktFall.Ehemann.BedarfmjKinder + @global.AktFall.Ehemann.BedarfvjKinder +
                                       @global.AktFall.Ehemann.BedarfprivKinder;
                 }
@@ -744,13 +744,14 @@ namespace PelnoDex
         /// in percent, is applied to it. Example: amount 500, factor 0.2 and rate 20 give a base of
         /// 600 and a result of 120. The base is also kept in the field Bruttobemessungsgrundlage.
         /// </summary>
-        private decimal AVU(decimal Unterhalt_B)
+        private decimal AVU(decimal Unterhalt_B, bool word = false)
         {
             var Staffel = @global.F_BremerTabelle(Unterhalt_B);
             var Rentenbeitragssatz = @global.F_Rentenbeitragssatz(DateTime.Now);
             // The rate comes as a percentage, so it is turned into a fraction before multiplying.
             Rentenbeitragssatz /= 100;
             Bruttobemessungsgrundlage = Unterhalt_B * (Staffel + 1);
+            if (word) @global.wordApp.Selection.TypeText("Bruttobemessungsgrundlage (Bremer Tabelle, Zuschlag " + string.Format("{0:0.##}", Staffel * 100) + " %):\t" + string.Format("{0:C}", Bruttobemessungsgrundlage) + char.ConvertFromUtf32(11) + "Altersvorsorgeunterhalt (" + string.Format("{0:0.0#}", Rentenbeitragssatz * 100) + " %):\t" + string.Format("{0:C}", Bruttobemessungsgrundlage * Rentenbeitragssatz) + char.ConvertFromUtf32(11));
             return Bruttobemessungsgrundlage * Rentenbeitragssatz;
         }
 
@@ -1082,7 +1083,7 @@ namespace PelnoDex
         /// adjusts for the number of children. Every child with Alter above 0 counts, and C1 adds
         /// one more.
         /// </summary>
-        private int EinkommensstufeErmitteln(decimal anrechenbaresEinkommen, bool gatte = false)
+        internal int EinkommensstufeErmitteln(decimal anrechenbaresEinkommen, bool gatte = false)
         {
             var einkommensStufe = 0;
             var anzKinder = 0;
@@ -1116,69 +1117,11 @@ namespace PelnoDex
                 }
             }
 
-            // The limits are exclusive, so 1500.99 falls into bracket 1 and 1501 into bracket 2.
-            if (anrechenbaresEinkommen < 1501)
-            {
-                if (zuschalg > 0)
-                {
-                    // Example: an income of 1000 with one child gives bracket 2. With three or
-                    // more children the result is 1 before the floor is applied.
-                    einkommensStufe = 1 + zuschalg;
-                }
-                else
-                {
-                    einkommensStufe = 1;
-                }
-            }
-            else if (anrechenbaresEinkommen < 1901)
-            {
-                einkommensStufe = 2 + zuschalg;
-            }
-            else if (anrechenbaresEinkommen < 2301)
-            {
-                einkommensStufe = 3 + zuschalg;
-            }
-            else if (anrechenbaresEinkommen < 2701)
-            {
-                einkommensStufe = 4 + zuschalg;
-            }
-            else if (anrechenbaresEinkommen < 3101)
-            {
-                einkommensStufe = 5 + zuschalg;
-            }
-            else if (anrechenbaresEinkommen < 3501)
-            {
-                einkommensStufe = 6 + zuschalg;
-            }
-            else if (anrechenbaresEinkommen < 3901)
-            {
-                einkommensStufe = 7 + zuschalg;
-            }
-            else if (anrechenbaresEinkommen < 4301)
-            {
-                einkommensStufe = 8 + zuschalg;
-            }
-            else if (anrechenbaresEinkommen < 4701)
-            {
-                einkommensStufe = 9 + zuschalg;
-            }
-            else if (anrechenbaresEinkommen < 5101)
-            {
-                // In the top band the bracket can only be lowered. A single child does not lift it
-                // above 10.
-                if (zuschalg < 0)
-                {
-                    einkommensStufe = 10 + zuschalg;
-                }
-                else
-                {
-                    einkommensStufe = 10;
-                }
-            }
-            else
-            {
-                einkommensStufe = 10;
-            }
+            // The income groups are those of the Düsseldorfer Tabelle of the calculation year
+            // (parameter database). The top group can only be lowered.
+            DataTable gruppen = @global.F_DTabelle(Convert.ToDateTime(@global.AktFall.Berechnungsdatum).Year);
+            int grundstufe = @global.F_DTabelleStufe(gruppen, anrechenbaresEinkommen);
+            einkommensStufe = Math.Min(grundstufe + zuschalg, Math.Max(grundstufe, gruppen.Rows.Count));
 
             // A large number of children can push the result below 1, so it is floored. Example:
             // 1600 with five children gives 2 - 3 = -1, which becomes 1.
@@ -1225,16 +1168,6 @@ namespace PelnoDex
         private void B2_Leave(object sender, EventArgs e)
         {
             @global.EingabeOKG(B2, 2, 0, 99999999.99m);
-        }
-
-        private void B3_Leave(object sender, EventArgs e)
-        {
-            @global.EingabeOKG(B3, 2, 0, 99999999.99m);
-        }
-
-        private void B4_Leave(object sender, EventArgs e)
-        {
-            @global.EingabeOKG(B4, 2, 0, 99999999.99m);
         }
     }
 }

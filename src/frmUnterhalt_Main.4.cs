@@ -731,7 +731,7 @@ namespace PelnoDex {
 
                 case 42:                                     //Menü-Eintrag OLG-Leitlinien-Parameter
 
-                    frmOLGLeitlinienParameter2 eingabe21 = new frmOLGLeitlinienParameter2();
+                    frmOLGLeitlinienParameter eingabe21 = new frmOLGLeitlinienParameter();
                     eingabe21.ShowDialog();
                     break;
 

@@ -22,7 +22,7 @@ using System.Runtime;
 
 namespace PelnoDex
 {
-    public partial class frmUnterhalt_Main : Form
+    public partial class FrmUnterhaltMain : Form
     {
         /// <summary>
         /// Recomputes the whole case from the stored inputs and writes every result to the form.
@@ -232,9 +232,9 @@ namespace PelnoDex
             KindesunterhaltBerechnen();
             // praegenderKI decides whether prior-year children are computed before the spouse
             // support, so that they reduce it, or only after it.
-            if (praegenderKI == true)
+            if (@global.praegenderKI == true)
             {
-                KindesunterhaltVjBerechnen();
+                @global.KindesunterhaltVjBerechnen();
             }
             MangelfallKontrolleGatte();
             MangelfallKontrolle();
@@ -277,10 +277,10 @@ namespace PelnoDex
                 @global.AktFall.Gatten_Unterhalt = @global.AktFall.Barunterhalt;
             }
 
-            if (praegenderKI == false)
+            if (@global.praegenderKI == false)
             {
 
-                KindesunterhaltVjBerechnen();
+                @global.KindesunterhaltVjBerechnen();
             }
 
             // The spouse-side control runs only if no shortfall level has been set yet.
@@ -434,9 +434,9 @@ namespace PelnoDex
                 @global.AktFall.Gatten_Unterhalt = @global.AktFall.Barunterhalt;
             }
             R3.Text = string.Format("{0:C}", @global.AktFall.Gatten_Unterhalt);
-            if (praegenderKI == false)
+            if (@global.praegenderKI == false)
             {
-                KindesunterhaltVjBerechnen();
+                @global.KindesunterhaltVjBerechnen();
             }
             // The remainder after all support. Bedarfskontrolle compares it with the control
             // amount for the bracket.
@@ -548,16 +548,16 @@ namespace PelnoDex
                             Application.DoEvents();
                             @global.AktFall.Mangelstufe = 0;
                             KindesunterhaltBerechnen();
-                            if (praegenderKI)
+                            if (@global.praegenderKI)
                             {
-                                KindesunterhaltVjBerechnen();
+                                @global.KindesunterhaltVjBerechnen();
                             }
                             @global.AktFall.Kindes_Unterhalt = @global.AktFall.Ehemann.BedarfmjKinder + @global.AktFall.Ehemann.BedarfvjKinder + @global.AktFall.Ehemann.BedarfprivKinder;
                             R2.Text = string.Format("{0:C}", @global.AktFall.Kindes_Unterhalt);
                             GattenUnterhaltBerechnen();
-                            if (praegenderKI == false)
+                            if (@global.praegenderKI == false)
                             {
-                                KindesunterhaltVjBerechnen();
+                                @global.KindesunterhaltVjBerechnen();
                             }
                             if (C1.Checked && C0.Checked)
                             {
@@ -623,7 +623,7 @@ namespace PelnoDex
                     }
                     else
                     {
-                        KindesunterhaltVjBerechnen();
+                        @global.KindesunterhaltVjBerechnen();
                     }
                 }
             }
@@ -691,7 +691,7 @@ namespace PelnoDex
                 @global.AktFall.Ehemann.Einkommensstufe -= 1;
                 E_Stufe_P.Value = Convert.ToDouble(@global.AktFall.Ehemann.Einkommensstufe);
                 KindesunterhaltBerechnen();
-                KindesunterhaltVjBerechnen();
+                @global.KindesunterhaltVjBerechnen();
 
                 MangelfallKontrolleGatte();
                 MangelfallKontrolle();

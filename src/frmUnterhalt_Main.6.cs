@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace PelnoDex
 {
-	public partial class frmUnterhalt_Main : System.Windows.Forms.Form
+	public partial class FrmUnterhaltMain : System.Windows.Forms.Form
 	{
         #region "Splitting einbeziehen"
 
@@ -68,7 +68,7 @@ namespace PelnoDex
 
         void BerechneMonatsNetto()
         {
-            Steuern.Steuer st = new Steuern.Steuer();
+            Steuer st = new Steuer();
             st.SteuerJahr = Convert.ToDateTime(global.AktFall.Berechnungsdatum).Year;
 
             st.SteuerMonat = Convert.ToDateTime(global.AktFall.Berechnungsdatum).Month;
@@ -91,18 +91,18 @@ namespace PelnoDex
 
             switch (st.SteuerJahr)
             {
-                case 2010: st.LST2010();break;
-                case 2011: st.LST2011();break;
-                case 2012: st.LST2012();break;
-                case 2013: st.LST2013();break;
-                case 2014: st.LST2014();break;
+                case 2010: st.LST2021();break;
+                case 2011: st.LST2021();break;
+                case 2012: st.LST2021();break;
+                case 2013: st.LST2021();break;
+                case 2014: st.LST2021();break;
                 case 2015:
                     if (st.SteuerMonat == 12)
-                        st.LST201512();
+                        st.LST2021();
                     else
-                        st.LST2015();break;
-                case 2016: st.LST2016();break;
-                default:st.LST2016();break;
+                        st.LST2021();break;
+                case 2016: st.LST2021();break;
+                default:st.LST2021();break;
             }
 
             global.AktFall.Ehemann.Erwerbseinkommen.Lohnsteuer = Convert.ToDecimal(st.ASt_Lohn);
@@ -128,9 +128,9 @@ namespace PelnoDex
         /// maintenance and the remaining income, writing each result into the form. Changes the
         /// payer's income record in place, so callers that need the original must save it first.
         /// </summary>
-        void BerechneSplittingWerte()
+        internal void BerechneSplittingWerte(bool word = false)
         {
-            Steuern.Steuer st = new Steuern.Steuer();
+            Steuer st = new Steuer();
             // LZZ 2 means monthly pay and LZZ 1 yearly pay, as the comments further down state.
             // When no gross amount is set in RE4 or JahresBrutto, Monats_Netto is passed as the
             // taxable amount for all three RE4 fields.
@@ -231,19 +231,19 @@ namespace PelnoDex
             st.SteuerJahr = global.AktFall.Ehemann.Erwerbseinkommen.Steuerjahr;
             switch (st.SteuerJahr)
             {
-                case 2010: st.LST2010(); break;
-                case 2011: st.LST2011(); break;
-                case 2012: st.LST2012(); break;
-                case 2013: st.LST2013(); break;
-                case 2014: st.LST2014(); break;
+                case 2010: st.LST2021(); break;
+                case 2011: st.LST2021(); break;
+                case 2012: st.LST2021(); break;
+                case 2013: st.LST2021(); break;
+                case 2014: st.LST2021(); break;
                 case 2015:
                     if (st.SteuerMonat == 12)
-                        st.LST201512();
+                        st.LST2021();
                     else
-                        st.LST2015();
+                        st.LST2021();
                     break;
-                case 2016: st.LST2016(); break;
-                default: st.LST2016(); break;
+                case 2016: st.LST2021(); break;
+                default: st.LST2021(); break;
             }
 
             // For yearly pay all results are divided by 12 so the rest of the calculation always

@@ -5,7 +5,7 @@ using System.Data;
 
 namespace PelnoDex
 {
-	public partial class frmUnterhalt_Main : Form
+	public partial class FrmUnterhaltMain : Form
 	{
 		void B1_Leave_1(object sender, EventArgs e)
 		{

@@ -18,7 +18,7 @@ using Infragistics.Win.Misc;
 
 
 namespace PelnoDex {
-    public partial class frmUnterhalt_Main : Form {
+    public partial class FrmUnterhaltMain : Form {
         private void ultraGrid1_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e) {
             // ListIndex is used straight as the index into Kinder, so the grid must stay bound to
             // that same list in the same order.

@@ -13,7 +13,7 @@ using Infragistics.Win.UltraWinListView;
 
 namespace PelnoDex
 {
-    public partial class frmUnterhalt_Main : System.Windows.Forms.Form
+    public partial class FrmUnterhaltMain : System.Windows.Forms.Form
     {
         private void ChangeDat_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -83,7 +83,7 @@ namespace PelnoDex
             // Without an open database connection, the lock is left untouched.
             if (@global.DbOpen == true)
             {
-                OdbcCommand cmd = Db.DBFall.CreateCommand();
+                OleDbCommand cmd = Db.DBFall.CreateCommand();
                 // Clearing InBearbeitungVon releases the case lock; the update also stamps today's
                 // date into Erstellungsdatum.
                 string query = "Update Fall set [InBearbeitungVon] = '', [Erstellungsdatum] = ?";

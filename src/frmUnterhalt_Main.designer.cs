@@ -18,7 +18,7 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 namespace PelnoDex
 {
-	public partial class frmUnterhalt_Main : System.Windows.Forms.Form
+	public partial class FrmUnterhaltMain : System.Windows.Forms.Form
 	{
         #region Initialize
         private void InitializeComponent()
@@ -95,7 +95,7 @@ namespace PelnoDex
             Infragistics.Win.Appearance appearance53 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance52 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance56 = new Infragistics.Win.Appearance();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmUnterhalt_Main));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmUnterhaltMain));
             Infragistics.Win.Appearance appearance61 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance26 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
@@ -153,6 +153,8 @@ namespace PelnoDex
             Infragistics.Win.UltraWinToolbars.ButtonTool speichern = new Infragistics.Win.UltraWinToolbars.ButtonTool("Speichern");
             Infragistics.Win.UltraWinToolbars.ButtonTool speichernUnter = new Infragistics.Win.UltraWinToolbars.ButtonTool("Speichern unter...");
             Infragistics.Win.UltraWinToolbars.ButtonTool drucken = new Infragistics.Win.UltraWinToolbars.ButtonTool("Löschen");
+            Infragistics.Win.UltraWinToolbars.ButtonTool fallImport = new Infragistics.Win.UltraWinToolbars.ButtonTool("Fall importieren");
+            Infragistics.Win.UltraWinToolbars.ButtonTool fallExport = new Infragistics.Win.UltraWinToolbars.ButtonTool("Fall exportieren");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool13 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Auswertung");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool12 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Berechnungszeitraum");
             Infragistics.Win.UltraWinToolbars.ButtonTool beenden_2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Beenden");
@@ -275,6 +277,8 @@ namespace PelnoDex
             Infragistics.Win.UltraWinToolbars.ControlContainerTool olgSelect4 = new Infragistics.Win.UltraWinToolbars.ControlContainerTool("ControlContainerTool3");
             Infragistics.Win.UltraWinToolbars.StateButtonTool toolAutomatik3 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("Bedarfskontrolle", "");
             Infragistics.Win.UltraWinToolbars.ButtonTool duesseldorfTabelle2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("DTabelle");
+            Infragistics.Win.UltraWinToolbars.ButtonTool fallImport2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Fall importieren");
+            Infragistics.Win.UltraWinToolbars.ButtonTool fallExport2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Fall exportieren");
             this.ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
             this.vkh = new Infragistics.Win.Misc.UltraButton();
             this.EUnterhalt = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
@@ -308,7 +312,7 @@ namespace PelnoDex
             this.ultraLabel14 = new Infragistics.Win.Misc.UltraLabel();
             this.warning = new System.Windows.Forms.PictureBox();
             this.alert = new System.Windows.Forms.PictureBox();
-            this.B8 = new System.Windows.Forms.TextBox();
+            this.B8 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.C0 = new System.Windows.Forms.CheckBox();
             this.C1 = new System.Windows.Forms.CheckBox();
             this.B6 = new System.Windows.Forms.TextBox();
@@ -322,7 +326,7 @@ namespace PelnoDex
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
             this.ultraLabel21 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel20 = new Infragistics.Win.Misc.UltraLabel();
-            this.ultraLabel17 = new Infragistics.Win.Misc.UltraLabel();
+            this.KVU_CHECK = new System.Windows.Forms.CheckBox();
             this.ultraLabel19 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel18 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraPanel4 = new Infragistics.Win.Misc.UltraPanel();
@@ -367,6 +371,14 @@ namespace PelnoDex
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.kili = new System.Windows.Forms.BindingSource(this.components);
             this.TBM = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.D2022 = new System.Windows.Forms.CheckBox();
+            this.natUnter = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.wbox = new System.Windows.Forms.Panel();
+            this.wlabel = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.label1 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).BeginInit();
             this.ultraGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.EUnterhalt)).BeginInit();
@@ -894,7 +906,7 @@ namespace PelnoDex
             this.ultraGroupBox3.Controls.Add(this.ultraPanel3);
             this.ultraGroupBox3.Controls.Add(this.ultraLabel21);
             this.ultraGroupBox3.Controls.Add(this.ultraLabel20);
-            this.ultraGroupBox3.Controls.Add(this.ultraLabel17);
+            this.ultraGroupBox3.Controls.Add(this.KVU_CHECK);
             this.ultraGroupBox3.Controls.Add(this.ultraLabel19);
             this.ultraGroupBox3.Controls.Add(this.ultraLabel18);
             this.ultraGroupBox3.Controls.Add(this.ultraPanel4);
@@ -1317,15 +1329,14 @@ namespace PelnoDex
             this.ultraLabel20.TabIndex = 72;
             this.ultraLabel20.Text = "Elementar-Unterhalt";
             // 
-            // ultraLabel17
+            // KVU_CHECK
             // 
-            appearance20.BackColor = System.Drawing.Color.Transparent;
-            this.ultraLabel17.Appearance = appearance20;
-            this.ultraLabel17.Location = new System.Drawing.Point(393, 51);
-            this.ultraLabel17.Name = "ultraLabel17";
-            this.ultraLabel17.Size = new System.Drawing.Size(191, 24);
-            this.ultraLabel17.TabIndex = 70;
-            this.ultraLabel17.Text = "Krankheits-Vorsorge-Unterhalt";
+            this.KVU_CHECK.BackColor = System.Drawing.Color.Transparent;
+            this.KVU_CHECK.Location = new System.Drawing.Point(393, 47);
+            this.KVU_CHECK.Name = "KVU_CHECK";
+            this.KVU_CHECK.Size = new System.Drawing.Size(206, 24);
+            this.KVU_CHECK.TabIndex = 70;
+            this.KVU_CHECK.Text = "Krankheits-Vorsorge-Unterhalt";
             // 
             // ultraLabel19
             // 
@@ -1476,6 +1487,8 @@ namespace PelnoDex
             this.ultraGroupBox5.Controls.Add(this.EStufePLabel);
             this.ultraGroupBox5.Controls.Add(this.E_Stufe_P);
             this.ultraGroupBox5.Controls.Add(this.C3);
+            this.ultraGroupBox5.Controls.Add(this.natUnter);
+            this.ultraGroupBox5.Controls.Add(this.D2022);
             this.ultraGroupBox5.Location = new System.Drawing.Point(3, 467);
             this.ultraGroupBox5.Name = "ultraGroupBox5";
             this.ultraGroupBox5.Size = new System.Drawing.Size(1002, 66);
@@ -1604,6 +1617,44 @@ namespace PelnoDex
             this.C3.TabIndex = 106;
             this.C3.Text = "mit notwendigem Selbstbehalt rechnen.";
             this.C3.CheckedChanged += new System.EventHandler(this.C3_CheckedChanged);
+            // 
+            // natUnter
+            // 
+            this.natUnter.BackColor = System.Drawing.Color.Transparent;
+            this.natUnter.Location = new System.Drawing.Point(10, 43);
+            this.natUnter.Name = "natUnter";
+            this.natUnter.Size = new System.Drawing.Size(270, 20);
+            this.natUnter.TabIndex = 110;
+            this.natUnter.Text = "mit Naturalunterhalt rechnen.";
+            // 
+            // D2022
+            // 
+            this.D2022.BackColor = System.Drawing.Color.Transparent;
+            this.D2022.Location = new System.Drawing.Point(530, 6);
+            this.D2022.Name = "D2022";
+            this.D2022.Size = new System.Drawing.Size(80, 20);
+            this.D2022.TabIndex = 111;
+            this.D2022.Text = "DT 2022";
+            // 
+            // wbox
+            // 
+            this.wbox.Controls.Add(this.wlabel);
+            this.wbox.Location = new System.Drawing.Point(300, 250);
+            this.wbox.Name = "wbox";
+            this.wbox.Size = new System.Drawing.Size(400, 60);
+            this.wbox.Visible = false;
+            this.wlabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.wlabel.Name = "wlabel";
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.label1);
+            this.panel1.Location = new System.Drawing.Point(300, 320);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(400, 60);
+            this.panel1.Visible = false;
+            this.label1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label1.Name = "label1";
             // 
             // TabArt
             // 
@@ -1946,6 +1997,8 @@ namespace PelnoDex
             speichern,
             speichernUnter,
             drucken,
+            fallImport,
+            fallExport,
             buttonTool13,
             buttonTool12,
             beenden_2});
@@ -2114,6 +2167,8 @@ namespace PelnoDex
             olgSelect4.SharedPropsInternal.Caption = "ControlContainerTool3";
             toolAutomatik3.SharedPropsInternal.Caption = "Bedarfskontrolle";
             duesseldorfTabelle2.SharedPropsInternal.Caption = "Düsseldorfer Tabelle";
+            fallImport2.SharedPropsInternal.Caption = "Fall importieren";
+            fallExport2.SharedPropsInternal.Caption = "Fall exportieren";
             this.TBM.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             popupMenuTool1,
             popupMenuTool2,
@@ -2196,7 +2251,9 @@ namespace PelnoDex
             labelTool13,
             olgSelect4,
             toolAutomatik3,
-            duesseldorfTabelle2});
+            duesseldorfTabelle2,
+            fallImport2,
+            fallExport2});
             this.TBM.UseAppStyling = false;
             this.TBM.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.TBM.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.TBM_ToolClick);
@@ -2207,6 +2264,8 @@ namespace PelnoDex
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.AutoSize = true;
             this.ClientSize = new System.Drawing.Size(1011, 608);
+            this.Controls.Add(this.wbox);
+            this.Controls.Add(this.panel1);
             this.Controls.Add(this.frmUnterhalt_Main_Fill_Panel);
             this.Controls.Add(this._frmUnterhalt_Main_Toolbars_Dock_Area_Left);
             this.Controls.Add(this._frmUnterhalt_Main_Toolbars_Dock_Area_Right);

@@ -213,5 +213,51 @@ namespace PelnoDex
                 setViewStyle(c.Controls);
             }
         }
+
+        /// <summary>Age in full years of a birth date on the reference date (without one: today).</summary>
+        public static int FuAlter(string geburt, string stichtag = null)
+        {
+            DateTime g = Convert.ToDateTime(geburt);
+            DateTime s = string.IsNullOrEmpty(stichtag) ? getAktDateTime().Date : Convert.ToDateTime(stichtag);
+            int alter = s.Year - g.Year;
+            if (s < g.AddYears(alter))
+                alter--;
+            return Math.Max(0, alter);
+        }
+
+        /// <summary>Warns that a child entered by age only keeps one age group for the whole calculation.</summary>
+        public static void WarnungKinder(bool mindestunterhalt)
+        {
+            MessageBox.Show("Für das Kind ist nur das Alter angegeben. " + (mindestunterhalt ? "Der Tabellenbetrag" : "Der Prozentsatz des Mindestunterhalts")
+                + " wird nach der Altersstufe dieses Alters bestimmt; ein Wechsel der Altersstufe wird nicht erkannt. Für eine genaue Berechnung geben Sie bitte das Geburtsdatum ein.",
+                "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>Types the items of an asset group with their sums into the Word document at the cursor.</summary>
+        public static void AusgabeTabelleWord(ZugewinnPRec record)
+        {
+            Word.Selection sel = wordApp.Selection;
+            object rechts = Word.WdTabAlignment.wdAlignTabRight, leer = 0;
+            sel.ParagraphFormat.TabStops.ClearAll();
+            foreach (float cm in new[] { 11f, 13.5f, 16.5f })
+                sel.ParagraphFormat.TabStops.Add(wordApp.CentimetersToPoints(cm), ref rechts, ref leer);
+            sel.Font.Size = 10;
+            sel.Font.Bold = 1;
+            sel.TypeText("Pos. - Bezeichnung\tDatum\tWert\tRealwert");
+            sel.TypeParagraph();
+            sel.Font.Bold = 0;
+            foreach (ZugewinnItem z in record.Position)
+            {
+                string pos = z.Fremdposition.Length > 0 ? z.Fremdposition : z.Position.ToString();
+                string datum = z.Datum.HasValue ? z.Datum.Value.ToShortDateString() : "";
+                sel.TypeText(pos + " - " + z.Bezeichnung + "\t" + datum + "\t" + string.Format("{0:C}", z.Wert) + "\t" + string.Format("{0:C}", z.Realwert));
+                sel.TypeParagraph();
+            }
+            sel.Font.Bold = 1;
+            sel.TypeText("Summe:\t\t" + string.Format("{0:C}", Convert.ToDouble(record.SummeWert)) + "\t" + string.Format("{0:C}", Convert.ToDouble(record.SummeRealWert)));
+            sel.Font.Bold = 0;
+            sel.TypeParagraph();
+            sel.TypeParagraph();
+        }
     }
 }

@@ -26,6 +26,8 @@ CREATE TABLE Zugewinn (ZugewinnID INTEGER PRIMARY KEY AUTOINCREMENT, FallID INTE
 -- Support calculation of a case (Db.SaveUnterhaltDaten): the serialized Fall; Kinder gives each child its kind_id.
 CREATE TABLE UnterhaltDaten (FallID INTEGER PRIMARY KEY, Daten BLOB NOT NULL);
 CREATE TABLE Kinder (KindID INTEGER PRIMARY KEY AUTOINCREMENT, FallID INTEGER NOT NULL);
+-- Gain equalisation of a case (Db.SaveZugewinnDaten): the serialized ZugewinnRec with all asset groups.
+CREATE TABLE ZugewinnDaten (FallID INTEGER PRIMARY KEY, Daten BLOB NOT NULL);
 
 -- Monate is the index of the court in the OLG list (7 = Düsseldorf); Version is set by DataSetup.
 INSERT INTO Einstellungen (ID, Monate) VALUES (1, 7);

@@ -101,3 +101,11 @@ INSERT INTO DRVTafel VALUES (2024, 7, 18.6, 90600, 89400, 111600, 110400, 45358,
 
 -- Bezugsgröße § 18 SGB IV, EUR/Monat.
 INSERT INTO Bezugsgroessen VALUES (2024, 3535, 3465), (2025, 3745, 3745), (2026, 3955, 3955);
+
+-- Einkommensgruppen der Düsseldorfer Tabelle (bereinigtes Nettoeinkommen bis, % des Mindestbedarfs), in force from 2022.
+CREATE TABLE DTabelle_Einkommen (AbJahr INTEGER NOT NULL, Stufe INTEGER NOT NULL, Bis DOUBLE NOT NULL, Prozent INTEGER NOT NULL, PRIMARY KEY (AbJahr, Stufe));
+INSERT INTO DTabelle_Einkommen VALUES (2022, 1, 1900, 100), (2022, 2, 2300, 105), (2022, 3, 2700, 110), (2022, 4, 3100, 115),
+  (2022, 5, 3500, 120), (2022, 6, 3900, 128), (2022, 7, 4300, 136), (2022, 8, 4700, 144), (2022, 9, 5100, 152), (2022, 10, 5500, 160),
+  (2022, 11, 6200, 168), (2022, 12, 7000, 176), (2022, 13, 8000, 184), (2022, 14, 9500, 192), (2022, 15, 11200, 200);
+-- Bremer Tabelle (Altersvorsorgeunterhalt): net amount up to Bis gets Zuschlag % for its gross base; rows of the year it was published.
+CREATE TABLE BremerTabelle (Jahr INTEGER NOT NULL, Bis DOUBLE NOT NULL, Zuschlag DOUBLE NOT NULL, PRIMARY KEY (Jahr, Bis));

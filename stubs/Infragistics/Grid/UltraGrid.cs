@@ -304,10 +304,10 @@ namespace Infragistics.Win.UltraWinGrid
             view.EditingControlShowing += View_EditingControlShowing;
             view.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
             view.CellClick += View_CellClick;
-            view.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && e.RowIndex < rows.Count) OnDoubleClickRow(new DoubleClickRowEventArgs(rows[e.RowIndex])); };
+            view.MouseDoubleClick += View_MouseDoubleClick;
             view.SelectionChanged += (s, e) => OnAfterSelectChange(new AfterSelectChangeEventArgs());
             view.CurrentCellChanged += View_CurrentCellChanged;
-            view.CellMouseEnter += View_CellMouseEnter;
+            view.MouseMove += View_MouseMove;
             view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
             view.UserAddedRow += View_UserAddedRow;
             view.Scroll += (s, e) => footer.Invalidate();
@@ -817,11 +817,23 @@ namespace Infragistics.Win.UltraWinGrid
             if (r >= 0 && r < rows.Count) AfterRowActivate?.Invoke(this, EventArgs.Empty);
         }
 
-        private void View_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
+        private void View_MouseMove(object sender, MouseEventArgs e)
         {
-            UltraGridColumn c = ColumnAt(e.ColumnIndex);
-            UIElement element = e.RowIndex == -1 && c != null ? new HeaderUIElement(c.Header) : new UIElement();
+            DataGridView.HitTestInfo h = view.HitTest(e.X, e.Y);
+            Point cell = new Point(h.ColumnIndex, h.RowIndex);
+            if (cell == mouseCell) return;
+            mouseCell = cell;
+            UltraGridColumn c = ColumnAt(h.ColumnIndex);
+            UIElement element = h.Type == DataGridViewHitTestType.ColumnHeader && c != null ? new HeaderUIElement(c.Header) : new UIElement();
             MouseEnterElement?.Invoke(this, new UIElementEventArgs(element));
+        }
+
+        private Point mouseCell = new Point(-2, -2);
+
+        private void View_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo h = view.HitTest(e.X, e.Y);
+            if (h.Type == DataGridViewHitTestType.Cell && h.RowIndex < rows.Count) OnDoubleClickRow(new DoubleClickRowEventArgs(rows[h.RowIndex]));
         }
 
         private void View_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)

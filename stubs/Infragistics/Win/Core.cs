@@ -245,6 +245,12 @@ namespace Infragistics.Win
             Changed?.Invoke(this, EventArgs.Empty);
         }
 
+        public void Clear()
+        {
+            items.Clear();
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
+
         public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
     }
 

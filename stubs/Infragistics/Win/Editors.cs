@@ -30,7 +30,11 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly AppearanceHolder appearance;
         private UIElementBorderStyle borderStyle;
 
-        public UltraTextEditor() { appearance = new AppearanceHolder(this); }
+        public UltraTextEditor()
+        {
+            appearance = new AppearanceHolder(this);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
 
         public AppearanceBase Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
 

@@ -1,0 +1,95 @@
+using System;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using PelnoDex;
+using Xunit;
+
+namespace ADVOexpert.Tests
+{
+    // Gain equalisation as the start window opens it: marriage 15.06.2015, petition served 15.03.2024
+    // (consumer price index 94.5 and 119.3).
+    public class ZugewinnTests
+    {
+        public ZugewinnTests()
+        {
+            Daten.Bereit();
+            global.sstat = 1;
+        }
+
+        static ZuStart Oeffne(bool anlegen)
+        {
+            global.AktFall = new Fall { Bezeichnung = "Zugewinn", Heiratsdatum = "15.06.2015", ZustellungScheidungsantragDatum = "15.03.2024" };
+            if (anlegen) Ui.Rufe(new FneuZ(), "ultraButton7_Click");
+            var z = new ZuStart();
+            z.Show();
+            Application.DoEvents();
+            if (anlegen) Ui.Rufe(z, "FallGeoeffnet");
+            return z;
+        }
+
+        static void Eingabe(ZuStart z, string feld, string betrag)
+        {
+            Ui.Setze(z, feld, betrag);
+            Ui.Rufe(z, feld + "_Leave");
+        }
+
+        static void Vermoegen(ZuStart z, string anfangMann, string endMann, string anfangFrau, string endFrau)
+        {
+            Eingabe(z, "AnfangMann", anfangMann);
+            Eingabe(z, "EndMann", endMann);
+            Eingabe(z, "AnfangFrau", anfangFrau);
+            Eingabe(z, "EndFrau", endFrau);
+        }
+
+        [Fact]
+        public void Ausgleich_mit_indexiertem_Anfangsvermoegen()
+        {
+            var z = Oeffne(false);
+            Vermoegen(z, "10000", "80000", "0", "20000");
+            var zg = global.AktFall.Zugewinn;
+            Assert.Equal("67375,66", zg.Ehemann.Zugewinn);
+            Assert.Equal("23687,83", zg.Ausgleichsbetrag);
+            Assert.Equal("Ehemann", zg.AusgleichsbetragVon);
+            Assert.Equal(string.Format("{0:C}", 23687.83), Ui.Text(z, "textBox22"));
+            z.Dispose();
+        }
+
+        [Fact]
+        public void Verlust_ergibt_keinen_Zugewinn()
+        {
+            var z = Oeffne(false);
+            Vermoegen(z, "50000", "40000", "0", "20000");
+            Assert.Equal("0", global.AktFall.Zugewinn.Ehemann.Zugewinn);
+            Assert.Equal(10000m, decimal.Parse(global.AktFall.Zugewinn.Ausgleichsbetrag));
+            Assert.Equal("Ehefrau", global.AktFall.Zugewinn.AusgleichsbetragVon);
+            z.Dispose();
+        }
+
+        [Fact]
+        public void Fall_wird_gespeichert_geschlossen_und_wieder_geoeffnet()
+        {
+            var z = Oeffne(true);
+            int id = global.AktFall.fall_id;
+            Vermoegen(z, "10000", "80000", "0", "20000");
+            Ui.Rufe(z, "Speichern");
+            Ui.Rufe(z, "TBM_ToolClick", z, new ToolClickEventArgs(new ButtonTool("m_fclose")));
+            Assert.Equal(-1, global.AktFall.fall_id);
+
+            var open = new Open();
+            open.Show();
+            Application.DoEvents();
+            var grid = Ui.Feld<UltraGrid>(open, "Grid1");
+            foreach (UltraGridRow r in grid.Rows)
+                if (r.Cells["Bezeichnung"].Value.ToString() == "Zugewinn") grid.ActiveRow = r;
+            Ui.Rufe(open, "ok_Click");
+            Assert.Equal(id, global.AktFall.fall_id);
+            Assert.True(Db.GetZugewinnDaten());
+            Ui.Rufe(z, "FallGeoeffnet");
+            Assert.Equal("23687,83", global.AktFall.Zugewinn.Ausgleichsbetrag);
+            Assert.Equal("Ehemann", Ui.Text(z, "Acon"));
+            open.Dispose();
+            z.Dispose();
+        }
+    }
+}

@@ -273,6 +273,7 @@ namespace PelnoDex
                         v.A18II = true;
             }
             Summen();
+            vSource.ResetBindings(false);
         }
 
         // The value § 18 VersAusglG weighs: the pension amount where the pension is one, else the capital value.
@@ -338,7 +339,7 @@ namespace PelnoDex
             return u == 0 ? 0 : kapital / u * Rentenwert(v, r);
         }
 
-        // Excluded capital values per spouse and paragraph, refreshed grid.
+        // Excluded capital values per spouse and paragraph.
         private void Summen()
         {
             decimal m1 = 0, m2 = 0, f1 = 0, f2 = 0;
@@ -361,7 +362,6 @@ namespace PelnoDex
             Summe(label18II, "II", m2);
             Summe(label18IF, "I", f1);
             Summe(label18IIF, "II", f2);
-            vSource.ResetBindings(false);
         }
 
         private static void Summe(Label l, string absatz, decimal summe)

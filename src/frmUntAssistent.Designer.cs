@@ -255,6 +255,7 @@ namespace PelnoDex
             this.ultraGrid3.DisplayLayout.BandsSerializer.Add(Spalten("NEPosition", "Bezeichnung", "Betrag"));
             this.ultraGrid3.DisplayLayout.Override.AllowAddNew = AllowAddNew.Yes;
             this.ultraGrid3.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
+            this.ultraGrid3.DisplayLayout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
             this.ultraGrid3.Location = new Point(12, 12);
             this.ultraGrid3.Name = "ultraGrid3";
             this.ultraGrid3.Size = new Size(680, 330);
@@ -280,6 +281,7 @@ namespace PelnoDex
             this.ultraGrid2.DisplayLayout.BandsSerializer.Add(Spalten("EhebedBelItem", "Bezeichnung", "Betrag", "Bis"));
             this.ultraGrid2.DisplayLayout.Override.AllowAddNew = AllowAddNew.Yes;
             this.ultraGrid2.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
+            this.ultraGrid2.DisplayLayout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
             this.ultraGrid2.Location = new Point(12, 12);
             this.ultraGrid2.Name = "ultraGrid2";
             this.ultraGrid2.Size = new Size(680, 300);
@@ -339,6 +341,7 @@ namespace PelnoDex
             // 
             // step 5: overview
             // 
+            this.ultraGrid4.DisplayLayout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
             this.ultraGrid4.Location = new Point(12, 12);
             this.ultraGrid4.Name = "ultraGrid4";
             this.ultraGrid4.Size = new Size(680, 220);

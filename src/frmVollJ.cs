@@ -114,7 +114,7 @@ namespace PelnoDex
             this.R_Eigen = Option(G_Wohnen, "im eigenen Haushalt", 44);
             this.R_Eigen.CheckedChanged += new System.EventHandler(this.R_Eigen_CheckedChanged);
             this.G_Bedarf = new GroupBox { Text = "Bedarf", Location = new System.Drawing.Point(12, 216), Size = new System.Drawing.Size(400, 100) };
-            this.R_Tabelle = Option(G_Bedarf, "Altersstufe 4 aus dem zusammengerechneten Einkommen der Eltern", 20);
+            this.R_Tabelle = Option(G_Bedarf, "Altersstufe 4 aus dem Einkommen beider Eltern", 20);
             this.R_Fest = Option(G_Bedarf, "fester Bedarf", 44);
             this.R_Fest.CheckedChanged += new System.EventHandler(this.R_Fest_CheckedChanged);
             this.E_Bedarf = new TextBox { Name = "E_Bedarf", Location = new System.Drawing.Point(150, 68), Size = new System.Drawing.Size(121, 20), TextAlign = HorizontalAlignment.Right, Enabled = false };

@@ -43,6 +43,8 @@ namespace PelnoDex
             ultraGrid1.DisplayLayout.Bands[0].Columns["Bezeichnung"].Width = 200;
             ultraGrid1.DisplayLayout.Bands[0].Columns["Pflichtiger"].Format = "C";
             ultraGrid1.DisplayLayout.Bands[0].Columns["Berechtigter"].Format = "C";
+            ultraGrid1.DisplayLayout.Bands[0].Columns["Pflichtiger"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+            ultraGrid1.DisplayLayout.Bands[0].Columns["Berechtigter"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             global.SetViewStyle(Controls, components);
         }
 

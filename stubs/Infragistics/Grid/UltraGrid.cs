@@ -744,6 +744,8 @@ namespace Infragistics.Win.UltraWinGrid
             suspend++;
             try { c.property.SetValue(cell.Row.ListObject, v); }
             finally { suspend--; }
+            // Mono's check box cells commit a click without a dirty state, so the change is told here.
+            if (view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) CellChange?.Invoke(this, new CellEventArgs(cell));
             OnAfterCellUpdate(new CellEventArgs(cell));
             if (cell.Row.index < rows.Count && rows[cell.Row.index] == cell.Row) OnInitializeRow(new InitializeRowEventArgs(cell.Row));
             UpdateSummaries();

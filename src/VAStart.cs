@@ -466,9 +466,9 @@ namespace PelnoDex
 									else
 										tx += " der Antragstellerin";
 									tx += " ein Anrecht in Höhe von";
-									// External division states Rente1 here, while internal
+									// External division states the wife's pension amount Rente2 here, while internal
 									// division states AusgleichswertV.
-									tx += " " + vg.Rente1.ToString("C2").Replace(" €", "");
+									tx += " " + vg.Rente2.ToString("C2").Replace(" €", "");
 									tx += " " + vg.Versorgungspunkte;
 									tx += " bei der/dem";
 									tx += " " + vg.Zielversorgung;

@@ -262,6 +262,7 @@ namespace PelnoDex
             this.ultraGrid3.AfterCellUpdate += new CellEventHandler(this.ultraGrid_AfterCellUpdate);
             this.ultraTabPageControl2.Controls.Add(this.ultraGrid3);
             this.neediff.AutoSize = true;
+            this.neediff.Enabled = false;
             this.neediff.Location = new Point(12, 352);
             this.neediff.Name = "neediff";
             this.neediff.Text = "Nichterwerbseinkommen abweichend berücksichtigen";
@@ -271,6 +272,7 @@ namespace PelnoDex
             this.label1.Size = new Size(160, 17);
             this.label1.Text = "Anteil in Prozent";
             this.ultraTabPageControl2.Controls.Add(this.label1);
+            this.neeproz.Enabled = false;
             this.neeproz.Location = new Point(180, 378);
             this.neeproz.Name = "neeproz";
             this.neeproz.Size = new Size(60, 20);
@@ -279,7 +281,7 @@ namespace PelnoDex
             // step 3: marriage-related debts, positions of Ehebedingte_Belastungen
             // 
             this.ultraGrid2.DisplayLayout.BandsSerializer.Add(Spalten("EhebedBelItem", "Bezeichnung", "Betrag", "Bis"));
-            this.ultraGrid2.DisplayLayout.Override.AllowAddNew = AllowAddNew.Yes;
+            this.ultraGrid2.DisplayLayout.Override.AllowAddNew = AllowAddNew.FixedAddRowOnTop;
             this.ultraGrid2.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
             this.ultraGrid2.DisplayLayout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
             this.ultraGrid2.Location = new Point(12, 12);

@@ -73,7 +73,10 @@ namespace PelnoDex
         private void ultraGrid1_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
             foreach (UltraGridColumn c in e.Layout.Bands[0].Columns)
+            {
                 c.Hidden = c.Key == "FONT" || c.Key == "UNDERLINE" || c.Key == "BOLD";
+                c.Width = c.Key == "Text1" ? 560 : 170;
+            }
         }
 
         private void button1_Click(object sender, EventArgs e)

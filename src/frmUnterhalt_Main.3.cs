@@ -756,8 +756,8 @@ namespace PelnoDex
         }
 
         /// <summary>
-        /// This sets the child benefit by the child's rank in the family. One set of amounts
-        /// applies to a calculation year of 2016 and another to every other year. Manually entered
+        /// This sets the child benefit by the child's rank in the family. From 2023 one amount per
+        /// year applies to every child; before, 2016 and every other year have their own amounts. Manually entered
         /// values are never overwritten, and a rank below 1 leaves the value unchanged.
         /// </summary>
         private void F_Kindergeld(ref Kind kind, int kcount)
@@ -765,7 +765,13 @@ namespace PelnoDex
             var datum = Convert.ToDateTime(@global.AktFall.Berechnungsdatum);
             var jahr = datum.Year;
 
-            if (jahr == 2016)
+            // From 2023 every child gets the same amount: 250, 2025 255, 2026 259.
+            if (jahr >= 2023)
+            {
+                if (kind.Manuel == false)
+                    kind.Kindergeld = jahr >= 2026 ? 259 : jahr == 2025 ? 255 : 250;
+            }
+            else if (jahr == 2016)
             {
                 if (kind.Manuel == false)
                 {

@@ -118,14 +118,13 @@ namespace PelnoDex
             wordApp.Selection.Font.Bold = 0;
         }
 
-        /// <summary>Report lines of a child's support: need, credited child benefit and income, amount to pay.</summary>
+        /// <summary>Report lines of a child: where it lives, its own income and additional need.</summary>
         public static void KinderUnterhaltsDatenAusgabeWord(Kind k)
         {
-            WordZeile("Bedarf nach der Düsseldorfer Tabelle:", k.Bedarf);
+            string bei = k.Aufenthalt == 1 ? AktFall.Gatte3 : k.Aufenthalt == 0 ? AktFall.Pflichtiger3 : k.Aufenthalt == 3 ? "beiden Eltern im Wechselmodell" : "beiden Eltern";
+            WordZeile("Das Kind lebt bei " + bei + ".");
+            if (k.Einkommen > 0) WordZeile("Eigenes Einkommen des Kindes:", k.Einkommen);
             if (k.Mehrbedarf > 0) WordZeile("Mehrbedarf:", k.Mehrbedarf);
-            if (k.Kindergeld > 0) WordZeile("./. anzurechnendes Kindergeld:", -k.Kindergeld);
-            if (k.anrechenbares_Einkommen > 0) WordZeile("./. anrechenbares Einkommen des Kindes:", -k.anrechenbares_Einkommen);
-            WordZeile("Unterhalt:", k.Unterhalt);
         }
     }
 }

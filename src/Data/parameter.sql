@@ -106,6 +106,9 @@ INSERT INTO Bezugsgroessen VALUES (2024, 3535, 3465), (2025, 3745, 3745), (2026,
 CREATE TABLE DTabelle_Einkommen (AbJahr INTEGER NOT NULL, Stufe INTEGER NOT NULL, Bis DOUBLE NOT NULL, Prozent INTEGER NOT NULL, PRIMARY KEY (AbJahr, Stufe));
 INSERT INTO DTabelle_Einkommen VALUES (2022, 1, 1900, 100), (2022, 2, 2300, 105), (2022, 3, 2700, 110), (2022, 4, 3100, 115),
   (2022, 5, 3500, 120), (2022, 6, 3900, 128), (2022, 7, 4300, 136), (2022, 8, 4700, 144), (2022, 9, 5100, 152), (2022, 10, 5500, 160),
-  (2022, 11, 6200, 168), (2022, 12, 7000, 176), (2022, 13, 8000, 184), (2022, 14, 9500, 192), (2022, 15, 11200, 200);
+  (2022, 11, 6200, 168), (2022, 12, 7000, 176), (2022, 13, 8000, 184), (2022, 14, 9500, 192), (2022, 15, 11000, 200),
+  (2024, 1, 2100, 100), (2024, 2, 2500, 105), (2024, 3, 2900, 110), (2024, 4, 3300, 115), (2024, 5, 3700, 120),
+  (2024, 6, 4100, 128), (2024, 7, 4500, 136), (2024, 8, 4900, 144), (2024, 9, 5300, 152), (2024, 10, 5700, 160),
+  (2024, 11, 6400, 168), (2024, 12, 7200, 176), (2024, 13, 8200, 184), (2024, 14, 9700, 192), (2024, 15, 11200, 200);
 -- Bremer Tabelle (Altersvorsorgeunterhalt): net amount up to Bis gets Zuschlag % for its gross base; rows of the year it was published.
 CREATE TABLE BremerTabelle (Jahr INTEGER NOT NULL, Bis DOUBLE NOT NULL, Zuschlag DOUBLE NOT NULL, PRIMARY KEY (Jahr, Bis));

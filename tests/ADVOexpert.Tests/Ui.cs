@@ -39,6 +39,36 @@ namespace ADVOexpert.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        // Runs an action that shows a file dialog and answers it with the given path.
+        public static void Datei(Action aktion, string pfad)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal && f.AcceptButton is Button ok && Finde<ComboBox>(f) is ComboBox name)
+                    {
+                        name.Text = pfad;
+                        ok.PerformClick();
+                        break;
+                    }
+            };
+            timer.Start();
+            try { aktion(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        static T Finde<T>(Control c) where T : Control
+        {
+            foreach (Control k in c.Controls)
+            {
+                if (k is T t && (!(k is ComboBox cb) || cb.DropDownStyle == ComboBoxStyle.DropDown)) return t;
+                var tief = Finde<T>(k);
+                if (tief != null) return tief;
+            }
+            return null;
+        }
+
         // Runs an action that shows message boxes or dialogs, closes each one and returns their texts.
         public static string Bestaetige(Action aktion, DialogResult antwort = DialogResult.OK)
         {

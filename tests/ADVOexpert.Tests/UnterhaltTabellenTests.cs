@@ -21,9 +21,9 @@ namespace ADVOexpert.Tests
             f.Show();
             Ui.Feld<ComboBox>(f, "jahr").SelectedItem = 2024;
             Ui.Setze(f, "einkommen", "3200");
-            Assert.Equal("Einkommensgruppe 5", Ui.Text(f, "ergebnis"));
+            Assert.Equal("Einkommensgruppe 4", Ui.Text(f, "ergebnis"));
             var zeile = Ui.Feld<DataGridView>(f, "tabelle").SelectedRows[0];
-            Assert.Equal("576 €", zeile.Cells[3].FormattedValue.ToString());
+            Assert.Equal("552 €", zeile.Cells[3].FormattedValue.ToString());
             f.Close();
         }
 

@@ -1,0 +1,120 @@
+using System.Windows.Forms;
+using PelnoDex;
+using Xunit;
+
+namespace ADVOexpert.Tests
+{
+    // The maintenance screen as the start window opens it, on the Düsseldorf guidelines.
+    public class UnterhaltTests
+    {
+        readonly FrmUnterhaltMain f;
+
+        public UnterhaltTests()
+        {
+            Daten.Bereit();
+            global.DbOpen = true;
+            Db.GetDRVTafeln();
+            Db.GetOLGListe();
+            global.selOlg = global.OLGListe.IndexOf("Düsseldorf");
+            global.AktFall = new Fall { Berechnungsdatum = "01.06.2026" };
+            f = new FrmUnterhaltMain { parentForm = new Form() };
+            f.Show();
+        }
+
+        void Einkommen(string pflichtiger, string berechtigter)
+        {
+            Ui.Setze(f, "P1", pflichtiger);
+            Ui.Rufe(f, "P1_Leave_1");
+            Ui.Setze(f, "B1", berechtigter);
+            Ui.Rufe(f, "B1_Leave_1");
+        }
+
+        void Kinder(params int[] alter)
+        {
+            foreach (var a in alter)
+                global.AktFall.Kinder.Add(new Kind { Vorname = "Kind" + a, Name = "Muster", Alter = a, Aufenthalt = 1 });
+            Ui.Rufe(f, "RankChildren");
+            Ui.Rufe(f, "showValues");
+        }
+
+        [Fact]
+        public void Kindes_und_Ehegattenunterhalt_nach_Duesseldorfer_Tabelle_2026()
+        {
+            // 3,000 EUR less 5 % job costs (max. 150) is group 3, one down for three dependants: 105 %.
+            Einkommen("3000", "1000");
+            Kinder(8, 13);
+            var k = global.AktFall.Kinder;
+            Assert.Equal(2, global.AktFall.Ehemann.Einkommensstufe);
+            Assert.Equal(586m, k[0].Bedarf);
+            Assert.Equal(456.50m, k[0].Unterhalt);
+            Assert.Equal(686m, k[1].Bedarf);
+            Assert.Equal(556.50m, k[1].Unterhalt);
+            Assert.Equal(string.Format("{0:N2} €", 1013m), Ui.Text(f, "R2").Replace('\u00a0', ' '));
+            // Half of the difference (399.15) is cut to keep the obligor's 1,600 EUR towards the spouse.
+            Assert.Equal(237m, global.AktFall.Gatten_Unterhalt);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Leeres_Einkommen_gilt_als_null()
+        {
+            Einkommen("", "");
+            Assert.Equal(string.Format("{0:C}", 0m), Ui.Text(f, "P1"));
+            Assert.Equal(0m, global.AktFall.Ehemann.Erwerbseinkommen.monatl_Nettoeinkommen);
+            Assert.Equal(0m, global.AktFall.Gatten_Unterhalt);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Kind_aus_dem_Formular_erscheint_rangrichtig_im_Raster()
+        {
+            Einkommen("3000", "1000");
+            Kinder(13);
+            var d = new frmDatenKinder { kinder = global.AktFall.Kinder, aktsel = 0 };
+            Ui.Bestaetige(() =>
+            {
+                d.Show();
+                Ui.Rufe(d, "ultraButton16_Click");
+                foreach (var (feld, text) in new[] { ("E_Vorname", "Anna"), ("E_Name", "Muster"), ("E_Geburt2", "01.03.2018") })
+                {
+                    Ui.Setze(d, feld, text);
+                    Ui.Rufe(d, feld + "_Leave");
+                }
+                Ui.Rufe(d, "ultraButton8_Click");
+            });
+            d.Dispose();
+            Ui.Rufe(f, "RankChildren");
+            Ui.Rufe(f, "showValues");
+            var grid = Ui.Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1");
+            grid.SetDataBinding(global.AktFall.Kinder, null);
+            Assert.Equal(2, grid.Rows.Count);
+            var anna = global.AktFall.Kinder.Find(x => x.Vorname == "Anna");
+            Assert.Equal(2, anna.rank);
+            Assert.Equal(586m, anna.Bedarf);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Fall_speichern_oeffnen_exportieren_und_importieren()
+        {
+            Einkommen("3000", "1000");
+            Kinder(8, 13);
+            global.AktFall.Bezeichnung = "Unterhalt Muster";
+            Assert.True(Db.SaveUnterhaltDaten());
+            int id = global.AktFall.fall_id;
+            global.AktFall = new Fall { fall_id = id, Bezeichnung = "Unterhalt Muster" };
+            Assert.True(Db.GetUnterhaltDaten());
+            Assert.Equal(2, global.AktFall.Kinder.Count);
+
+            var datei = System.IO.Path.Combine(Daten.Ordner, "muster.sav");
+            global.sstat = 2;
+            Ui.Datei(() => Ui.Rufe(f, "ExportFallData"), datei);
+            Assert.True(System.IO.File.Exists(datei));
+            global.AktFall = new Fall();
+            Ui.Datei(() => Ui.Rufe(f, "ImportFallData"), datei);
+            Assert.Equal(2, global.AktFall.Kinder.Count);
+            Assert.Equal(3000m, global.AktFall.Ehemann.Erwerbseinkommen.monatl_Nettoeinkommen);
+            f.Dispose();
+        }
+    }
+}

@@ -14,7 +14,9 @@ namespace ADVOexpert.Tests
         {
             if (Ordner != null) return;
             Ordner = Path.Combine(Path.GetTempPath(), "advo-test-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Ordner, "registry"));
             DataSetup.CreateDatabases(Ordner);
+            DataSetup.WriteSettings(Ordner);
             global.Datenpfad = Ordner + Path.DirectorySeparatorChar;
             global.LoginName = "test (pc)";
             Assert.True(Db.OpenVA(Path.Combine(Ordner, global.FallDBF), false));

@@ -15,6 +15,7 @@ namespace ADVOexpert.Tests
         static Ui()
         {
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
+            Daten.Bereit();
         }
 
         public static T Feld<T>(object form, string name) where T : class

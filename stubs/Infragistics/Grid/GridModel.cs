@@ -109,7 +109,8 @@ namespace Infragistics.Win.UltraWinGrid
         public BandsCollection Bands { get { return bands; } }
         public BandsSerializer BandsSerializer { get { return bands; } }
         public UIElementBorderStyle BorderStyle { get; set; }
-        public DefaultableBoolean CaptionVisible { get; set; }
+        public DefaultableBoolean CaptionVisible { get { return captionVisible; } set { captionVisible = value; grid?.UpdateCaption(); } }
+        private DefaultableBoolean captionVisible;
         public EmptyRowSettings EmptyRowSettings { get { return emptyRowSettings; } }
         public GroupByBox GroupByBox { get { return groupByBox; } }
         public int MaxColScrollRegions { get; set; }

@@ -271,6 +271,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         internal readonly GridView view;
         private readonly SummaryFooter footer;
+        private readonly Label caption;
         private readonly UltraGridLayout layout;
         private readonly RowsCollection rows;
         private object dataSource, boundSource;
@@ -290,8 +291,10 @@ namespace Infragistics.Win.UltraWinGrid
             rows = new RowsCollection(this);
             view = new GridView(this);
             footer = new SummaryFooter(this) { Visible = false };
+            caption = new Label { Dock = DockStyle.Top, TextAlign = ContentAlignment.MiddleCenter, BorderStyle = BorderStyle.FixedSingle, Visible = false };
             Controls.Add(view);
             Controls.Add(footer);
+            Controls.Add(caption);
             view.BringToFront();
 
             view.CellValueNeeded += View_CellValueNeeded;
@@ -319,6 +322,20 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal UltraGridBand Band { get { return layout.Bands[0]; } }
+
+        /// <summary>Shows the grid's Text as a caption above it unless the layout hides the caption.</summary>
+        internal void UpdateCaption()
+        {
+            caption.Text = Text;
+            caption.Height = Font.Height + 8;
+            caption.Visible = Text.Length > 0 && layout.CaptionVisible != DefaultableBoolean.False;
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            UpdateCaption();
+        }
 
         public UltraGridLayout DisplayLayout { get { return layout; } }
         public RowsCollection Rows { get { return rows; } }
@@ -983,6 +1000,7 @@ namespace Infragistics.Win.UltraWinGrid
                             if (pos >= visible.Count) { pos = 0; row++; }
                             if (pos < 0) { pos = visible.Count - 1; row--; }
                             if (row < 0 || row >= rows.Count) return false;
+                            if (visible[pos].Index >= Band.Columns.Count) continue;
                             UltraGridCell cell = rows[row].Cell(Band.Columns[visible[pos].Index]);
                             if (cell.EffectiveActivation == Activation.Disabled) continue;
                             view.CurrentCell = view[visible[pos].Index, row];

@@ -281,7 +281,7 @@ namespace Infragistics.Win.UltraWinEditors
             for (int i = 0; i < items.Count; i++)
             {
                 int index = i;
-                RadioButton b = new RadioButton { Text = items[i].DisplayText, AutoSize = true, AutoCheck = false, TabStop = i == 0 };
+                RadioButton b = new RadioButton { Text = items[i].DisplayText, AutoCheck = false, TabStop = i == 0 };
                 b.Click += (s, e) => { CheckedIndex = index; OnClick(e); };
                 buttons[i] = b;
                 Controls.Add(b);
@@ -291,22 +291,40 @@ namespace Infragistics.Win.UltraWinEditors
             ResumeLayout(true);
         }
 
+        /// <summary>Stacks the items when they fit the height with the designer's vertical spacing, else sets them
+        /// side by side, closing up the spacing and then the font where the width is short.</summary>
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            int x = itemOrigin.X + 2, y = itemOrigin.Y + 2, rowHeight = 0;
-            foreach (RadioButton b in buttons)
+            int n = buttons.Length;
+            if (n == 0) return;
+            int h = Math.Max(Font.Height + 2, 13), width = ClientSize.Width, height = ClientSize.Height;
+            if (n > 1 && itemOrigin.Y + n * h + (n - 1) * spacingV <= height)
             {
-                Size sz = b.PreferredSize;
-                if (x > itemOrigin.X + 2 && x + sz.Width > ClientSize.Width)
+                for (int i = 0; i < n; i++)
                 {
-                    x = itemOrigin.X + 2;
-                    y += rowHeight + spacingV;
-                    rowHeight = 0;
+                    buttons[i].Font = null;
+                    buttons[i].Bounds = new Rectangle(itemOrigin.X, itemOrigin.Y + i * (h + spacingV), Math.Max(0, width - itemOrigin.X), h);
                 }
-                b.Bounds = new Rectangle(new Point(x, y), sz);
-                x += sz.Width + spacingH;
-                rowHeight = Math.Max(rowHeight, sz.Height);
+                return;
+            }
+            int room = width - itemOrigin.X, sum = 0, text = 0;
+            int[] w = new int[n];
+            for (int i = 0; i < n; i++) text += TextRenderer.MeasureText(buttons[i].Text, Font).Width;
+            Font font = text + 18 * n <= room ? null : new Font(Font.FontFamily, Math.Max(6f, Font.Size * (room - 18 * n) / text), Font.Style);
+            for (int i = 0; i < n; i++)
+            {
+                buttons[i].Font = font;
+                sum += w[i] = TextRenderer.MeasureText(buttons[i].Text, buttons[i].Font).Width + 18;
+            }
+            int gap = n > 1 ? Math.Max(0, Math.Min(spacingH, (room - sum) / (n - 1))) : 0;
+            double scale = sum + gap * (n - 1) > room ? Math.Max(0, room) / (double)sum : 1;
+            int y = itemOrigin.Y, x = itemOrigin.X;
+            for (int i = 0; i < n; i++)
+            {
+                int bw = (int)(w[i] * scale);
+                buttons[i].Bounds = new Rectangle(x, y, bw, Math.Max(height - y, h));
+                x += bw + gap;
             }
         }
 

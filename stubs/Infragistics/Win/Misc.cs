@@ -46,6 +46,14 @@ namespace Infragistics.Win.Misc
 
         public Size ImageSize { get; set; }
         public Color ImageTransparentColor { get; set; }
+
+        /// <summary>Auto-sized, the button keeps room for its image.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size s = base.GetPreferredSize(proposedSize);
+            return new Size(Math.Max(s.Width, ImageSize.Width + 6), Math.Max(s.Height, ImageSize.Height + 6));
+        }
+
         public bool ShowFocusRect { get; set; }
         public bool ShowOutline { get; set; }
         public bool UseAppStyling { get; set; }
@@ -148,6 +156,13 @@ namespace Infragistics.Win.Misc
         }
 
         public UltraPanelClientArea ClientArea { get { return clientArea; } }
+
+        /// <summary>Lays out the client area that designer code left pending (ResumeLayout(false)).</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            PerformLayout();
+        }
 
         public UIElementBorderStyle BorderStyle
         {

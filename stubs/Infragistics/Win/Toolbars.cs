@@ -285,6 +285,13 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public bool UseAppStyling { get; set; }
+
+        /// <summary>Lets the container fit its other controls to the toolbars' height, which designer code leaves pending.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            Parent?.PerformLayout();
+        }
     }
 
     public partial class UltraToolbarsManager : Component, ISupportInitialize
@@ -346,7 +353,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal void OnToolClick(ToolBase tool) { ToolClick?.Invoke(this, new ToolClickEventArgs(tool)); }
 
-        /// <summary>Shows the toolbars in the top dock area.</summary>
+        /// <summary>Shows the toolbars in the top dock area, within the height the designer gave it.</summary>
         private void Build()
         {
             UltraToolbarsDockArea area = areas.Find(a => a.DockedPosition == DockedPosition.Top);
@@ -361,8 +368,9 @@ namespace Infragistics.Win.UltraWinToolbars
             for (int i = bars.Count - 1; i >= 0; i--)
             {
                 UltraToolbar bar = bars[i];
-                ToolStrip strip = bar.IsMainMenuBar ? new MenuStrip() : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
+                ToolStrip strip = bar.IsMainMenuBar ? new MenuStrip { CanOverflow = true, LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow } : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
                 strip.Text = bar.Text;
+                if (DockWithinContainer != null) strip.Font = DockWithinContainer.Font;
                 strip.Dock = DockStyle.Top;
                 AddItems(strip.Items, bar.Tools, !bar.IsMainMenuBar, bar.Settings.ToolDisplayStyle, 0);
                 area.Controls.Add(strip);
@@ -370,7 +378,9 @@ namespace Infragistics.Win.UltraWinToolbars
                 Form form = DockWithinContainer as Form;
                 if (bar.IsMainMenuBar && form != null) form.MainMenuStrip = (MenuStrip)strip;
             }
-            area.Height = height;
+            if (area.Height > 0 && height > area.Height && bars.Count > 0)
+                foreach (Control strip in area.Controls) { strip.AutoSize = false; strip.Height = area.Height / bars.Count; }
+            else area.Height = height;
             area.ResumeLayout(true);
             Refresh();
         }
@@ -382,6 +392,8 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 ToolStripItem item = CreateItem(t, onToolbar, barStyle, depth);
                 if (item == null) continue;
+                // Mono's host disposes its control also from the finalizer, on a strip that may be gone.
+                if (item is ToolStripControlHost) GC.SuppressFinalize(item);
                 if (t.InstanceProps.IsFirstInGroup && items.Count > 0) items.Add(new ToolStripSeparator());
                 items.Add(item);
                 shown.Add(new Shown { Tool = t, Item = item, OnToolbar = onToolbar, BarStyle = barStyle });
@@ -412,7 +424,10 @@ namespace Infragistics.Win.UltraWinToolbars
                 string name = ((ControlContainerTool)t).ControlName ?? ((ControlContainerTool)root).ControlName;
                 Control[] found = DockWithinContainer == null || string.IsNullOrEmpty(name) ? new Control[0] : DockWithinContainer.Controls.Find(name, true);
                 if (found.Length == 0) return null;
-                ToolStripControlHost host = new ToolStripControlHost(found[0]);
+                Control hosted = found[0];
+                hosted.Visible = true;
+                hosted.HandleCreated += (s, e) => hosted.BeginInvoke((MethodInvoker)hosted.PerformLayout);
+                ToolStripControlHost host = new ToolStripControlHost(hosted);
                 int width = t.InstanceProps.Width > 0 ? t.InstanceProps.Width : root.SharedPropsInternal.Width;
                 if (width > 0) host.Width = width;
                 return host;
@@ -425,6 +440,18 @@ namespace Infragistics.Win.UltraWinToolbars
             else
                 item.Click += (s, e) => OnToolClick(t);
             return item;
+        }
+
+        /// <summary>True for an image of one colour only (shown as the caption instead).</summary>
+        private static bool Blank(Image image)
+        {
+            Bitmap b = image as Bitmap;
+            if (b == null) return false;
+            int first = b.GetPixel(0, 0).ToArgb();
+            for (int y = 0; y < b.Height; y++)
+                for (int x = 0; x < b.Width; x++)
+                    if (b.GetPixel(x, y).ToArgb() != first) return false;
+            return true;
         }
 
         /// <summary>Shows the current caption, state, image and visibility of every tool.</summary>
@@ -441,7 +468,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 item.Text = sp.Caption ?? root.Key;
                 Image image = sp.AppearancesSmall.Image ?? sp.AppearancesLarge.Image;
                 ToolDisplayStyle style = sp.DisplayStyle != ToolDisplayStyle.Default ? sp.DisplayStyle : s.BarStyle;
-                if (image != null && style != ToolDisplayStyle.TextOnlyAlways)
+                if (image != null && style != ToolDisplayStyle.TextOnlyAlways && !Blank(image))
                 {
                     item.Image = image;
                     item.ImageTransparentColor = ImageTransparentColor;

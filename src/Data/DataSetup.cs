@@ -75,6 +75,7 @@ namespace PelnoDex
                 foreach (string n in new[] { "EVM", "ZRM", "AVM", "ZEM", "EVF", "ZRF", "AVF", "ZEF" })
                     o.SetValue("AnlagenBez" + n, n + " -");
             }
+            foreach (RegistryKey h in new[] { Registry.LocalMachine, Registry.CurrentUser }) h.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Uninstall").Close();
         }
     }
 }

@@ -18,7 +18,9 @@ namespace ADVOexpert.Tests
             DataSetup.CreateDatabases(Ordner);
             DataSetup.WriteSettings(Ordner);
             global.Datenpfad = Ordner + Path.DirectorySeparatorChar;
-            global.LoginName = "test (pc)";
+            global.LoginName = Environment.UserName + " (" + Environment.MachineName + ")";
+            // The licence stand-in refuses, so every test runs in the restricted mode the start sets.
+            global.sstat = 2;
             Assert.True(Db.OpenVA(Path.Combine(Ordner, global.FallDBF), false));
             Assert.True(Db.OpenParameter(Path.Combine(Ordner, global.ParameterDBF), false));
         }

@@ -28,6 +28,7 @@ namespace ADVOexpert.Tests
         [Fact]
         public void Start_mit_abgelehnter_Lizenz_laedt_die_Tabellen_eingeschraenkt()
         {
+            global.sstat = 0;
             var texte = Starte(out var f, out var titel);
             Assert.Equal(2, global.sstat);
             Assert.EndsWith(" - inaktive Lizenz. Programmfunktionen eingeschränkt.", titel);

@@ -107,7 +107,6 @@ namespace ADVOexpert.Tests
             Assert.Equal(2, global.AktFall.Kinder.Count);
 
             var datei = System.IO.Path.Combine(Daten.Ordner, "muster.sav");
-            global.sstat = 2;
             Ui.Datei(() => Ui.Rufe(f, "ExportFallData"), datei);
             Assert.True(System.IO.File.Exists(datei));
             global.AktFall = new Fall();

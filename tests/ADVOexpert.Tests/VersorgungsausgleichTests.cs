@@ -14,7 +14,6 @@ namespace ADVOexpert.Tests
         {
             Daten.Bereit();
             Db.GetDRVTafeln();
-            global.sstat = 1;
         }
 
         static VAStart Oeffne()

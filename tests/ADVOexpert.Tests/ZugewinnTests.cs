@@ -14,7 +14,6 @@ namespace ADVOexpert.Tests
         public ZugewinnTests()
         {
             Daten.Bereit();
-            global.sstat = 1;
         }
 
         static ZuStart Oeffne(bool anlegen)

@@ -95,6 +95,22 @@ namespace Infragistics.Win.Misc
             set { base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
         }
 
+        /// <summary>Draws the text clipped to the label: a line that fits only in part is shown, not dropped.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Image != null) { base.OnPaint(e); return; }
+            int a = (int)TextAlign;
+            using (StringFormat f = new StringFormat())
+            using (Brush b = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+            {
+                f.Alignment = (a & 0x444) != 0 ? StringAlignment.Far : (a & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Near;
+                f.LineAlignment = a >= 0x100 ? StringAlignment.Far : a >= 0x10 ? StringAlignment.Center : StringAlignment.Near;
+                f.HotkeyPrefix = UseMnemonic ? System.Drawing.Text.HotkeyPrefix.Show : System.Drawing.Text.HotkeyPrefix.None;
+                System.Windows.Forms.Padding p = base.Padding;
+                e.Graphics.DrawString(Text, Font, b, new RectangleF(p.Left, p.Top, ClientSize.Width - p.Horizontal, ClientSize.Height - p.Vertical), f);
+            }
+        }
+
         protected override void OnMouseEnter(EventArgs e)
         {
             if (UseHotTracking == DefaultableBoolean.True && hotTrack != null && !hot)

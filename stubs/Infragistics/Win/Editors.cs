@@ -73,6 +73,8 @@ namespace Infragistics.Win.UltraWinEditors
         {
             appearance = new AppearanceHolder(this);
             editor = new EmbeddableEditorBase(this);
+            // An empty date goes to a bound string as null, as on .NET; Mono's DBNull default fails validation.
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding) ((Binding)e.Element).DataSourceNullValue = null; };
         }
 
         public AppearanceBase Appearance { get { return appearance.Value; } set { appearance.Value = value; } }

@@ -218,6 +218,8 @@ namespace PelnoDex
         private double KVBBGLZZ;
         private double PVBBGLZZ;
         private const double KinderFB = 8388d;
+        // Figures the program of April 2023 changed; Steuer23 (January to March) sets the earlier ones.
+        protected double ANPMax = 1230d, EFAStKl2 = 4260d, TBSVORVSatz = 1;
         private double RE4O;
         private double RE4U;
 
@@ -693,7 +695,7 @@ namespace PelnoDex
                 else
                     BBGRV = RVBBGO;
                 RVSATZAN = 0.093;
-                TBSVORV = 1;
+                TBSVORV = TBSVORVSatz;
             }
 
 
@@ -960,12 +962,12 @@ if (LZZ == 3)
             {
                 if (ZRE4 > ZVBEZ)
                 {
-                    if (ZRE4 - ZVBEZ < 1230d)
+                    if (ZRE4 - ZVBEZ < ANPMax)
                     {
                         ANP = F_Rund_DM_Auf(ANP + ZRE4 - ZVBEZ);
                     }
                     else
-                        ANP += 1230d;
+                        ANP += ANPMax;
                 }
             }
 
@@ -984,7 +986,7 @@ if (LZZ == 3)
             else
         if (STKL == 2)
             {
-                EFA = 4260d;
+                EFA = EFAStKl2;
                 SAP = 36d;
                 KFB = ZKF * 8952d;
             }

@@ -61,7 +61,7 @@ namespace PelnoDex
             }
         }
 
-        private static OleDbCommand Befehl(OleDbConnection c, string sql, object[] werte)
+        internal static OleDbCommand Befehl(OleDbConnection c, string sql, object[] werte)
         {
             OleDbCommand cmd = c.CreateCommand();
             cmd.CommandText = sql;
@@ -70,7 +70,7 @@ namespace PelnoDex
             return cmd;
         }
 
-        private static DataTable Abfrage(OleDbConnection c, string sql, params object[] werte)
+        internal static DataTable Abfrage(OleDbConnection c, string sql, params object[] werte)
         {
             DataSet ds = new DataSet();
             using (OleDbCommand cmd = Befehl(c, sql, werte))
@@ -80,13 +80,13 @@ namespace PelnoDex
             return ds.Tables[0];
         }
 
-        private static int Ausfuehren(OleDbConnection c, string sql, params object[] werte)
+        internal static int Ausfuehren(OleDbConnection c, string sql, params object[] werte)
         {
             using (OleDbCommand cmd = Befehl(c, sql, werte))
                 return cmd.ExecuteNonQuery();
         }
 
-        private static object Wert(OleDbConnection c, string sql, params object[] werte)
+        internal static object Wert(OleDbConnection c, string sql, params object[] werte)
         {
             using (OleDbCommand cmd = Befehl(c, sql, werte))
                 return cmd.ExecuteScalar();

@@ -52,7 +52,7 @@ namespace PelnoDex
         {
             if (ultraComboEditor1.SelectedIndex < 0 || ultraComboEditor3.SelectedIndex < 0)
                 return;
-            DataTable t = global.ParameterAbfrage("SELECT * FROM Leitlinien WHERE OLG = ? AND JAHR = ? ORDER BY MONAT DESC", Gericht, Jahr);
+            DataTable t = Db.Abfrage(Db.DBParameter, "SELECT * FROM Leitlinien WHERE OLG = ? AND JAHR = ? ORDER BY MONAT DESC", Gericht, Jahr);
             leitlinie = t.Rows.Count > 0 ? t.Rows[0] : null;
             UltraTextEditor[] felder = Felder();
             for (int i = 0; i < spalten.Length; i++)
@@ -79,14 +79,14 @@ namespace PelnoDex
                 alle[0] = Gericht;
                 alle[1] = Jahr;
                 werte.CopyTo(alle, 2);
-                global.ParameterAusfuehren("INSERT INTO Leitlinien (OLG, JAHR, MONAT, " + liste + ") VALUES (?, ?, 1" + new string(',', werte.Length).Replace(",", ", ?") + ")", alle);
+                Db.Ausfuehren(Db.DBParameter, "INSERT INTO Leitlinien (OLG, JAHR, MONAT, " + liste + ") VALUES (?, ?, 1" + new string(',', werte.Length).Replace(",", ", ?") + ")", alle);
             }
             else
             {
                 object[] alle = new object[werte.Length + 1];
                 werte.CopyTo(alle, 0);
                 alle[werte.Length] = leitlinie["ID"];
-                global.ParameterAusfuehren("UPDATE Leitlinien SET " + liste.Replace("\",", "\" = ?,") + " = ? WHERE ID = ?", alle);
+                Db.Ausfuehren(Db.DBParameter, "UPDATE Leitlinien SET " + liste.Replace("\",", "\" = ?,") + " = ? WHERE ID = ?", alle);
             }
             DialogResult = DialogResult.OK;
         }

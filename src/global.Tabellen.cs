@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 
 namespace PelnoDex
 {
@@ -10,36 +9,10 @@ namespace PelnoDex
     /// </summary>
     public static partial class global
     {
-        internal static DataTable ParameterAbfrage(string sql, params object[] werte)
-        {
-            DataSet ds = new DataSet();
-            using (OleDbCommand cmd = Db.DBParameter.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                foreach (object w in werte)
-                    cmd.Parameters.AddWithValue("?", w);
-                new OleDbDataAdapter(cmd).Fill(ds);
-            }
-            if (ds.Tables.Count == 0)
-                ds.Tables.Add();
-            return ds.Tables[0];
-        }
-
-        internal static void ParameterAusfuehren(string sql, params object[] werte)
-        {
-            using (OleDbCommand cmd = Db.DBParameter.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                foreach (object w in werte)
-                    cmd.Parameters.AddWithValue("?", w);
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         /// <summary>Years of the Düsseldorfer Tabelle in the parameter database, newest first.</summary>
         public static DataTable F_DTabellenJahre()
         {
-            return ParameterAbfrage("SELECT DISTINCT Jahr FROM DTabelle_Raw ORDER BY Jahr DESC");
+            return Db.Abfrage(Db.DBParameter, "SELECT DISTINCT Jahr FROM DTabelle_Raw ORDER BY Jahr DESC");
         }
 
         /// <summary>
@@ -48,7 +21,7 @@ namespace PelnoDex
         /// </summary>
         public static DataTable F_DTabelle(int jahr)
         {
-            DataTable t = ParameterAbfrage("SELECT r.Stufe, e.Bis, e.Prozent, r.\"0 - 5\", r.\"6 - 11\", r.\"12 - 17\", r.\"> 17\", r.Bedarfskontrollbetrag " +
+            DataTable t = Db.Abfrage(Db.DBParameter, "SELECT r.Stufe, e.Bis, e.Prozent, r.\"0 - 5\", r.\"6 - 11\", r.\"12 - 17\", r.\"> 17\", r.Bedarfskontrollbetrag " +
                 "FROM DTabelle_Raw r LEFT JOIN DTabelle_Einkommen e ON e.Stufe = r.Stufe AND e.AbJahr = (SELECT MAX(AbJahr) FROM DTabelle_Einkommen WHERE AbJahr <= ?) " +
                 "WHERE r.Jahr = ? AND r.Monat = (SELECT MAX(Monat) FROM DTabelle_Raw WHERE Jahr = ?) ORDER BY r.Stufe", jahr, jahr, jahr);
             t.Columns.Add("Von", typeof(decimal));
@@ -78,7 +51,7 @@ namespace PelnoDex
         /// <summary>The Bremer Tabelle in force in a year (the latest one published up to it).</summary>
         public static DataTable F_BremerTabelleJahr(int jahr)
         {
-            return ParameterAbfrage("SELECT Bis, Zuschlag FROM BremerTabelle WHERE Jahr = (SELECT MAX(Jahr) FROM BremerTabelle WHERE Jahr <= ?) ORDER BY Bis", jahr);
+            return Db.Abfrage(Db.DBParameter, "SELECT Bis, Zuschlag FROM BremerTabelle WHERE Jahr = (SELECT MAX(Jahr) FROM BremerTabelle WHERE Jahr <= ?) ORDER BY Bis", jahr);
         }
 
         /// <summary>

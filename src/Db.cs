@@ -282,11 +282,14 @@ namespace PelnoDex
 
         /// <summary>
         /// Saves the support calculation of AktFall: a new case (fall_id -1) gets its Fall and Beteiligte
-        /// rows, every child an id for its Wohnmehrkosten rows, and the whole case is stored.
+        /// rows, every child an id for its Wohnmehrkosten rows, and the whole case is stored. In the
+        /// restricted mode (sstat 2) nothing is written.
         /// </summary>
         public static bool SaveUnterhaltDaten()
         {
             Fall f = global.AktFall;
+            if (global.sstat == 2)
+                return true;
             try
             {
                 if (f.fall_id == -1)

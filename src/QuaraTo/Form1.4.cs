@@ -63,7 +63,7 @@ namespace QuaraTo
         /// <summary>
         /// News list and update check. The feed ([ADVOStart] NEWS_FEED) and the update server
         /// ([ADVOStart] UPDATE_SERVER, holding version.txt) are only contacted when the INI names
-        /// them; a missing server ends each part quietly.
+        /// them; a missing server ends each part quietly. The restricted mode (sstat 2) checks for no update.
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -77,7 +77,7 @@ namespace QuaraTo
                 catch (Exception) { }
 
             string server = IniLesen("ADVOStart", "UPDATE_SERVER", "");
-            if (server.Length > 0 && IniLesen("ADVOStart", "UPDATE_CHECK", "1") != "0")
+            if (server.Length > 0 && PelnoDex.global.sstat != 2 && IniLesen("ADVOStart", "UPDATE_CHECK", "1") != "0")
                 try
                 {
                     using (WebClient wc = new WebClient())

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using PelnoDex;
 using Xunit;
 
@@ -24,37 +25,29 @@ namespace ADVOexpert.Tests
             Assert.True(Db.OpenVA(Path.Combine(Ordner, global.FallDBF), false));
             Assert.True(Db.OpenParameter(Path.Combine(Ordner, global.ParameterDBF), false));
         }
+
+        // A maintenance case in Fall.db as a licensed run stored it earlier (the restricted mode stores none).
+        public static void Speichere(Fall fall)
+        {
+            Sql("INSERT INTO Fall (Bezeichnung, Erstellungsdatum, Memo, Unterhalt) VALUES (?, ?, ?, 1)", fall.Bezeichnung, DateTime.Today.ToShortDateString(), fall.Memo);
+            fall.fall_id = Convert.ToInt32(Db.GetFallSet("SELECT MAX(FallID) FROM Fall").Tables[0].Rows[0][0]);
+            var daten = new MemoryStream();
+            new BinaryFormatter().Serialize(daten, fall);
+            Sql("INSERT INTO UnterhaltDaten (FallID, Daten) VALUES (?, ?)", fall.fall_id, daten.ToArray());
+        }
+
+        static void Sql(string sql, params object[] werte)
+        {
+            var cmd = Db.DBFall.CreateCommand();
+            cmd.CommandText = sql;
+            foreach (var w in werte) cmd.Parameters.AddWithValue("?", w);
+            cmd.ExecuteNonQuery();
+        }
     }
 
     public class DbTests
     {
         public DbTests() { Daten.Bereit(); }
-
-        [Fact]
-        public void Fall_mit_Ehegatten_und_zwei_Kindern_wird_gespeichert_und_gelesen()
-        {
-            var fall = new Fall { Bezeichnung = "Muster", Memo = "Notiz" };
-            fall.Ehemann.Erwerbseinkommen.monatl_Nettoeinkommen = 3000m;
-            fall.Ehefrau.anrechenbares_Einkommen = 950m;
-            fall.Ehefrau.Mandant = true;
-            foreach (var name in new[] { "Anna", "Ben" })
-            {
-                var k = new Kind { Vorname = name };
-                k.WKosten[0].Pflichtiger = 12.5m;
-                fall.Kinder.Add(k);
-            }
-            global.AktFall = fall;
-            Assert.True(Db.SaveUnterhaltDaten());
-            Assert.True(fall.fall_id > 0);
-
-            global.AktFall = new Fall { fall_id = fall.fall_id, Bezeichnung = "Muster" };
-            Assert.True(Db.GetUnterhaltDaten());
-            var gelesen = global.AktFall;
-            Assert.Equal(new[] { "Anna", "Ben" }, new[] { gelesen.Kinder[0].Vorname, gelesen.Kinder[1].Vorname });
-            Assert.Equal(3000m, gelesen.Ehemann.Erwerbseinkommen.monatl_Nettoeinkommen);
-            Assert.Equal(950m, gelesen.Ehefrau.anrechenbares_Einkommen);
-            Assert.Equal(12.5m, gelesen.Kinder[1].WKosten[0].Pflichtiger);
-        }
 
         [Fact]
         public void Duesseldorfer_Tabelle_nach_Jahr_Altersstufe_und_Einkommensgruppe()

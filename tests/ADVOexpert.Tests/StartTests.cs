@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
@@ -56,6 +57,31 @@ namespace ADVOexpert.Tests
         }
 
         [Fact]
+        public void Eingeschraenkt_wird_kein_Update_angeboten()
+        {
+            var server = Directory.CreateDirectory(Path.Combine(Daten.Ordner, "update")).FullName;
+            File.WriteAllText(Path.Combine(server, "version.txt"), "99.0");
+            var ini = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "ADVOStart.ini");
+            var alt = File.Exists(ini) ? File.ReadAllText(ini) : null;
+            File.WriteAllText(ini, "[ADVOStart]\nUPDATE_SERVER=" + new Uri(server).AbsoluteUri + "\n");
+            try
+            {
+                var f = new QuaraTo.Form1(new string[0]);
+                var texte = Ui.Bestaetige(() =>
+                {
+                    Ui.Rufe(f, "backgroundWorker1_DoWork", f, new DoWorkEventArgs(null));
+                    Ui.Rufe(f, "backgroundWorker1_RunWorkerCompleted", f, new RunWorkerCompletedEventArgs(null, null, false));
+                });
+                Assert.Equal("", texte);
+            }
+            finally
+            {
+                if (alt == null) File.Delete(ini);
+                else File.WriteAllText(ini, alt);
+            }
+        }
+
+        [Fact]
         public void Sicherung_und_Wiederherstellung_der_Datenbanken()
         {
             var ziel = Path.Combine(Daten.Ordner, "sicherung");
@@ -66,8 +92,7 @@ namespace ADVOexpert.Tests
             Assert.True(File.Exists(Path.Combine(ziel, global.FallDBF)));
             Assert.True(File.Exists(Path.Combine(ziel, global.ParameterDBF)));
 
-            global.AktFall = new Fall { Bezeichnung = "nach der Sicherung" };
-            Assert.True(Db.SaveUnterhaltDaten());
+            Daten.Speichere(new Fall { Bezeichnung = "nach der Sicherung" });
             global.DbOpen = true;
             var r = new RestoreDlg();
             Ui.Setze(r, "ordner", ziel);

@@ -70,10 +70,9 @@ namespace ADVOexpert.Tests
             return null;
         }
 
-        // Runs an action that shows message boxes or dialogs, closes each one and returns their texts.
-        public static string Bestaetige(Action aktion, DialogResult antwort = DialogResult.OK)
+        // Runs an action that shows message boxes or dialogs and answers each one with the given action.
+        public static void Dialog(Action aktion, Action<Form> antwort)
         {
-            var texte = "";
             var offen = new System.Collections.Generic.List<Form>();
             foreach (Form f in Application.OpenForms) offen.Add(f);
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -82,16 +81,27 @@ namespace ADVOexpert.Tests
                 foreach (Form f in Application.OpenForms)
                     if (!offen.Contains(f) && f.Modal)
                     {
-                        texte += f.Text + "|";
-                        foreach (Control c in f.Controls) texte += c.Text + "|";
-                        f.DialogResult = antwort;
-                        f.Close();
+                        offen.Add(f);
+                        antwort(f);
                         break;
                     }
             };
             timer.Start();
             try { aktion(); }
             finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        // Runs an action that shows message boxes or dialogs, closes each one and returns their texts.
+        public static string Bestaetige(Action aktion, DialogResult antwort = DialogResult.OK)
+        {
+            var texte = "";
+            Dialog(aktion, f =>
+            {
+                texte += f.Text + "|";
+                foreach (Control c in f.Controls) texte += c.Text + "|";
+                f.DialogResult = antwort;
+                f.Close();
+            });
             return texte;
         }
     }

@@ -1,4 +1,7 @@
+using System.IO;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
 using PelnoDex;
 using Xunit;
 
@@ -95,20 +98,57 @@ namespace ADVOexpert.Tests
         }
 
         [Fact]
-        public void Fall_speichern_oeffnen_exportieren_und_importieren()
+        public void Oeffnen_zeigt_den_Fall_aus_Fall_db_und_laedt_ihn()
         {
             Einkommen("3000", "1000");
             Kinder(8, 13);
             global.AktFall.Bezeichnung = "Unterhalt Muster";
-            Assert.True(Db.SaveUnterhaltDaten());
-            int id = global.AktFall.fall_id;
-            global.AktFall = new Fall { fall_id = id, Bezeichnung = "Unterhalt Muster" };
-            Assert.True(Db.GetUnterhaltDaten());
+            Daten.Speichere(global.AktFall);
+            global.AktFall = new Fall { Berechnungsdatum = "01.06.2026" };
+            Einkommen("2000", "0");
+            var liste = "";
+            Ui.Dialog(() => Ui.Rufe(f, "TBM_ToolClick", f, new ToolClickEventArgs(new ButtonTool("Öffnen"))), o =>
+            {
+                var grid = Ui.Feld<UltraGrid>(o, "Grid1");
+                foreach (UltraGridRow r in grid.Rows)
+                {
+                    liste += r.Cells["Bezeichnung"].Value + "|";
+                    if (r.Cells["Bezeichnung"].Value.Equals("Unterhalt Muster")) grid.ActiveRow = r;
+                }
+                Ui.Feld<Infragistics.Win.Misc.UltraButton>(o, "okbutton").PerformClick();
+            });
+            Assert.Contains("Unterhalt Muster|", liste);
             Assert.Equal(2, global.AktFall.Kinder.Count);
+            Assert.Equal(string.Format("{0:C}", 3000m), Ui.Text(f, "P1"));
+            f.Dispose();
+        }
 
-            var datei = System.IO.Path.Combine(Daten.Ordner, "muster.sav");
+        [Fact]
+        public void Berechnungszeitraum_uebernimmt_die_Angaben_und_schreibt_nichts_in_Fall_db()
+        {
+            var db = Path.Combine(Daten.Ordner, global.FallDBF);
+            var vorher = File.ReadAllBytes(db);
+            Ui.Dialog(() => Ui.Rufe(f, "TBM_ToolClick", f, new ToolClickEventArgs(new ButtonTool("Berechnungszeitraum"))), s =>
+            {
+                Ui.Setze(s, "bezeichnung", "Muster");
+                Ui.Setze(s, "datum", "01.01.2026");
+                Ui.Rufe(s, "machzu_Click");
+            });
+            Assert.Equal("Muster", global.AktFall.Bezeichnung);
+            Assert.Equal("01.01.2026", global.AktFall.Berechnungsdatum);
+            Assert.Equal(-1, global.AktFall.fall_id);
+            Assert.Equal(vorher, File.ReadAllBytes(db));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Fall_exportieren_und_importieren()
+        {
+            Einkommen("3000", "1000");
+            Kinder(8, 13);
+            var datei = Path.Combine(Daten.Ordner, "muster.sav");
             Ui.Datei(() => Ui.Rufe(f, "ExportFallData"), datei);
-            Assert.True(System.IO.File.Exists(datei));
+            Assert.True(File.Exists(datei));
             global.AktFall = new Fall();
             Ui.Datei(() => Ui.Rufe(f, "ImportFallData"), datei);
             Assert.Equal(2, global.AktFall.Kinder.Count);

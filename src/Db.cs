@@ -243,14 +243,23 @@ namespace PelnoDex
             SpeichereBeteiligten(global.AktFall, global.AktFall.Ehefrau, 1);
         }
 
+        // A spouse's birthday and sex and the case's marriage and petition dates, as the case screens edit them.
+        private static void SpeicherePerson(Fall f, Beteiligte b)
+        {
+            Ausfuehren(DBFall, "UPDATE Personen SET Geburtstag = ?, Weiblich = ? WHERE PersonID = ?", b.Geburtstag, b.Sex, b.PersonID);
+            Ausfuehren(DBFall, "UPDATE Fall SET HeiratsDatum = ?, ZustellungScheidungsantragDatum = ? WHERE FallID = ?", f.Heiratsdatum, f.ZustellungScheidungsantragDatum, f.fall_id);
+        }
+
         public static void UpdateEhemann()
         {
             SaveEheMannDaten();
+            SpeicherePerson(global.AktFall, global.AktFall.Ehemann);
         }
 
         public static void UpdateEheFrau()
         {
             SaveEheFrauDaten();
+            SpeicherePerson(global.AktFall, global.AktFall.Ehefrau);
         }
 
         /// <summary>Writes the case's pension rights (parameter database), replacing the stored ones.</summary>

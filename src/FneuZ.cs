@@ -926,6 +926,7 @@ namespace PelnoDex
             this.antragdatum.ValueChanged += new System.EventHandler(this.antragdatum_ValueChanged);
             this.antragdatum.Click += new System.EventHandler(this.antragdatum_Click);
             this.antragdatum.Enter += new System.EventHandler(this.antragdatum_Enter);
+            this.antragdatum.Leave += new System.EventHandler(this.antragdatum_Leave);
             // 
             // label5
             // 

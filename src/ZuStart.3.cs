@@ -81,7 +81,7 @@ namespace PelnoDex
                 case "m_fclose":
                     Freigeben();
                     global.AktFall = new Fall();
-                    Binde();
+                    Berechne();
                     FallOffen(false);
                     break;
                 case "m_delete":
@@ -93,7 +93,7 @@ namespace PelnoDex
                                 Db.DeleteZugewinnFall(global.AktFall.fall_id);
                             global.AktFall = new Fall();
                             geaendert = false;
-                            Binde();
+                            Berechne();
                             FallOffen(false);
                         }
                         catch (Exception ex)

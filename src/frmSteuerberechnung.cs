@@ -543,8 +543,8 @@ namespace PelnoDex
 					aktSteuer.ALTER1 = 0 ;
                     }
 				} // end if 2023
-			// 2024 uses Steuer24 for months 1 to 3 and Steuer24a for every later month; both
-			// branches under the < 12 test build the same type.
+			// 2024 uses Steuer24 for months 1 to 3, Steuer24a for April to November and Steuer24b
+			// for December.
 			if (aktSteuer.SteuerJahr == 2024)
 			    {
 				if ( aktSteuer != null)
@@ -563,8 +563,8 @@ namespace PelnoDex
 							}
 						else
 						    {
-							ISteuer newSteuer24a = new Steuer24a() ;
-							aktSteuer =  convertSteuer (aktSteuer,newSteuer24a);
+							ISteuer newSteuer24b = new Steuer24b() ;
+							aktSteuer =  convertSteuer (aktSteuer,newSteuer24b);
 							} // end if <12
 						} // end if <4
 					aktSteuer.KV_Proz = 14.6 ;
@@ -585,7 +585,7 @@ namespace PelnoDex
 							}
 						else
 						    {
-							aktSteuer = new Steuer24a ();
+							aktSteuer = new Steuer24b ();
 							} // end if <12
 						} // end if <4
 					aktSteuer.KV_Proz = 14 ;

@@ -65,6 +65,19 @@ namespace ADVOexpert.Tests
             f.Close();
         }
 
+        // December 2024 has its own tax type (the raised basic allowance), not November's.
+        [Fact]
+        public void Formular_Dezember_2024()
+        {
+            var f = Formular2025();
+            Ui.Setze(f, "W_Jahr", "2024");
+            Ui.Feld<System.Windows.Forms.ComboBox>(f, "W_Monat").SelectedIndex = 11;
+            foreach (var feld in new[] { "E_Brutto", "E_StPflicht", "E_SVPflicht" }) Ui.Setze(f, feld, "3000");
+            f.BerechnenSteuer();
+            Assert.Equal("314,17 €", Ui.Text(f, "A_SumLohn0"));
+            f.Close();
+        }
+
         [Fact]
         public void Formular_Netto_zu_Brutto()
         {

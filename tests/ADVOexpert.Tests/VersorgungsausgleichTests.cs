@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
 using PelnoDex;
 using Xunit;
 
@@ -80,18 +81,48 @@ namespace ADVOexpert.Tests
             Db.SaveVersorgungen();
             int id = global.AktFall.fall_id;
 
+            Wiederoeffnen("VA");
+            Assert.Equal(id, global.AktFall.fall_id);
+            Assert.Equal(2, global.AktFall.Vliste.Count);
+            Assert.Equal(4m, (decimal)global.AktFall.Vliste[1].AusgleichswertV);
+            global.AktFall.fall_id = -1;
+            f.Dispose();
+        }
+
+        static void Wiederoeffnen(string bezeichnung)
+        {
             global.AktFall = new Fall();
             var open = new Open();
             open.Show();
             Application.DoEvents();
             var grid = Ui.Feld<UltraGrid>(open, "Grid1");
             foreach (UltraGridRow r in grid.Rows)
-                if (r.Cells["Bezeichnung"].Value.ToString() == "VA") grid.ActiveRow = r;
+                if (r.Cells["Bezeichnung"].Value.ToString() == bezeichnung) grid.ActiveRow = r;
             Ui.Rufe(open, "ok_Click");
-            Assert.Equal(id, global.AktFall.fall_id);
-            Assert.Equal(2, global.AktFall.Vliste.Count);
-            Assert.Equal(4m, (decimal)global.AktFall.Vliste[1].AusgleichswertV);
             open.Dispose();
+        }
+
+        // Fall schliessen › Ja keeps the spouses' birthdays and the marriage date edited on the screen.
+        [Fact]
+        public void Schliessen_mit_Ja_behaelt_die_Eingaben()
+        {
+            var f = Oeffne();
+            global.AktFall.Bezeichnung = "VA Ja";
+            foreach (var mann in new[] { true, false })
+            {
+                var p = new PNeu { mann = mann };
+                Ui.Setze(p, "name", "Muster");
+                Ui.Setze(p, "geburtstag", "01.01.1960");
+                Ui.Rufe(p, "ok_Click");
+            }
+            Ui.Rufe(new Fneu(), "ultraButton7_Click");
+            Ui.Rufe(f, "FallAnzeigen");
+            foreach (var (feld, datum) in new[] { ("hdatum", "20.06.2001"), ("EMGebDatum", "05.06.1969"), ("EFGebDatum", "07.08.1973") })
+                Ui.Setze(f, feld, datum);
+            var tbm = Ui.Feld<UltraToolbarsManager>(f, "TBM");
+            Ui.Bestaetige(() => Ui.Rufe(f, "TBM_ToolClick", f, new ToolClickEventArgs(tbm.Tools["m_fclose"])), DialogResult.Yes);
+            Wiederoeffnen("VA Ja");
+            Assert.Equal(new[] { "20.06.2001", "05.06.1969", "07.08.1973" }, new[] { global.AktFall.Heiratsdatum, global.AktFall.Ehemann.Geburtstag, global.AktFall.Ehefrau.Geburtstag });
             global.AktFall.fall_id = -1;
             f.Dispose();
         }

@@ -65,6 +65,22 @@ namespace ADVOexpert.Tests
             z.Dispose();
         }
 
+        // Leaving a petition date for which no price index exists warns (index up to 2025).
+        [Fact]
+        public void Zustellungsdatum_ohne_Preisindex_wird_gemeldet()
+        {
+            global.AktFall = new Fall();
+            var f = new FneuZ();
+            f.Show();
+            Application.DoEvents();
+            var datum = Ui.Feld<Control>(f, "antragdatum");
+            datum.Focus();
+            datum.Text = "20.09.2030";
+            var meldung = Ui.Bestaetige(() => Ui.Feld<Control>(f, "rechtdatum").Focus());
+            Assert.Contains(global.AnwName + " - Zugewinn", meldung);
+            f.Dispose();
+        }
+
         [Fact]
         public void Fall_wird_gespeichert_geschlossen_und_wieder_geoeffnet()
         {

@@ -215,7 +215,12 @@ namespace DevExpress.XtraPrinting
             {
                 using (var doc = Document())
                 using (var dlg = new PrintPreviewDialog { Document = doc })
+                {
+                    // The print button of Mono's preview (tag 0) does nothing: it prints the pages here.
+                    foreach (var bar in dlg.Controls.OfType<ToolBar>())
+                        bar.ButtonClick += (s, e) => { if (Equals(e.Button.Tag, 0)) using (var d = Document()) d.Print(); };
                     dlg.ShowDialog();
+                }
                 return;
             }
             using (var form = new Form { Text = "Seitenansicht", Width = 900, Height = 1000, StartPosition = FormStartPosition.CenterScreen })
@@ -263,8 +268,16 @@ namespace DevExpress.XtraPrinting
             return doc;
         }
 
+        // Mono's printer graphics size and place text in points as if they were 1/100 inch, and leave
+        // text in a layout rectangle blank, unless the page unit is points; scaled down to 1/100 inch
+        // in points, text and lines come out in place. The preview draws on a bitmap, as it is.
         void PrintPage(object sender, PrintPageEventArgs e)
         {
+            if (!((PrintDocument)sender).PrintController.IsPreview)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+            }
             DrawPage(e.Graphics, printed);
             e.HasMorePages = ++printed < pages.Count;
         }

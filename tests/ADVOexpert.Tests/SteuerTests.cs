@@ -78,6 +78,23 @@ namespace ADVOexpert.Tests
             f.Close();
         }
 
+        // The printout as Print_Click makes it, kept in a file (Mono prints it on the PDF printer too): the text starts
+        // at the one-inch margin (72 pt).
+        [Fact]
+        public void Ausdruck_steht_im_Rand()
+        {
+            var f = Formular2025();
+            foreach (var feld in new[] { "E_Brutto", "E_StPflicht", "E_SVPflicht" }) Ui.Setze(f, feld, "3000");
+            f.BerechnenSteuer();
+            Ui.Rufe(f, "SteuerAusgabe", false);
+            var p = new PCPrint { PrinterFont = new System.Drawing.Font("Verdana", 10), TextToPrint = global.AusgabeText };
+            p.PrinterSettings.PrintToFile = true;
+            p.PrinterSettings.PrintFileName = System.IO.Path.GetTempFileName();
+            p.Print();
+            Assert.Contains("%%PageBoundingBox: 72 ", System.IO.File.ReadAllText(p.PrinterSettings.PrintFileName));
+            f.Close();
+        }
+
         [Fact]
         public void Formular_Netto_zu_Brutto()
         {

@@ -25,9 +25,12 @@ namespace PelnoDex
 			base.OnPrintPage(e);
 			// Mono's printer graphics size and place text in points as if they were 1/100 inch, and
 			// leave text in a layout rectangle blank, unless the page unit is points; scaled down to
-			// 1/100 inch in points, the text comes out in the margins.
-			e.Graphics.PageUnit = GraphicsUnit.Point;
-			e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+			// 1/100 inch in points, the text comes out in the margins. Windows prints as it is.
+			if (Type.GetType("Mono.Runtime") != null)
+				{
+				e.Graphics.PageUnit = GraphicsUnit.Point;
+				e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+				}
 			int zeichen, zeilen;
 			string rest = TextToPrint.Substring(gedruckt);
 			StringFormat format = new StringFormat(StringFormatFlags.LineLimit);

@@ -45,7 +45,7 @@ namespace PelnoDex
             Zeile(t, "Ausgleichsform:", form);
             Zeile(t, "Zielversorgung:", ziel);
             Zeile(t, "Teilungsordnung/Satzung:", beh);
-            Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
+            Button ok = new Button { Text = "OK" };
             Button abbruch = new Button { Text = "Abbrechen", DialogResult = DialogResult.Cancel };
             ok.Click += ok_Click;
             FlowLayoutPanel knoepfe = new FlowLayoutPanel { AutoSize = true, Anchor = AnchorStyles.Right };
@@ -91,9 +91,9 @@ namespace PelnoDex
             if (!decimal.TryParse(eheerwerb.Text, out wert) || !decimal.TryParse(kapital.Text, out kw))
             {
                 MessageBox.Show("Bitte geben Sie den Ehezeitanteil und den Kapitalwert als Zahl ein.", global.AnwName);
-                DialogResult = DialogResult.None;
                 return;
             }
+            DialogResult = DialogResult.OK;
             v.Versorgungsträger = traeger.Text.Trim();
             v.VersicherungsNr = versnr.Text.Trim();
             v.Versorgungstyp = typ.SelectedIndex;

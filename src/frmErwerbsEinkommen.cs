@@ -76,9 +76,9 @@ namespace PelnoDex
         {
             if (!Eingaben())
             {
-                DialogResult = DialogResult.None;
                 return;
             }
+            DialogResult = DialogResult.OK;
             ErwEinkommen ek = Einkommen;
             ek.Monats_Netto = Wert(E_Netto);
             ek.Gehaltsmonate = Wert(E_Gehaelter);
@@ -106,7 +106,7 @@ namespace PelnoDex
             this.E_Monatlich = Feld("E_Monatlich", "monatliches Nettoeinkommen", 100);
             this.E_Monatlich.ReadOnly = true;
             this.E_Monatlich.TabStop = false;
-            this.ok = new Infragistics.Win.Misc.UltraButton { Name = "ok", Text = "OK", DialogResult = DialogResult.OK, Location = new System.Drawing.Point(410, 12), Size = new System.Drawing.Size(83, 23) };
+            this.ok = new Infragistics.Win.Misc.UltraButton { Name = "ok", Text = "OK", Location = new System.Drawing.Point(410, 12), Size = new System.Drawing.Size(83, 23) };
             this.ok.Click += new System.EventHandler(this.ok_Click);
             this.cancel = new Infragistics.Win.Misc.UltraButton { Name = "cancel", Text = "Abbruch", DialogResult = DialogResult.Cancel, Location = new System.Drawing.Point(410, 41), Size = new System.Drawing.Size(83, 23) };
             this.Controls.Add(this.ok);

@@ -78,9 +78,9 @@ namespace PelnoDex
         {
             if (R_Fest.Checked && !global.EingabeOK(E_Bedarf, true, 2, 0, 99999999))
             {
-                DialogResult = DialogResult.None;
                 return;
             }
+            DialogResult = DialogResult.OK;
             aktKind.p_vjberuf = R_Schueler.Checked ? 0 : R_Student.Checked ? 1 : R_Azubi.Checked ? 2 : -1;
             aktKind.p_vjauf = R_Eigen.Checked ? 0 : 1;
             if (R_Fest.Checked)
@@ -120,7 +120,7 @@ namespace PelnoDex
             this.E_Bedarf = new TextBox { Name = "E_Bedarf", Location = new System.Drawing.Point(150, 68), Size = new System.Drawing.Size(121, 20), TextAlign = HorizontalAlignment.Right, Enabled = false };
             this.E_Bedarf.Enter += new System.EventHandler(this.E_Bedarf_Enter);
             this.G_Bedarf.Controls.Add(this.E_Bedarf);
-            this.ok = new Infragistics.Win.Misc.UltraButton { Name = "ok", Text = "OK", DialogResult = DialogResult.OK, Location = new System.Drawing.Point(418, 12), Size = new System.Drawing.Size(83, 23) };
+            this.ok = new Infragistics.Win.Misc.UltraButton { Name = "ok", Text = "OK", Location = new System.Drawing.Point(418, 12), Size = new System.Drawing.Size(83, 23) };
             this.ok.Click += new System.EventHandler(this.ok_Click);
             this.cancel = new Infragistics.Win.Misc.UltraButton { Name = "cancel", Text = "Abbruch", DialogResult = DialogResult.Cancel, Location = new System.Drawing.Point(418, 41), Size = new System.Drawing.Size(83, 23) };
             this.AcceptButton = this.ok;

@@ -99,9 +99,9 @@ namespace PelnoDex
                 && global.EingabeOK(kmpauschale, true, 2, 0, 99) && global.EingabeOK(abKM, false, 0, 0, 99999)
                 && global.EingabeOK(kostenab, true, 2, 0, 99)))
             {
-                DialogResult = DialogResult.None;
                 return;
             }
+            DialogResult = DialogResult.OK;
             BerAufwendungen a = Person.Berufsb_Aufwendungen;
             a.keine = kbb.Checked;
             a.pauschal = pauschal.Checked;
@@ -148,7 +148,7 @@ namespace PelnoDex
             this.kSumme = Feld("kSumme", "konkrete Aufwendungen insgesamt", 298);
             this.fahrtkosten.ReadOnly = this.kSumme.ReadOnly = true;
             this.fahrtkosten.TabStop = this.kSumme.TabStop = false;
-            this.ok = new Infragistics.Win.Misc.UltraButton { Name = "ok", Text = "OK", DialogResult = DialogResult.OK, Location = new System.Drawing.Point(410, 12), Size = new System.Drawing.Size(83, 23) };
+            this.ok = new Infragistics.Win.Misc.UltraButton { Name = "ok", Text = "OK", Location = new System.Drawing.Point(410, 12), Size = new System.Drawing.Size(83, 23) };
             this.ok.Click += new System.EventHandler(this.ok_Click);
             this.cancel = new Infragistics.Win.Misc.UltraButton { Name = "cancel", Text = "Abbruch", DialogResult = DialogResult.Cancel, Location = new System.Drawing.Point(410, 41), Size = new System.Drawing.Size(83, 23) };
             this.Controls.AddRange(new Control[] { kbb, pauschal, konkret, uKosten, ok, cancel });

@@ -101,9 +101,9 @@ namespace PelnoDex
                 && global.EingabeOK(E_Anreiz, true, 2, 0, 99999999) && global.EingabeOK(E_Nichterwerb, true, 2, 0, 99999999)
                 && global.EingabeOK(E_Schulden, true, 2, 0, 99999999)))
             {
-                DialogResult = DialogResult.None;
                 return;
             }
+            DialogResult = DialogResult.OK;
             PraegEinkommen p = Einkommen;
             p.anrechenbare_Einkünfte = Berechne();
             p.Erwerbseinkommen = Wert(E_Erwerb);
@@ -151,7 +151,7 @@ namespace PelnoDex
             this.E_Anrechenbar = Feld("E_Anrechenbar", "anrechenbare Einkünfte", 148);
             this.E_Anrechenbar.ReadOnly = true;
             this.E_Anrechenbar.TabStop = false;
-            this.ok = new Infragistics.Win.Misc.UltraButton { Name = "ok", Text = "OK", DialogResult = DialogResult.OK, Location = new System.Drawing.Point(525, 12), Size = new System.Drawing.Size(83, 23) };
+            this.ok = new Infragistics.Win.Misc.UltraButton { Name = "ok", Text = "OK", Location = new System.Drawing.Point(525, 12), Size = new System.Drawing.Size(83, 23) };
             this.ok.Click += new System.EventHandler(this.ok_Click);
             this.cancel = new Infragistics.Win.Misc.UltraButton { Name = "cancel", Text = "Abbruch", DialogResult = DialogResult.Cancel, Location = new System.Drawing.Point(525, 41), Size = new System.Drawing.Size(83, 23) };
             this.Controls.Add(this.ok);

@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Word = Microsoft.Office.Interop.Word;
@@ -118,22 +119,29 @@ namespace PelnoDex
         /// <summary>
         /// Checks a number typed into a field: an empty field counts as 0, at most the given decimals,
         /// between min and max. A valid amount (betrag) is written back formatted, an empty field as 0;
-        /// a wrong entry keeps the focus in the field.
+        /// a wrong entry is put back to the field's last valid value (empty, so 0, before its first
+        /// check) and false returned.
         /// </summary>
         public static bool EingabeOK(Control feld, bool betrag, int stellen, decimal min, decimal max)
         {
             decimal wert;
-            if (!Pruefe(feld.Text, stellen, min, max, out wert))
+            string alt;
+            bool ok = Pruefe(feld.Text, stellen, min, max, out wert);
+            if (!ok)
             {
-                feld.Focus();
-                return false;
+                feld.Text = gueltig.TryGetValue(feld, out alt) ? alt : "";
+                Pruefe(feld.Text, stellen, min, max, out wert);
             }
             if (betrag)
                 feld.Text = wert.ToString("N" + stellen);
             else if (feld.Text.Trim().Length == 0)
                 feld.Text = "0";
-            return true;
+            gueltig.Remove(feld);
+            gueltig.Add(feld, feld.Text);
+            return ok;
         }
+
+        private static readonly ConditionalWeakTable<Control, string> gueltig = new ConditionalWeakTable<Control, string>();
 
         public static void EingabeOKG(Control feld, int stellen, decimal min, decimal max)
         {

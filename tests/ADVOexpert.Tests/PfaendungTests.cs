@@ -26,6 +26,18 @@ namespace ADVOexpert.Tests
         }
 
         [Fact]
+        public void Falsche_Eingabe_wird_auf_den_letzten_gueltigen_Betrag_zurueckgesetzt()
+        {
+            var f = Rechne("1", "2500");
+            Ui.Setze(f, "E_Nettoeinkommen", "abc");
+            Ui.Rufe(f, "E_Nettoeinkommen_Leave");
+            Ui.Rufe(f, "E_Mehrarbeit_Leave");
+            Assert.Equal("2.500,00", Ui.Text(f, "E_Nettoeinkommen"));
+            Assert.Equal("179,89 €", Ui.Text(f, "A_Pfandbetrag"));
+            f.Close();
+        }
+
+        [Fact]
         public void Ohne_Unterhaltspflicht_sind_70_Prozent_pfaendbar()
         {
             var f = Rechne("0", "2500");

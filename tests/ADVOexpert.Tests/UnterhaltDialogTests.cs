@@ -30,13 +30,25 @@ namespace ADVOexpert.Tests
         }
 
         [Fact]
-        public void Erwerbseinkommen_des_Gatten_ungueltiger_Betrag_wird_abgewiesen()
+        public void Erwerbseinkommen_des_Gatten_ungueltiger_Betrag_haelt_den_Dialog_offen()
         {
-            var f = Zeige(new frmErwerbsEinkommen { pflichtig = false });
-            Ui.Setze(f, "E_Netto", "abc");
-            Ui.Rufe(f, "ok_Click");
-            Assert.Equal(DialogResult.None, f.DialogResult);
-            Assert.Equal(0m, fall.Ehefrau.Erwerbseinkommen.monatl_Nettoeinkommen);
+            var f = new frmErwerbsEinkommen { pflichtig = false };
+            var eingaben = new System.Collections.Generic.Queue<string>(new[] { "abc", "1500" });
+            var gesehen = "";
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                if (eingaben.Count == 0) return;
+                gesehen += Ui.Text(f, "E_Netto") + "|";
+                Ui.Setze(f, "E_Netto", eingaben.Dequeue());
+                Ui.Feld<Button>(f, "ok").PerformClick();
+            };
+            timer.Start();
+            var antwort = f.ShowDialog();
+            timer.Dispose();
+            Assert.Equal("0,00 €|0,00|", gesehen);
+            Assert.Equal(DialogResult.OK, antwort);
+            Assert.Equal(1500m, fall.Ehefrau.Erwerbseinkommen.monatl_Nettoeinkommen);
         }
 
         [Fact]

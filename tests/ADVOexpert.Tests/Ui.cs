@@ -40,6 +40,24 @@ namespace ADVOexpert.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        static DataGridView Raster(Control grid)
+        {
+            foreach (Control c in grid.Controls) if (c is DataGridView v) return v;
+            return null;
+        }
+
+        // Types into the grid cell being edited.
+        public static void Tippe(Control grid, string text) => Raster(grid).EditingControl.Text = text;
+
+        // Presses a key in a grid; it goes through the grid's key handling as from the keyboard.
+        public static void Taste(Control grid, Keys taste)
+        {
+            var v = Raster(grid);
+            var ziel = v.EditingControl ?? v;
+            var m = Message.Create(ziel.Handle, 0x100, (IntPtr)taste, IntPtr.Zero);
+            ziel.PreProcessMessage(ref m);
+        }
+
         // Runs an action that shows a file dialog and answers it with the given path.
         public static void Datei(Action aktion, string pfad)
         {

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using PelnoDex;
 using Xunit;
 
@@ -75,6 +76,22 @@ namespace ADVOexpert.Tests
             liste.Add(new NEPosition { Bezeichnung = "Zinsen", Betrag = 50 });
             Ui.Rufe(f, "ok_Click");
             Assert.Equal(350m, fall.Ehemann.Nicht_Erwerbseinkommen.Summe);
+        }
+
+        [Fact]
+        public void Assistent_nimmt_Betrag_mit_Waehrungszeichen_und_Tab_geht_zur_naechsten_Zeile()
+        {
+            foreach (var name in new[] { "Mieteinnahmen", "Zinsen" })
+                fall.Ehemann.Nicht_Erwerbseinkommen.Positionen.Add(new NEPosition { Bezeichnung = name });
+            var f = Zeige(new frmUntAssistent());
+            var grid = Ui.Feld<UltraGrid>(f, "ultraGrid3");
+            grid.ActiveCell = grid.Rows[0].Cells["Betrag"];
+            grid.PerformAction(UltraGridAction.EnterEditMode);
+            Ui.Tippe(grid, "1.234,50 €");
+            Ui.Taste(grid, Keys.Tab);
+            Assert.Equal(1234.50m, fall.Ehemann.Nicht_Erwerbseinkommen.Positionen[0].Betrag);
+            Assert.Equal(1, grid.ActiveRow.Index);
+            f.Dispose();
         }
 
         [Fact]

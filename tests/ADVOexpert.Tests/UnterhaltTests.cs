@@ -98,6 +98,23 @@ namespace ADVOexpert.Tests
         }
 
         [Fact]
+        public void Tab_in_der_Textzusammenfassung_geht_zur_naechsten_Zelle_und_Zeile()
+        {
+            Einkommen("3000", "1000");
+            var z = new frm_Zusammenfassung();
+            z.Show();
+            var grid = Ui.Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(z, "ultraGrid1");
+            grid.ActiveCell = grid.Rows[0].Cells["Text1"];
+            Ui.Taste(grid, Keys.Tab);
+            Assert.Equal("Text2", grid.ActiveCell.Column.Key);
+            Ui.Taste(grid, Keys.Tab);
+            Assert.Equal(1, grid.ActiveRow.Index);
+            Assert.Equal("Text1", grid.ActiveCell.Column.Key);
+            z.Dispose();
+            f.Dispose();
+        }
+
+        [Fact]
         public void Oeffnen_zeigt_den_Fall_aus_Fall_db_und_laedt_ihn()
         {
             Einkommen("3000", "1000");

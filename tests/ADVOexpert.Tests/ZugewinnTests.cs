@@ -82,6 +82,27 @@ namespace ADVOexpert.Tests
         }
 
         [Fact]
+        public void Neu_in_der_Einzeleingabe_waehrend_einer_Eingabe_fuegt_die_Zeile_an()
+        {
+            var z = Oeffne(true);
+            var g = global.AktFall.Zugewinn.Ehemann.Endvermögen;
+            var d = new Detail2 { what = 1, record = g };
+            d.Show();
+            var grid = Ui.Feld<UltraGrid>(d, "ultraGrid1");
+            Ui.Tippe(grid, "Auto");
+            Ui.Taste(grid, Keys.Tab);
+            Ui.Tippe(grid, "5000");
+            Ui.Feld<Button>(d, "ultraButton1").PerformClick();
+            Assert.Equal(new[] { "Auto", "???" }, g.Position.ConvertAll(p => p.Bezeichnung));
+            Assert.Equal(5000m, g.Position[0].Wert);
+            Assert.Equal(string.Format("{0:C}", 5000.0), Ui.Text(d, "ultraLabel1"));
+            Assert.Equal(1, grid.ActiveRow.Index);
+            Assert.Equal("Bezeichnung", grid.ActiveCell.Column.Key);
+            d.Dispose();
+            z.Dispose();
+        }
+
+        [Fact]
         public void Fall_wird_gespeichert_geschlossen_und_wieder_geoeffnet()
         {
             var z = Oeffne(true);

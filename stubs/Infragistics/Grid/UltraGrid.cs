@@ -227,6 +227,19 @@ namespace Infragistics.Win.UltraWinGrid
             base.OnPaint(e);
             owner.CreateHeaderElements();
         }
+
+        internal void RaiseCellParsing(DataGridViewCellParsingEventArgs e) { OnCellParsing(e); }
+    }
+
+    /// <summary>A text cell whose typed text goes through CellParsing first, as on .NET; Mono's grid never raises it.</summary>
+    internal sealed class GridTextCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            DataGridViewCellParsingEventArgs e = new DataGridViewCellParsingEventArgs(RowIndex, ColumnIndex, formattedValue, ValueType, cellStyle);
+            ((GridView)DataGridView).RaiseCellParsing(e);
+            return e.ParsingApplied ? e.Value : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
     }
 
     /// <summary>Footer showing the band's summaries under their columns.</summary>
@@ -460,6 +473,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void BuildRows()
         {
+            // An edit is ended on the rows it began on, before they are rebuilt.
+            if (view.IsCurrentCellInEditMode) view.EndEdit();
             rows.items.Clear();
             int n = list != null ? list.Count : 0;
             List<int> order = new List<int>(n);
@@ -569,7 +584,7 @@ namespace Infragistics.Win.UltraWinGrid
                 view.Columns.Clear();
                 foreach (UltraGridColumn c in cols)
                 {
-                    DataGridViewColumn gc = IsBool(c) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn { ThreeState = IsNullable(c) } : new DataGridViewTextBoxColumn();
+                    DataGridViewColumn gc = IsBool(c) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn { ThreeState = IsNullable(c) } : new DataGridViewTextBoxColumn { CellTemplate = new GridTextCell() };
                     gc.Name = c.Key;
                     gc.SortMode = DataGridViewColumnSortMode.Programmatic;
                     if (c.property != null) gc.ValueType = System.Nullable.GetUnderlyingType(c.property.PropertyType) ?? c.property.PropertyType;
@@ -956,10 +971,19 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>The visible columns in display order (Mono's Columns.GetFirstColumn finds none).</summary>
+        private List<DataGridViewColumn> VisibleColumns()
+        {
+            List<DataGridViewColumn> visible = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn c in view.Columns) if (c.Visible) visible.Add(c);
+            visible.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+            return visible;
+        }
+
         private int FirstVisibleColumn()
         {
-            DataGridViewColumn c = view.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-            return c != null ? c.Index : -1;
+            List<DataGridViewColumn> visible = VisibleColumns();
+            return visible.Count > 0 ? visible[0].Index : -1;
         }
 
         public bool PerformAction(UltraGridAction action)
@@ -988,10 +1012,7 @@ namespace Infragistics.Win.UltraWinGrid
                     {
                         if (cur == null) return false;
                         bool editing = view.IsCurrentCellInEditMode;
-                        List<DataGridViewColumn> visible = new List<DataGridViewColumn>();
-                        for (DataGridViewColumn c = view.Columns.GetFirstColumn(DataGridViewElementStates.Visible); c != null;
-                             c = view.Columns.GetNextColumn(c, DataGridViewElementStates.Visible, DataGridViewElementStates.None))
-                            visible.Add(c);
+                        List<DataGridViewColumn> visible = VisibleColumns();
                         int step = action == UltraGridAction.NextCellByTab ? 1 : -1;
                         int pos = visible.IndexOf(view.Columns[cur.ColumnIndex]), row = cur.RowIndex;
                         while (true)

@@ -60,6 +60,24 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseFlatMode { get; set; }
         public DefaultableBoolean UseHotTracking { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
+
+        private bool pressed;
+
+        /// <summary>A press begun while enabled still clicks when the focus it takes disables the button (Detail2 enables its
+        /// row buttons only while its grid has the focus), as the real button does. Mono hands that release over in the
+        /// parent's coordinates and leaves the focus on the disabled button, where no control can take it back; the focus
+        /// moves on, as .NET moves it off a control being disabled.</summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x201) pressed = Enabled;
+            if (m.Msg == 0x202 && pressed && !Enabled)
+            {
+                Point p = PointToClient(MousePosition);
+                m.LParam = (IntPtr)(p.Y << 16 | p.X & 0xFFFF);
+                ((Control)GetContainerControl()).SelectNextControl(this, true, true, true, true);
+            }
+            base.WndProc(ref m);
+        }
     }
 
     public partial class UltraLabel : Label

@@ -10,6 +10,7 @@ namespace PelnoDex
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.AddMessageFilter(new global.EingabeFilter());
             Application.Run(new QuaraTo.Form1(args));
         }
     }

@@ -119,8 +119,8 @@ namespace PelnoDex
         /// <summary>
         /// Checks a number typed into a field: an empty field counts as 0, at most the given decimals,
         /// between min and max. A valid amount (betrag) is written back formatted, an empty field as 0;
-        /// a wrong entry is put back to the field's last valid value (empty, so 0, before its first
-        /// check) and false returned.
+        /// a wrong entry is put back to the text the field showed when the user entered it (empty, so 0,
+        /// if he never did) and false returned.
         /// </summary>
         public static bool EingabeOK(Control feld, bool betrag, int stellen, decimal min, decimal max)
         {
@@ -137,11 +137,44 @@ namespace PelnoDex
             else if (feld.Text.Trim().Length == 0)
                 feld.Text = "0";
             gueltig.Remove(feld);
-            gueltig.Add(feld, feld.Text);
             return ok;
         }
 
+        // The text each field showed when the user entered it, until EingabeOK has checked the field.
         private static readonly ConditionalWeakTable<Control, string> gueltig = new ConditionalWeakTable<Control, string>();
+
+        /// <summary>
+        /// Records a field's text when the user enters it, before his first key or click in it reaches
+        /// the field. Program.Main registers it for every window.
+        /// </summary>
+        public class EingabeFilter : IMessageFilter
+        {
+            private Control feld, geklickt;
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != 0x100 && m.Msg != 0x201 && m.Msg != 0x204)
+                    return false;
+                // A field clicked at the last key or click has the focus now if the click entered it.
+                if (geklickt != null && geklickt.Focused)
+                    Betreten(geklickt);
+                geklickt = Control.FromHandle(m.HWnd);
+                // A key goes to the field that has the focus.
+                if (m.Msg == 0x100 && geklickt != null)
+                    Betreten(geklickt);
+                return false;
+            }
+
+            private void Betreten(Control c)
+            {
+                string alt;
+                if (c == feld && gueltig.TryGetValue(c, out alt))
+                    return;
+                gueltig.Remove(c);
+                gueltig.Add(c, c.Text);
+                feld = c;
+            }
+        }
 
         public static void EingabeOKG(Control feld, int stellen, decimal min, decimal max)
         {

@@ -16,6 +16,7 @@ namespace ADVOexpert.Tests
         {
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
             Daten.Bereit();
+            Application.AddMessageFilter(new PelnoDex.global.EingabeFilter());
         }
 
         public static T Feld<T>(object form, string name) where T : class
@@ -30,7 +31,14 @@ namespace ADVOexpert.Tests
 
         public static string Text(object form, string name) => Feld<Control>(form, name).Text;
 
-        public static void Setze(object form, string name, string text) => Feld<Control>(form, name).Text = text;
+        // Types into a field: the first key passes the program's message filter, as from the keyboard.
+        public static void Setze(object form, string name, string text)
+        {
+            var feld = Feld<Control>(form, name);
+            var m = Message.Create(feld.Handle, 0x100, (IntPtr)Keys.A, IntPtr.Zero);
+            Application.FilterMessage(ref m);
+            feld.Text = text;
+        }
 
         public static object Rufe(object form, string methode, params object[] args)
         {

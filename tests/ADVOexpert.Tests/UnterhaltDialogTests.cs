@@ -31,8 +31,10 @@ namespace ADVOexpert.Tests
         }
 
         [Fact]
-        public void Erwerbseinkommen_des_Gatten_ungueltiger_Betrag_haelt_den_Dialog_offen()
+        public void Erwerbseinkommen_des_Gatten_ungueltiger_Betrag_haelt_den_Dialog_offen_und_zeigt_wieder_den_Betrag()
         {
+            fall.Ehefrau.Erwerbseinkommen.Monats_Netto = 2500;
+            fall.Ehefrau.Erwerbseinkommen.Gehaltsmonate = 13;
             var f = new frmErwerbsEinkommen { pflichtig = false };
             var eingaben = new System.Collections.Generic.Queue<string>(new[] { "abc", "1500" });
             var gesehen = "";
@@ -47,9 +49,9 @@ namespace ADVOexpert.Tests
             timer.Start();
             var antwort = f.ShowDialog();
             timer.Dispose();
-            Assert.Equal("0,00 €|0,00|", gesehen);
+            Assert.Equal("2.500,00 €|2.500,00|", gesehen);
             Assert.Equal(DialogResult.OK, antwort);
-            Assert.Equal(1500m, fall.Ehefrau.Erwerbseinkommen.monatl_Nettoeinkommen);
+            Assert.Equal(1625m, fall.Ehefrau.Erwerbseinkommen.monatl_Nettoeinkommen);
         }
 
         [Fact]

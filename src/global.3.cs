@@ -129,19 +129,19 @@ namespace PelnoDex
             bool ok = Pruefe(feld.Text, stellen, min, max, out wert);
             if (!ok)
             {
-                feld.Text = gueltig.TryGetValue(feld, out alt) ? alt : "";
+                feld.Text = beimBetreten.TryGetValue(feld, out alt) ? alt : "";
                 Pruefe(feld.Text, stellen, min, max, out wert);
             }
             if (betrag)
                 feld.Text = wert.ToString("N" + stellen);
             else if (feld.Text.Trim().Length == 0)
                 feld.Text = "0";
-            gueltig.Remove(feld);
+            beimBetreten.Remove(feld);
             return ok;
         }
 
         // The text each field showed when the user entered it, until EingabeOK has checked the field.
-        private static readonly ConditionalWeakTable<Control, string> gueltig = new ConditionalWeakTable<Control, string>();
+        private static readonly ConditionalWeakTable<Control, string> beimBetreten = new ConditionalWeakTable<Control, string>();
 
         /// <summary>
         /// Records a field's text when the user enters it, before his first key or click in it reaches
@@ -168,10 +168,10 @@ namespace PelnoDex
             private void Betreten(Control c)
             {
                 string alt;
-                if (c == feld && gueltig.TryGetValue(c, out alt))
+                if (c == feld && beimBetreten.TryGetValue(c, out alt))
                     return;
-                gueltig.Remove(c);
-                gueltig.Add(c, c.Text);
+                beimBetreten.Remove(c);
+                beimBetreten.Add(c, c.Text);
                 feld = c;
             }
         }

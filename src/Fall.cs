@@ -53,7 +53,7 @@ namespace PelnoDex
         public bool bedkont;
         public bool praeMangel;
         public bool AVUnterhalt;
-        public bool Bunterhalt;
+        public bool Bunterhalt = true;
         public bool mitNotwendigemSelbstbehaltrechnen;
         public bool mitnaturalUnterhaltrechnen;
         public bool showavuwarning = true;

@@ -59,6 +59,21 @@ namespace ADVOexpert.Tests
         }
 
         [Fact]
+        public void Neuer_Fall_nach_Loeschen_rechnet_den_Ehegattenunterhalt_wie_ein_frisch_geoeffneter()
+        {
+            // Only other income, so the court's job costs and bonus, which Löschen does not set again, play no part:
+            // the obligor keeps 1,600 EUR.
+            for (var mal = 0; mal < 3; mal++)
+            {
+                if (mal > 0) Ui.Rufe(f, "TBM_ToolClick", f, new ToolClickEventArgs(new ButtonTool("Löschen")));
+                Ui.Setze(f, "P2", "3000");
+                Ui.Rufe(f, "P2_Leave_1");
+                Assert.Equal((mal, 1400m), (mal, global.AktFall.Gatten_Unterhalt));
+            }
+            f.Dispose();
+        }
+
+        [Fact]
         public void Leeres_Einkommen_gilt_als_null()
         {
             Einkommen("", "");

@@ -158,8 +158,9 @@ namespace PelnoDex
                 // A field clicked at the last key or click has the focus now if the click entered it.
                 if (geklickt != null && geklickt.Focused)
                     Betreten(geklickt);
-                geklickt = Control.FromHandle(m.HWnd);
-                // A key goes to the field that has the focus.
+                // A key or click elsewhere, or a focus lost since, ends the entry; a key goes to the field that has the focus.
+                if (geklickt != (geklickt = Control.FromHandle(m.HWnd)) || feld?.Focused == false)
+                    feld = null;
                 if (m.Msg == 0x100 && geklickt != null)
                     Betreten(geklickt);
                 return false;
@@ -167,8 +168,7 @@ namespace PelnoDex
 
             private void Betreten(Control c)
             {
-                string alt;
-                if (c == feld && beimBetreten.TryGetValue(c, out alt))
+                if (c == feld && beimBetreten.TryGetValue(c, out _))
                     return;
                 beimBetreten.Remove(c);
                 beimBetreten.Add(c, c.Text);

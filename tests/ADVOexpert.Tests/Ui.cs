@@ -40,6 +40,15 @@ namespace ADVOexpert.Tests
             feld.Text = text;
         }
 
+        // Clicks into a field: the click passes the program's message filter, then the field takes the focus.
+        public static void Klicke(object form, string name)
+        {
+            var feld = Feld<Control>(form, name);
+            var m = Message.Create(feld.Handle, 0x201, IntPtr.Zero, IntPtr.Zero);
+            Application.FilterMessage(ref m);
+            feld.Focus();
+        }
+
         public static object Rufe(object form, string methode, params object[] args)
         {
             var m = form.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);

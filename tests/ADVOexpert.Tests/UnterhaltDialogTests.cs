@@ -36,20 +36,32 @@ namespace ADVOexpert.Tests
             fall.Ehefrau.Erwerbseinkommen.Monats_Netto = 2500;
             fall.Ehefrau.Erwerbseinkommen.Gehaltsmonate = 13;
             var f = new frmErwerbsEinkommen { pflichtig = false };
-            var eingaben = new System.Collections.Generic.Queue<string>(new[] { "abc", "1500" });
+            // A wrong entry goes back to the text shown when the field was entered, also when it is entered again by a click.
+            var schritte = new System.Collections.Generic.Queue<System.Action>(new System.Action[]
+            {
+                () => Ui.Setze(f, "E_Netto", "abc"),
+                () =>
+                {
+                    Ui.Setze(f, "E_Netto", "2000");
+                    Ui.Feld<Control>(f, "E_Gehaelter").Focus();
+                    Ui.Klicke(f, "E_Netto");
+                    Ui.Setze(f, "E_Netto", "abc");
+                },
+                () => Ui.Setze(f, "E_Netto", "1500"),
+            });
             var gesehen = "";
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                if (eingaben.Count == 0) return;
+                if (schritte.Count == 0) return;
                 gesehen += Ui.Text(f, "E_Netto") + "|";
-                Ui.Setze(f, "E_Netto", eingaben.Dequeue());
+                schritte.Dequeue()();
                 Ui.Feld<Button>(f, "ok").PerformClick();
             };
             timer.Start();
             var antwort = f.ShowDialog();
             timer.Dispose();
-            Assert.Equal("2.500,00 €|2.500,00|", gesehen);
+            Assert.Equal("2.500,00 €|2.500,00|2.000,00|", gesehen);
             Assert.Equal(DialogResult.OK, antwort);
             Assert.Equal(1625m, fall.Ehefrau.Erwerbseinkommen.monatl_Nettoeinkommen);
         }

@@ -31,23 +31,20 @@ namespace ADVOexpert.Tests
 
         public static string Text(object form, string name) => Feld<Control>(form, name).Text;
 
-        // Types into a field: the first key passes the program's message filter, as from the keyboard.
-        public static void Setze(object form, string name, string text)
+        // Passes a key or click to a field through the program's message filter, as from the keyboard or mouse.
+        static Control Filtere(object form, string name, int nachricht, Keys taste)
         {
             var feld = Feld<Control>(form, name);
-            var m = Message.Create(feld.Handle, 0x100, (IntPtr)Keys.A, IntPtr.Zero);
+            var m = Message.Create(feld.Handle, nachricht, (IntPtr)taste, IntPtr.Zero);
             Application.FilterMessage(ref m);
-            feld.Text = text;
+            return feld;
         }
 
+        // Types into a field: the first key passes the program's message filter.
+        public static void Setze(object form, string name, string text) => Filtere(form, name, 0x100, Keys.A).Text = text;
+
         // Clicks into a field: the click passes the program's message filter, then the field takes the focus.
-        public static void Klicke(object form, string name)
-        {
-            var feld = Feld<Control>(form, name);
-            var m = Message.Create(feld.Handle, 0x201, IntPtr.Zero, IntPtr.Zero);
-            Application.FilterMessage(ref m);
-            feld.Focus();
-        }
+        public static void Klicke(object form, string name) => Filtere(form, name, 0x201, Keys.None).Focus();
 
         public static object Rufe(object form, string methode, params object[] args)
         {

@@ -665,11 +665,9 @@ namespace PelnoDex
         public string Bezeichnung
         {
             get { return m_Bezeichnung; }
-            // A value equal to DBNull.Value.ToString() is ignored, so the previous description is
-            // kept instead of being overwritten.
+            // Every value is stored, so an empty description replaces the previous one.
             set
-            { if (value != DBNull.Value.ToString())
-                    m_Bezeichnung = value; }
+            { m_Bezeichnung = value; }
         }
         public decimal Wert
         {

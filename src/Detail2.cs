@@ -831,15 +831,35 @@ namespace PelnoDex
 			_row = ultraGrid1.DisplayLayout.ActiveRow;
 			_index = _row.ListIndex;
 
-			ZugewinnItem record2=record.Position[_index];
+			ZugewinnItem quelle=record.Position[_index];
+			ZugewinnItem record2=new ZugewinnItem();
+			record2.Bezeichnung = quelle.Bezeichnung;
+			record2.Fremdposition = quelle.Fremdposition;
+			record2.Datum = quelle.Datum;
+			record2.Wert = quelle.Wert;
+			record2.Wert_Gegner = quelle.Wert_Gegner;
+			record2.Wert_Vergleich = quelle.Wert_Vergleich;
+			record2.Realwert = quelle.Realwert;
 			if (what == 0)
+			{
+				record2.Position = global.AktFall.Zugewinn.Ehefrau.Anfangsvermögen.Position.Count + 1;
 				global.AktFall.Zugewinn.Ehefrau.Anfangsvermögen.Position.Add(record2);
+			}
 			else if (what == 1)
+			{
+				record2.Position = global.AktFall.Zugewinn.Ehefrau.Endvermögen.Position.Count + 1;
                 global.AktFall.Zugewinn.Ehefrau.Endvermögen.Position.Add(record2);
+			}
 			else if (what == 2)
+			{
+				record2.Position = global.AktFall.Zugewinn.Ehemann.Endvermögen.Position.Count + 1;
                 global.AktFall.Zugewinn.Ehemann.Endvermögen.Position.Add(record2);
+			}
 			else if (what == 3)
+			{
+				record2.Position = global.AktFall.Zugewinn.Ehemann.Anfangsvermögen.Position.Count + 1;
                 global.AktFall.Zugewinn.Ehemann.Anfangsvermögen.Position.Add(record2);
+			}
 		}
 		/// <summary>
 		/// Recomputes Realwert for every row from the value chosen by berechneWert. For basis 2 and

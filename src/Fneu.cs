@@ -62,9 +62,9 @@ namespace PelnoDex
 
 		private void ultraDateTimeEditor1_ValueChanged(object sender, System.EventArgs e)
 		{
-            // DateTime.MinValue stands for "no marriage date". Any later value is stored as a
+            // A date not later than 01.01.1753 stands for "no marriage date". Any later value is stored as a
             // short date string, and an empty string keeps saving disabled.
-            if (hdatum.DateTime > DateTime.MinValue)
+            if (hdatum.DateTime > DateTime.Parse("01.01.1753"))
             {
                 @global.AktFall.Heiratsdatum = hdatum.DateTime.ToShortDateString();
                 machzu.Enabled = checkfall();

@@ -332,14 +332,14 @@ namespace PelnoDex
                 SqlCmd.ExecuteNonQuery();
                 SqlCmd.Dispose();
                  // A spouse without a BeteiligtenID has no participation row for this case yet, so
-                 // one is inserted; BeteiligungsArtID 1 is used for the wife and 2 for the
+                 // one is inserted when a person is chosen; BeteiligungsArtID 1 is the wife, 2 the
                  // husband.
                  if (global.AktFall.Ehefrau.BeteiligtenID > -1) //erst speichern/ oder update
                 {
                     Db.SaveEheFrauDaten();
                 } 
                  else 
-                     { //neue Ehefrau
+                     if (global.AktFall.Ehefrau.PersonID > -1) { //neue Ehefrau
                          SqlCmd = Db.DBFall.CreateCommand();
                          // Mandant is written as 0 or 1 via Convert.ToInt32(bool).
                          SqlStr = "Insert into Beteiligte ([FallID], [PersonID], [BeteiligungsArtID], [Mandant]) Values (" + global.AktFall.fall_id + "," + global.AktFall.Ehefrau.PersonID + ",1," + Convert.ToInt32(global.AktFall.Ehefrau.Mandant) + ");";
@@ -355,7 +355,7 @@ namespace PelnoDex
                 {
                     Db.SaveEheMannDaten();
                 }
-                else
+                else if (global.AktFall.Ehemann.PersonID > -1)
                 {//neuer Ehemann
                     SqlCmd = Db.DBFall.CreateCommand();
                     SqlStr = "Insert into Beteiligte ([FallID], [PersonID], [BeteiligungsArtID], [Mandant]) Values (" + global.AktFall.fall_id + "," + global.AktFall.Ehemann.PersonID + ",2," + Convert.ToInt32(global.AktFall.Ehemann.Mandant) + ");";

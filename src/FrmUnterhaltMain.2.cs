@@ -228,6 +228,8 @@ namespace PelnoDex
                                         brems = true;
                                         olgWahl.SelectedIndex = -1;
                                         olgWahl.SelectedIndex = @global.AktFall.OLG;
+                                        natUnter.Checked = @global.AktFall.mitnaturalUnterhaltrechnen;
+                                        C3.Checked = @global.AktFall.mitNotwendigemSelbstbehaltrechnen;
                                         RankChildren();
                                         ultraGrid1.SetDataBinding(@global.AktFall.Kinder, null);
                                         showValues();
@@ -410,7 +412,9 @@ namespace PelnoDex
 				case "Berechnung speichern":
 				case "Speichern":
                     if (@global.AktFall.fall_id > -1)
-                        Db.SaveUnterhaltDaten();
+                    {
+                        if (Db.SaveUnterhaltDaten() != true) break;
+                    }
                     else
                     {
                         USave save = new USave();
@@ -479,6 +483,7 @@ namespace PelnoDex
 						@global.AktFall.Kinder = frmdk.kinder;
 					
 					RankChildren();	
+					ultraGrid1.SetDataBinding(@global.AktFall.Kinder, null);
 					showValues();
 					break;
 				case "Daten zum Elternunterhalt":
@@ -493,6 +498,8 @@ namespace PelnoDex
 					if (System.Windows.Forms.MessageBox.Show("Möchten Sie die aktuell eingegebenen Daten tatsächlich löschen?","Sicherheitsabfrage",MessageBoxButtons.YesNo)==DialogResult.Yes)
 					{
 						@global.AktFall = new Fall();
+						RankChildren();
+						ultraGrid1.SetDataBinding(@global.AktFall.Kinder, null);
 						showValues();
 					}
 					break;

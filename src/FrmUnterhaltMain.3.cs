@@ -578,6 +578,7 @@ namespace PelnoDex
                 }
                 // A nonzero Mangelstufe selects the shortfall layout. The else branch is the
                 // normal case with full payment.
+                bool bMangelfall = global.AktFall.Mangelstufe != 0;
                 if (global.AktFall.Mangelstufe != 0)
                 {
                     decimal rest;
@@ -979,7 +980,7 @@ namespace PelnoDex
                                                                   ") = " + string.Format("{0:C}", sb_prz) + char.ConvertFromUtf32(11));
 
                         }
-                        else if (global.checkForTwins() == 0)
+                        else if (global.checkForTwins() == 2)
                         {
                             sb_prz = global.AktFall.Ehemann.anrechenbares_Einkommen - global.F_Selbstbehalt(1, global.AktFall.Ehemann, false);
                             if (sb_prz < 0) sb_prz = 0;
@@ -1725,10 +1726,10 @@ namespace PelnoDex
 
                 }
                 /* Realsplitting usw. jetzt                   */
-                if (global.AktFall.streitwert)
+                if (global.AktFall.streitwert && !bMangelfall)
                 {
-                    // In the shortfall branch, the claim value printed earlier is followed by this
-                    // second one, since this block runs after both branches. It uses the stored
+                    // The shortfall branch prints its own claim value, so this block runs only
+                    // for the normal case. It uses the stored
                     // Gatten_Unterhalt times twelve. Example: (400 + 300) * 12 = 8400.
                     decimal h = (global.AktFall.Kindes_Unterhalt + global.AktFall.Gatten_Unterhalt) * 12;
                     global.wordApp.Selection.TypeText(char.ConvertFromUtf32(11));

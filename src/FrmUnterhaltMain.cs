@@ -286,9 +286,9 @@ namespace PelnoDex
                     k.AltersStufe = 3;
                 else if (k.Alter > 17)
                     k.AltersStufe = 4;
-                // Only children aged 18 to 21 who are still at school become privileged. The flag
+                // Only children aged 18 to 20 who are still at school become privileged. The flag
                 // was reset to false above, so it never carries over from an earlier run.
-                if (k.Alter > 17 && k.Alter < 22)
+                if (k.Alter > 17 && k.Alter < 21)
                 {
                     if (k.Schueler) k.Priviliegiert = true;
                 }

@@ -155,6 +155,7 @@ namespace QuaraTo
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool62 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Verfahrenskostenhilfe-Formular");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool63 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Beratungshilfe-Formular");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool64 = new Infragistics.Win.UltraWinToolbars.ButtonTool("vereinfachtes Unterhaltsverfahren");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool50 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("m_Zugewinnausgleich");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool18 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("Versorgungsausgleichsformulare");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool65 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Anlage U");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool66 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Kindergeldänderungsantrag");
@@ -1336,6 +1337,7 @@ namespace QuaraTo
             buttonTool62,
             buttonTool63,
             buttonTool64,
+            popupMenuTool50,
             popupMenuTool18,
             buttonTool65,
             buttonTool66,

@@ -136,14 +136,15 @@ namespace QuaraTo
 
         /// <summary>
         /// The stored UPDATE_CHECK is the inverse of the checkbox: checked writes 0, unchecked
-        /// writes 1. It is written from the checkbox state as it is before the dialog is shown.
+        /// writes 1. It is written from the checkbox state as it is after the dialog is closed.
         /// </summary>
         public DialogResult AskForUpdate(string NEW_VERSION, string caption, MessageBoxButtons buts)
             {
             UpdateDialog f = new UpdateDialog(NEW_VERSION,caption,buts);
+            DialogResult res = f.ShowDialog();
             WritePrivateProfileString("ADVOStart", "UPDATE_CHECK", Convert.ToInt16(!f.UPDATE_CHECK.Checked).ToString(),
                 Path.GetDirectoryName(Application.ExecutablePath) + "\\ADVOStart.ini");
-            return f.ShowDialog();
+            return res;
             }
 
         /// <summary>
@@ -254,6 +255,7 @@ namespace QuaraTo
                     et += "über das Datenverzeichnis.  Bitte überprüfen!";
                     MessageBox.Show(et, PelnoDex.global.AnwName);
                     Close();
+                    return;
                     }
                 }
             catch (Exception w)
@@ -262,14 +264,15 @@ namespace QuaraTo
                 sku += w.Message;
                 MessageBox.Show(sku, PelnoDex.global.AnwName);
                 Close();
+                return;
 
                 }
 
             StringBuilder tmpstrv = new StringBuilder(255);
             GetPrivateProfileString("ADVOStart", "FILEVERSION", this.AKT_VERSION, tmpstrv, 255,
                 Path.GetDirectoryName(Application.ExecutablePath) + "\\ADVOStart.ini");
-            double vv = Convert.ToDouble(this.AKT_VERSION.Replace(".", ""));
-            double vt = Convert.ToDouble(tmpstrv.ToString().Replace(".", ""));
+            Version vv = new Version(this.AKT_VERSION.Trim());
+            Version vt = new Version(tmpstrv.ToString().Trim());
             if (vv > vt)
                 {
                 WritePrivateProfileString("ADVOStart", "FILEVERSION", this.AKT_VERSION, Path.GetDirectoryName(Application.ExecutablePath) + "\\ADVOStart.ini");

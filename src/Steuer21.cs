@@ -317,10 +317,11 @@ namespace PelnoDex
             if (this.CheckVariablen() != "")
                 return;
             // RE4 is scaled to cents here and scaled back at the end of the method; an early
-            // return from CheckVariablen skips both, so RE4 and WFUNDF keep the values the caller
-            // set.
+            // return from CheckVariablen skips both, so RE4, WFUNDF and VBEZ keep the values the
+            // caller set.
             RE4 = RE4 * 100;
             WFUNDF = WFUNDF * 100.0;
+            VBEZ = VBEZ * 100.0;
             LZZFREIB = WFUNDF;
             // The order matters: MPARA sets rates and thresholds, MRE4JL annualises the cent
             // inputs, and the later steps read the yearly figures that these two leave in the
@@ -350,8 +351,8 @@ namespace PelnoDex
             ASt_SoliS = Math.Round(SOLZS, 2);
             ASt_SoliV = Math.Round(SOLZV, 2);
             ASt_Kirche = Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheS = Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheV = Math.Round(F_KSt(KStProz, JBMG), 2);
+            ASt_KircheS = Math.Round(BKS * KStProz / 100.0, 2);
+            ASt_KircheV = Math.Round(BKV * KStProz / 100.0, 2);
             // Contributions are capped with the per-period ceilings that CheckVariablen sets only
             // for LZZ 1 and 2; for other LZZ values they stay at whatever an earlier call left, or
             // 0.
@@ -367,6 +368,7 @@ namespace PelnoDex
             ASt_Netto = Math.Round(RE4Total - ASt_Lohn - ASt_Soli - ASt_Kirche - ASt_Rente - ASt_ALV - ASt_KV - ASt_PV, 2);
             WFUNDF /= 100.0;
             RE4 /= 100.0;
+            VBEZ /= 100.0;
         }
 
         /// <summary>
@@ -648,7 +650,7 @@ namespace PelnoDex
                 {
                     // For a yearly period the allowance ceilings are prorated by ZMVB, the number
                     // of months.
-                    VBEZB = VBEZM * ZMVB * VBEZS;
+                    VBEZB = VBEZM * ZMVB + VBEZS;
                     HFVB = TAB2[J] / 12.0 * ZMVB;
                     FVBZ = TAB3[J] / 12.0 * ZMVB;
                     FVBZ = F_Rund_DM_Auf(FVBZ);
@@ -1364,9 +1366,9 @@ namespace PelnoDex
             PVProz = 3.05;
             if (ASt_KV > 0.0)
             {
-                if (RE4SV * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.5 : 0.0)) / 200.0 > KVBBGLZZ * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.5 : 0.0)) / 200.0)
-                    return KVBBGLZZ * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.5 : 0.0)) / 200.0;
-                return RE4SV * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.5 : 0.0)) / 200.0;
+                if (RE4SV * (PVProz + PVProzE + (PVZ == 1 ? 0.5 : 0.0)) / 200.0 > KVBBGLZZ * (PVProz + PVProzE + (PVZ == 1 ? 0.5 : 0.0)) / 200.0)
+                    return KVBBGLZZ * (PVProz + PVProzE + (PVZ == 1 ? 0.5 : 0.0)) / 200.0;
+                return RE4SV * (PVProz + PVProzE + (PVZ == 1 ? 0.5 : 0.0)) / 200.0;
             }
             return 0.0;
         }

@@ -280,11 +280,12 @@ namespace PelnoDex
                 return;
             }
 
-            // RE4 and WFUNDF are converted to cents for the computation chain, because MRE4JL
-            // divides by 100 again. Both are converted back at the end. The early return above
+            // RE4, VBEZ and WFUNDF are converted to cents for the computation chain, because MRE4JL
+            // divides by 100 again. All three are converted back at the end. The early return above
             // happens before this scaling, so nothing needs undoing on that path.
             RE4 *= 100d;
             WFUNDF *= 100d;
+            VBEZ *= 100d;
             LZZFREIB = WFUNDF;
             MPARA();
             MRE4JL();
@@ -309,10 +310,10 @@ namespace PelnoDex
             ASt_SoliS = Math.Round(SOLZS, 2);
             ASt_SoliV = Math.Round(SOLZV, 2);
             ASt_Kirche = Math.Round(F_KSt(KStProz, JBMG), 2);
-            // The S and V church figures use the same call as ASt_Kirche, so all three hold the
-            // same value.
-            ASt_KircheS = Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheV = Math.Round(F_KSt(KStProz, JBMG), 2);
+            // The S and V church figures use the bases BKS and BKV of the other and multi-year
+            // pay, in cents like ASt_LohnS.
+            ASt_KircheS = Math.Round(BKS * KStProz / 100d, 2);
+            ASt_KircheV = Math.Round(BKV * KStProz / 100d, 2);
             ASt_Rente = Math.Round(F_RV(RVBBGLZZ), 2);
             ASt_ALV = Math.Round(F_ALV(RVBBGLZZ), 2);
             ASt_KV = Math.Round(F_KRV(KVBBGLZZ), 2);
@@ -326,6 +327,7 @@ namespace PelnoDex
 
             WFUNDF /= 100d;
             RE4 /= 100d;
+            VBEZ /= 100d;
         }
 
         /// <summary>
@@ -1309,7 +1311,7 @@ if (LZZ == 3)
         }
 
         /// <summary>
-        /// Bonus calculation runs only when both SONSTB and MBV are non-zero. It taxes income with
+        /// Bonus calculation runs when SONSTB or MBV is non-zero. It taxes income with
         /// and without the bonus and takes the difference. When ZMVB is 0, it defaults to a full 12
         /// months.
         /// </summary>
@@ -1317,7 +1319,7 @@ if (LZZ == 3)
         {
             if (ZMVB == 0d)
                 ZMVB = 12d;
-            if (SONSTB != 0d & !(MBV == 0d))
+            if (SONSTB != 0d | !(MBV == 0d))
             {
                 MOSONST();
 
@@ -1610,12 +1612,12 @@ if (LZZ == 3)
             PVProz = 3.05;
             if (ASt_KV > 0d)
             {
-                if (RE4SV * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.7 : 0)) / 200d > KVBBGLZZ * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.7 : 0)) / 200d)
+                if (RE4SV * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 && ZKF <= 0d ? 0.7 : 0)) / 200d > KVBBGLZZ * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 && ZKF <= 0d ? 0.7 : 0)) / 200d)
                 {
-                    return KVBBGLZZ * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.7 : 0)) / 200d;
+                    return KVBBGLZZ * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 && ZKF <= 0d ? 0.7 : 0)) / 200d;
                 }
                 else
-                    return RE4SV * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.7 : 0d)) / 200d;
+                    return RE4SV * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 && ZKF <= 0d ? 0.7 : 0d)) / 200d;
             }
             else
                 return 0d;

@@ -23,6 +23,7 @@ namespace PelnoDex
             // monthly RE4 of 3000 becomes 300000 here and 36000 a year there.
             RE4 = RE4 * 100;
             WFUNDF = WFUNDF * 100;
+            VBEZ = VBEZ * 100;
             LZZFREIB = WFUNDF;
 
             // The order matters. MPARA sets rates and limits, MRE4JL annualises, MRE4/MRE4ABZ
@@ -51,8 +52,8 @@ namespace PelnoDex
             this.ASt_SoliS = Math.Round(this.SOLZS, 2);
             this.ASt_SoliV = Math.Round(this.SOLZV, 2);
             this.ASt_Kirche = Math.Round(F_KSt(KStProz, this.JBMG), 2);
-            this.ASt_KircheS = Math.Round(F_KSt(KStProz, this.JBMG), 2);
-            this.ASt_KircheV = Math.Round(F_KSt(KStProz, this.JBMG), 2);
+            this.ASt_KircheS = Math.Round(this.BKS * KStProz / 100, 2);
+            this.ASt_KircheV = Math.Round(this.BKV * KStProz / 100, 2);
             // RVBBGLZZ and KVBBGLZZ are the contribution ceilings already scaled to the pay period
             // in CheckVariablen.
             this.ASt_Rente = Math.Round(F_RV(RVBBGLZZ), 2);
@@ -71,6 +72,7 @@ namespace PelnoDex
             // successful run.
             WFUNDF = WFUNDF / 100;
             RE4 = RE4 / 100;
+            VBEZ = VBEZ / 100;
         }
 
         /// <summary>
@@ -1039,7 +1041,7 @@ namespace PelnoDex
                 {
                     // For yearly runs, the caps are prorated by ZMVB months. For example, TAB2[19]
                     // = 1020 with ZMVB 6 gives 510.
-                    VBEZB = VBEZM * ZMVB * VBEZS;
+                    VBEZB = VBEZM * ZMVB + VBEZS;
                     HFVB = TAB2[J] / 12 * ZMVB;
                     FVBZ = TAB3[J] / 12 * ZMVB;
                     FVBZ = F_Rund_DM_Auf(FVBZ);
@@ -1533,12 +1535,12 @@ namespace PelnoDex
 
         /// <summary>
         /// Tax on one-off payments, as the difference in yearly tax with and without SONSTB. It is
-        /// only computed when both SONSTB and MBV are non-zero. A missing ZMVB counts as 12 months.
+        /// only computed when SONSTB or MBV is non-zero. A missing ZMVB counts as 12 months.
         /// </summary>
         private void MSONST()
         {
             if (ZMVB == 0) ZMVB = 12;
-            if ((SONSTB != 0) & (MBV != 0))
+            if ((SONSTB != 0) | (MBV != 0))
             {
                 MOSONST();
                 UPVKV();
@@ -1827,12 +1829,12 @@ namespace PelnoDex
             var abschlag = getAbschlag(KinderUnter25);
             if (ASt_KV > 0)
             {
-                if (RE4SV * (PVProz + PVProzE - abschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200 >
-                    KVBBGLZZ * (PVProz + PVProzE - abschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200)
+                if (RE4SV * (PVProz + PVProzE - abschlag + (PVZ == 1 ? 1.2 : 0)) / 200 >
+                    KVBBGLZZ * (PVProz + PVProzE - abschlag + (PVZ == 1 ? 1.2 : 0)) / 200)
                 {
-                    return KVBBGLZZ * (PVProz + PVProzE - abschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200;
+                    return KVBBGLZZ * (PVProz + PVProzE - abschlag + (PVZ == 1 ? 1.2 : 0)) / 200;
                 }
-                else return RE4SV * (PVProz + PVProzE - abschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200;
+                else return RE4SV * (PVProz + PVProzE - abschlag + (PVZ == 1 ? 1.2 : 0)) / 200;
             }
             else return 0;
         }

@@ -386,11 +386,12 @@ namespace PelnoDex
             if (CheckVariablen() != "")
                 return;
 
-            // RE4 and WFUNDF are turned into cents for the calculation steps. MRE4JL divides by
-            // 100 again to get yearly euros. Both are restored at the end of this method, so the
-            // caller sees euros again.
+            // RE4, WFUNDF and VBEZ are turned into cents for the calculation steps. MRE4JL divides
+            // by 100 again to get yearly euros. All three are restored at the end of this method,
+            // so the caller sees euros again.
             RE4 = RE4 * 100;
             WFUNDF = WFUNDF * 100;
+            VBEZ = VBEZ * 100;
 
             LZZFREIB = WFUNDF;
             // The order matters. MPARA sets the rates and limits. MRE4JL projects the amounts to a
@@ -418,8 +419,8 @@ namespace PelnoDex
             ASt_SoliS = System.Math.Round(SOLZS, 2);
             ASt_SoliV = System.Math.Round(SOLZV, 2);
             ASt_Kirche = System.Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheS = System.Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheV = System.Math.Round(F_KSt(KStProz, JBMG), 2);
+            ASt_KircheS = System.Math.Round(BKS * KStProz / 100.00, 2);
+            ASt_KircheV = System.Math.Round(BKV * KStProz / 100.00, 2);
             // The social contributions are computed on RE4SV, capped at the period limits set in
             // CheckVariablen. Unlike the taxes, they do not use RE4.
             ASt_Rente = System.Math.Round(F_RV(RVBBGLZZ), 2);
@@ -434,6 +435,7 @@ namespace PelnoDex
 
             WFUNDF = WFUNDF / 100;
             RE4 = RE4 / 100;
+            VBEZ = VBEZ / 100;
         }
         private string CheckVariablen()
         {
@@ -1322,9 +1324,9 @@ namespace PelnoDex
             // Zero months of pension are treated as a full year of 12.
             if (ZMVB == 0)
                 ZMVB = 12;
-            // Other payments are taxed only if both SONSTB and MBV are non-zero. Otherwise all "S"
+            // Other payments are taxed only if SONSTB or MBV is non-zero. Otherwise all "S"
             // results are zeroed.
-            if ((SONSTB != 0) && (MBV != 0))
+            if ((SONSTB != 0) || (MBV != 0))
             {
                 MOSONST();
                 UPVKV();
@@ -1602,11 +1604,11 @@ namespace PelnoDex
 
             if (ASt_KV > 0)
             {
-                if ((RE4SV * (PVProz + PVProzE - abschlag + ((Kinderlosenzuschlag == 1) ? 1.2 : 0.0)) / 200) > (KVBBGLZZ * (PVProz + PVProzE - abschlag + ((Kinderlosenzuschlag == 1) ? 1.2 : 0.0)) / 200))
+                if ((RE4SV * (PVProz + PVProzE - abschlag + ((PVZ == 1) ? 1.2 : 0.0)) / 200) > (KVBBGLZZ * (PVProz + PVProzE - abschlag + ((PVZ == 1) ? 1.2 : 0.0)) / 200))
                 {
-                    return KVBBGLZZ * (PVProz + PVProzE - abschlag + ((Kinderlosenzuschlag == 1) ? 1.2 : 0.0)) / 200;
+                    return KVBBGLZZ * (PVProz + PVProzE - abschlag + ((PVZ == 1) ? 1.2 : 0.0)) / 200;
                 }
-                else return RE4SV * (PVProz + PVProzE - abschlag + ((Kinderlosenzuschlag == 1) ? 1.2 : 0.0)) / 200;
+                else return RE4SV * (PVProz + PVProzE - abschlag + ((PVZ == 1) ? 1.2 : 0.0)) / 200;
             }
             else return 0;
         }

@@ -350,14 +350,14 @@ namespace PelnoDex {
             // results from the previous call remain in the Ast_ fields.
             if (CheckVariablen() != "")
                 return;
-            // RE4 and WFUNDF are scaled by 100 on entry and divided back at the end; the later
+            // RE4, WFUNDF and VBEZ are scaled by 100 on entry and divided back at the end; the later
             // steps divide by 100 again, so both the scaling here and the reset below must stay
             // paired or the inputs are left inflated after a call.
             RE4 = RE4 * 100;
             WFUNDF = WFUNDF * 100;
+            VBEZ = VBEZ * 100;
             LZZFREIB = WFUNDF;
-            // PVA holds whole numbers 0 to 4, while MPARA subtracts it from a rate near 0.017;
-            // with two or more children PVSATZAN becomes negative.
+            // PVA holds whole numbers 0 to 4; MPARA subtracts 0.0025 per step from the rate.
             PVA = getPVA(KinderUnter25);
             MPARA();
             MRE4JL();
@@ -369,11 +369,13 @@ namespace PelnoDex {
             MSONST();
             MVMT();
 
-            // Only the monthly period converts the annual tax; for weekly or daily periods
-            // ASt_Lohn stays the annual figure while the social insurance shares use the period
-            // limits.
+            // The annual tax is converted to the pay period; weeks and days use a 360-day year.
             if (LZZ == 2)
                 LSTJAHR = Convert.ToDouble((LSTJAHR / 12) * 100) / 100;
+            else if (LZZ == 3)
+                LSTJAHR = LSTJAHR * 7 / 360;
+            else if (LZZ == 4)
+                LSTJAHR = LSTJAHR / 360;
             ASt_Lohn = Math.Round(LSTJAHR, 2);
             ASt_LohnS = Math.Round(STS, 2);
             ASt_LohnV = Math.Round(STV, 2);
@@ -383,11 +385,10 @@ namespace PelnoDex {
             ASt_Soli = Math.Round(F_SolZ(JBMG, KZTAB), 2);
             ASt_SoliS = Math.Round(SOLZS, 2);
             ASt_SoliV = Math.Round(SOLZV, 2);
-            // Surcharge, separate and deferred church tax all use the same JBMG base, so the three
-            // values are always equal.
+            // Church tax uses the JBMG base; the separate and deferred amounts use BKS and BKV.
             ASt_Kirche = Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheS = Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheV = Math.Round(F_KSt(KStProz, JBMG), 2);
+            ASt_KircheS = Math.Round(BKS * KStProz / 100, 2);
+            ASt_KircheV = Math.Round(BKV * KStProz / 100, 2);
             ASt_Rente = Math.Round(F_RV(RVBBGLZZ), 2);
             ASt_ALV = Math.Round(F_ALV(RVBBGLZZ), 2);
             ASt_KV = Math.Round(F_KRV(KVBBGLZZ), 2);
@@ -401,6 +402,7 @@ namespace PelnoDex {
             ASt_Netto = Math.Round(RE4Total - ASt_Lohn - ASt_Soli - ASt_Kirche - ASt_Rente - ASt_ALV - ASt_KV - ASt_PV, 2);
             WFUNDF = WFUNDF / 100;
             RE4 = RE4 / 100;
+            VBEZ = VBEZ / 100;
         }
 
         /// <summary>
@@ -487,8 +489,7 @@ namespace PelnoDex {
                     RVBBG = RVBBGW; KVBBG = KVBBGW; PVBBG = PVBBGW;
                     break;
             }
-            // Only LZZ 1 and 2 set period limits; for 3 or 4 the LZZ limits stay 0 or keep an
-            // earlier call's value, and the contributions become 0.
+            // Each pay period sets its own limits; weeks and days use a 360-day year.
             switch (LZZ) {
                 case 1:
                     RVBBGLZZ = RVBBG;
@@ -501,6 +502,16 @@ namespace PelnoDex {
                     RVBBGLZZ = System.Convert.ToInt64(RVBBG / 12);
                     KVBBGLZZ = KVBBG / 12;
                     PVBBGLZZ = Math.Round(PVBBG / 12d, 2);
+                    break;
+                case 3:
+                    RVBBGLZZ = RVBBG * 7 / 360;
+                    KVBBGLZZ = KVBBG * 7 / 360;
+                    PVBBGLZZ = PVBBG * 7 / 360;
+                    break;
+                case 4:
+                    RVBBGLZZ = RVBBG / 360;
+                    KVBBGLZZ = KVBBG / 360;
+                    PVBBGLZZ = PVBBG / 360;
                     break;
             }
             // States 1 and 2 use an 8 percent church tax; all others use 9 percent. Only state 12
@@ -738,12 +749,12 @@ namespace PelnoDex {
                 PVSATZAN = 0.017;
                 PVSATZAG = 0.017;
             }
-            // PVZ 1 adds the surcharge for the childless; otherwise PVA is subtracted as a whole
-            // number, not a fraction.
+            // PVZ 1 adds the surcharge for the childless; otherwise 0.0025 is subtracted per PVA
+            // step.
             if (PVZ == 1)
                 PVSATZAN = PVSATZAN + 0.006;
             else
-                PVSATZAN = PVSATZAN - PVA + 0.0025;
+                PVSATZAN = PVSATZAN - PVA * 0.0025;
 
             // Thresholds for the class 5 and 6 tariff in MST5_6; GFB is the basic allowance used
             // by UPTAB.
@@ -1262,9 +1273,9 @@ namespace PelnoDex {
             if (ZMVB == 0)
                 ZMVB = 12;
 
-            // One-off payments are only taxed when both SONSTB and MBV are non-zero; otherwise all
+            // One-off payments are only taxed when SONSTB or MBV is non-zero; otherwise all
             // separate amounts are cleared.
-            if (SONSTB != 0 & MBV != 0) {
+            if (SONSTB != 0 | MBV != 0) {
                 MOSONST();
                 UPVKV();
                 VKVSONST = VKV;
@@ -1525,10 +1536,10 @@ namespace PelnoDex {
                 // The rate includes the state extra point, the deduction per child from two
                 // children up, and 1.2 points for the childless; the rate is the same in both
                 // branches, so this simply caps RE4SV at the limit.
-                if ((RE4SV * (PVProz + PVProzE - Abschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200) > (KVBBGLZZ * (PVProz + PVProzE - Abschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200))
-                    return KVBBGLZZ * (PVProz + PVProzE - Abschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200;
+                if ((RE4SV * (PVProz + PVProzE - Abschlag + (PVZ == 1 ? 1.2 : 0)) / 200) > (KVBBGLZZ * (PVProz + PVProzE - Abschlag + (PVZ == 1 ? 1.2 : 0)) / 200))
+                    return KVBBGLZZ * (PVProz + PVProzE - Abschlag + (PVZ == 1 ? 1.2 : 0)) / 200;
                 else
-                    return RE4SV * (PVProz + PVProzE - Abschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200;
+                    return RE4SV * (PVProz + PVProzE - Abschlag + (PVZ == 1 ? 1.2 : 0)) / 200;
             }
             else
                 return 0;
@@ -1591,6 +1602,10 @@ namespace PelnoDex {
                         value = value - 0.00015;
                     value = (value * KStProz) / 100;
                 }
+                else if (LZZ == 3)
+                    value = (JBMG * 7 / 360) * KStProz / 100;
+                else if (LZZ == 4)
+                    value = (JBMG / 360) * KStProz / 100;
                 else
                     value = JBMG * KStProz / 100;
             }
@@ -1671,14 +1686,18 @@ namespace PelnoDex {
 
 
         /// <summary>
-        /// Only monthly periods are divided; Teil 1 rounds down, Teil 2 rounds up, and any other
-        /// period returns the annual value.
+        /// Monthly periods are divided with Teil 1 rounding down and Teil 2 rounding up; weekly and
+        /// daily periods are divided for Teil 1; anything else returns the annual value.
         /// </summary>
         private double F_Anteil(double Wert, int Teil) {
             if (LZZ == 2 & Teil == 1)
                 return F_Rund_Pf_Ab(Wert / 12);
             else if (LZZ == 2 & Teil == 2)
                 return F_Rund_Pf_Auf(Wert / 12);
+            else if (LZZ == 3 & Teil == 1)
+                return F_Rund_Pf_Ab(Wert * 7 / 360);
+            else if (LZZ == 4 & Teil == 1)
+                return F_Rund_Pf_Ab(Wert / 360);
             else
                 return Wert;
         }

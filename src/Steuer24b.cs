@@ -256,9 +256,9 @@ namespace PelnoDex
             KVSATZAG = 0.0700 + 0.0085;
             if (PVS == 1) { PVSATZAN = 0.022; PVSATZAG = 0.0120; }
             else { PVSATZAN = 0.017; PVSATZAG = 0.017; }
-            // PVZ 1 adds 0.6 % for the childless. Otherwise PVA is subtracted as a whole number,
-            // not in percent, so PVA 1 turns 0.0195 into −0.9805. This is kept as it stands.
-            if (PVZ == 1) PVSATZAN += 0.006; else PVSATZAN = PVSATZAN - PVA + 0.0025;
+            // PVZ 1 adds 0.6 % for the childless. Otherwise 0.25 % is subtracted for each PVA
+            // step, so PVA 1 turns 0.017 into 0.0145.
+            if (PVZ == 1) PVSATZAN += 0.006; else PVSATZAN = PVSATZAN - PVA * 0.0025;
             W1STKL5 = 13279;
             W2STKL5 = 33380;
             W3STKL5 = 222260;
@@ -268,7 +268,7 @@ namespace PelnoDex
         #endregion
         #region LST2021
         /// <summary>
-        /// Entry point. RE4 and WFUNDF are scaled by 100 on entry and divided back on exit, so
+        /// Entry point. RE4, WFUNDF and VBEZ are scaled by 100 on entry and divided back on exit, so
         /// every early return or exception between those points leaves them scaled. LZZ is saved in
         /// c because MSONST forces it to 1.
         /// </summary>
@@ -283,10 +283,11 @@ namespace PelnoDex
             // A failed input check returns before the scaling, so the ASt_ results keep the values
             // from the previous run.
             if (CheckVariablen() != "") return;
-            // From here until the end of the method, RE4 and WFUNDF hold amounts times 100. MRE4JL
-            // divides by 100 again to get yearly euros.
+            // From here until the end of the method, RE4, WFUNDF and VBEZ hold amounts times 100.
+            // MRE4JL divides by 100 again to get yearly euros.
             RE4 = RE4 * 100;
             WFUNDF = WFUNDF * 100;
+            VBEZ = VBEZ * 100;
             LZZFREIB = WFUNDF;
             // This must run before MPARA, because MPARA subtracts PVA from PVSATZAN when PVZ is 0.
             PVA = getPVA(KinderUnter25);
@@ -330,11 +331,11 @@ namespace PelnoDex
             ASt_SoliS = Math.Round(SOLZS, 2);
             ASt_SoliV = Math.Round(SOLZV, 2);
 
-            // The regular, other-pay and multi-year church tax fields all come from the same
-            // JBMG-based formula, so the three values are equal.
+            // The regular church tax comes from the JBMG-based formula; the other-pay and
+            // multi-year church tax fields use BKS and BKV.
             ASt_Kirche = Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheS = Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheV = Math.Round(F_KSt(KStProz, JBMG), 2);
+            ASt_KircheS = Math.Round(BKS * KStProz / 100, 2);
+            ASt_KircheV = Math.Round(BKV * KStProz / 100, 2);
             // The contribution ceilings passed here are per period. RVBBGLZZ and KVBBGLZZ are only
             // set for LZZ 1 and 2 in CheckVariablen; for other periods they keep earlier or zero
             // values.
@@ -349,6 +350,7 @@ namespace PelnoDex
             ASt_Netto = Math.Round(RE4Total - ASt_Lohn - ASt_Soli - ASt_Kirche - ASt_Rente - ASt_ALV - ASt_KV - ASt_PV, 2);
             WFUNDF = WFUNDF / 100;
             RE4 = RE4 / 100;
+            VBEZ = VBEZ / 100;
         }
         #endregion
         #region private
@@ -1079,7 +1081,7 @@ namespace PelnoDex
         #endregion
         #region MSONST
         /// <summary>
-        /// Other pay is always taxed as yearly. It runs only when SONSTB and MBV are both non-zero.
+        /// Other pay is always taxed as yearly. It runs when SONSTB or MBV is non-zero.
         /// The extra tax is the difference between the tax with and without the other pay.
         /// </summary>
         private void MSONST()
@@ -1087,7 +1089,7 @@ namespace PelnoDex
             LZZ = 1; // FÜR DIE SONSTIGEN BEZÜGE GILT IMMER LOHNZAHL.-ZEITR. = 1 (JAHR)
             if (ZMVB == 0) ZMVB = 12;
             // MOSONST must run first: LSTOSO and VFRBS1 from it are subtracted afterwards.
-            if (SONSTB != 0 && MBV != 0) // gibt es sonstige Bezüge
+            if (SONSTB != 0 || MBV != 0) // gibt es sonstige Bezüge
             {
                 MOSONST();
                 UPVKV();
@@ -1383,12 +1385,12 @@ namespace PelnoDex
             double k = getAbschlag(KinderUnter25);
             if (ASt_KV > 0)
             {
-                if (RE4SV * (PVProz + PVProzE - k + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200 >
-                        KVBBGLZZ * (PVProz + PVProzE - k + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200)
+                if (RE4SV * (PVProz + PVProzE - k + (PVZ == 1 ? 1.2 : 0)) / 200 >
+                        KVBBGLZZ * (PVProz + PVProzE - k + (PVZ == 1 ? 1.2 : 0)) / 200)
                 {
-                    return KVBBGLZZ * (PVProz + PVProzE - k + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200;
+                    return KVBBGLZZ * (PVProz + PVProzE - k + (PVZ == 1 ? 1.2 : 0)) / 200;
                 }
-                else return RE4SV * (PVProz + PVProzE - k + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200;
+                else return RE4SV * (PVProz + PVProzE - k + (PVZ == 1 ? 1.2 : 0)) / 200;
             }
             else return 0;
         }

@@ -356,6 +356,7 @@ namespace PelnoDex
             // * 12 / 100 = 36000.
             RE4 = RE4 * 100;
             WFUNDF = WFUNDF * 100;
+            VBEZ = VBEZ * 100;
             LZZFREIB = WFUNDF;
             PVA = getPVA(KinderUnter25);
             // The order matters. MPARA sets rates and SOLZFREI before MRE4JL builds the yearly
@@ -393,8 +394,8 @@ namespace PelnoDex
 
 
             ASt_Kirche = System.Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheS = System.Math.Round(F_KSt(KStProz, JBMG), 2);       //vielleicht unnötig
-            ASt_KircheV = System.Math.Round(F_KSt(KStProz, JBMG), 2);       //vielleicht unnötig
+            ASt_KircheS = System.Math.Round(BKS * KStProz / 100.00, 2);       //vielleicht unnötig
+            ASt_KircheV = System.Math.Round(BKV * KStProz / 100.00, 2);       //vielleicht unnötig
 
             // The social contributions use RE4SV, not RE4, capped at the ceiling for the pay
             // period from CheckVariablen.
@@ -416,6 +417,7 @@ namespace PelnoDex
             // This undoes the scaling by 100 from the start of the run, so the properties hold the
             // caller's units again.
             WFUNDF = WFUNDF / 100;
+            VBEZ = VBEZ / 100;
             RE4 = RE4 / 100;
         }
 
@@ -531,6 +533,16 @@ namespace PelnoDex
                     RVBBGLZZ = Convert.ToInt64(RVBBG / 12);
                     KVBBGLZZ = KVBBG / 12;
                     PVBBGLZZ = Math.Round(PVBBG / 12, 2);
+                    break;
+                case 3: //Woche
+                    RVBBGLZZ = RVBBG * 7 / 360;
+                    KVBBGLZZ = KVBBG * 7 / 360;
+                    PVBBGLZZ = PVBBG * 7 / 360;
+                    break;
+                default: //Tag
+                    RVBBGLZZ = RVBBG / 360;
+                    KVBBGLZZ = KVBBG / 360;
+                    PVBBGLZZ = PVBBG / 360;
                     break;
             }
 
@@ -1628,12 +1640,12 @@ namespace PelnoDex
                 // The full rate is the base plus the Saxony share, minus the child reduction, plus
                 // 1.2 for childless employees. Dividing by 200 takes the employee half. For RE4SV
                 // 4000 and a childless employee: 4000 * 4.8 / 200 = 96. The ceiling caps the base.
-                if ((RE4SV * ((PVProz + PVProzE - A + ((Kinderlosenzuschlag == 1) ? 1.2 : 0))) / 200) > (KVBBGLZZ * ((PVProz + PVProzE - A + ((Kinderlosenzuschlag == 1) ? 1.2 : 0))) / 200))
+                if ((RE4SV * ((PVProz + PVProzE - A + ((PVZ == 1) ? 1.2 : 0))) / 200) > (KVBBGLZZ * ((PVProz + PVProzE - A + ((PVZ == 1) ? 1.2 : 0))) / 200))
                 {
-                    return KVBBGLZZ * ((PVProz + PVProzE - A + ((Kinderlosenzuschlag == 1) ? 1.2 : 0))) / 200;
+                    return KVBBGLZZ * ((PVProz + PVProzE - A + ((PVZ == 1) ? 1.2 : 0))) / 200;
                 }
                 else
-                    return RE4SV * ((PVProz + PVProzE - A + ((Kinderlosenzuschlag == 1) ? 1.2 : 0))) / 200;
+                    return RE4SV * ((PVProz + PVProzE - A + ((PVZ == 1) ? 1.2 : 0))) / 200;
             }
             else
                 return 0;

@@ -15,6 +15,7 @@ namespace PelnoDex
 
         private void machzu_Click(object sender, EventArgs e)
         {
+            global.AktFall.Memo = notiz.Text;
             // A fall_id above -1 means the case is already stored: update its name and memo, then
             // save or create both parties.
             if (global.AktFall.fall_id > -1)

@@ -239,7 +239,7 @@ namespace PelnoDex
 						}
 						else if (vg.A18II == true)
 						{
-							text = "Die Versorgung bei " + vg.Versorgungsträger + ", " + vg.VersicherungsNr + " wird nach §18 Abs. 3 VersAusglG nicht ausgeglichen.";
+							text = "Die Versorgung bei " + vg.Versorgungsträger + ", " + vg.VersicherungsNr + " wird nach §18 Abs. 2 VersAusglG nicht ausgeglichen.";
 							e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
 							e.Graph.Font = new Font("Tahoma", 10, System.Drawing.FontStyle.Regular);
 							r = new RectangleF(41, y, e.Graph.ClientPageSize.Width - 41, 30);
@@ -329,7 +329,7 @@ namespace PelnoDex
 						}
 						else if (vg.A18II == true)
 						{
-							text = "Die Versorgung bei " + vg.Versorgungsträger + ", " + vg.VersicherungsNr + " wird nach §18 Abs. 3 VersAusglG nicht ausgeglichen.";
+							text = "Die Versorgung bei " + vg.Versorgungsträger + ", " + vg.VersicherungsNr + " wird nach §18 Abs. 2 VersAusglG nicht ausgeglichen.";
 							e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
 							e.Graph.Font = new Font("Tahoma", 10, System.Drawing.FontStyle.Regular);
 							r = new RectangleF(41, y, e.Graph.ClientPageSize.Width - 41, 30);

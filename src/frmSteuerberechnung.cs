@@ -225,9 +225,8 @@ namespace PelnoDex
                 E_Versorgung.BackColor = Brutto.BackColor;
                 T_Versorgungsbezüge.Enabled = false;
                 B_BerechnungsArt.Enabled = false;
-                // KRV 2 and PKV 1 are set for self-employed income. Leaving the mode does not
-                // reset them; that is done only in C_KV_Beitrag_CheckedChanged and at the year
-                // switch.
+                // KRV 2 and PKV 1 are set for self-employed income. Leaving the mode resets PKV to 0
+                // and KRV as O_Sozialversicherungspflicht sets it (2 for Beamter, else 1).
                 aktSteuer.KRV = 2;
                 aktSteuer.PKV = 1;
             }
@@ -281,6 +280,8 @@ namespace PelnoDex
                 B_BerechnungsArt.Enabled = true;
                 T_Versorgungsbezüge.Text = "davon &Versorgungsbezüge";
                 B_BerechnungsArt.Enabled = true;
+                aktSteuer.KRV = (O_Sozialversicherungspflicht.CheckedIndex == 1) ? 2 : 1;
+                aktSteuer.PKV = 0;
             }
             @global.BNMode = 0;
             BerechnenSteuer();
@@ -690,15 +691,21 @@ namespace PelnoDex
 
         }
 
+        private string gemerkterKVProz;
+        private string gemerkterKVZProz;
+
         /// <summary>
         /// Unchecking statutory health insurance sets both rates to zero and lets the care amount
         /// be entered by hand. Checking it sets default rates only for the years listed; for any
-        /// other year the current text is kept.
+        /// other year the rates held before unchecking are restored, the additional rate only if no
+        /// year change has set it since.
         /// </summary>
         private void C_KV_Beitrag_CheckedChanged(Object eventSender, EventArgs eventArgs)
         {
             if (!(C_KV_Beitrag.Checked))
             {
+                gemerkterKVProz = E_KVProz.Text;
+                gemerkterKVZProz = E_KVZProz.Text;
                 E_KVProz.Text = "0";
                 E_KVZProz.Text = "0";
                 aktSteuer.KRV = 1;
@@ -708,6 +715,11 @@ namespace PelnoDex
             }
             else
             {
+                if (gemerkterKVProz != null && (aktSteuer.SteuerJahr < 2011 || aktSteuer.SteuerJahr == 2014 || aktSteuer.SteuerJahr > 2015))
+                {
+                    E_KVProz.Text = gemerkterKVProz;
+                    if (Wert(E_KVZProz.Text) == 0) E_KVZProz.Text = gemerkterKVZProz;
+                }
                 if (aktSteuer.SteuerJahr == 2011)
                 {
                     E_KVProz.Text = "15,5";
@@ -784,7 +796,7 @@ namespace PelnoDex
                     if ((Convert.ToDouble(E_SVPflicht.Text.Replace("€", "")) > 0))
                     {
                         if ((Convert.ToDouble(E_KVDM.Text.Replace("€", "")) / Convert.ToDouble(E_SVPflicht.Text.Replace("€", "")) < 0.05 
-								&& Convert.ToDouble(E_KVProz.Text.Replace("€", "")) == 0))						
+								&& (E_KVProz.Text.Trim().Length == 0 || Convert.ToDouble(E_KVProz.Text.Replace("€", "")) == 0)))						
                         {
                             if ((MessageBox.Show("Sie haben einen sehr niedrigen KV-Beitrag eingegeben. Soll der Betrag durch Multiplikation mit 12 auf den Jahreswert hochgerechnet werden?", "ADVO EXPERT Steuerrecht", MessageBoxButtons.YesNo) == DialogResult.Yes))
                                 E_KVDM.Text = String.Format("{0:0.00}", 12 * Convert.ToDouble(E_KVDM.Text.Replace("€", "")));

@@ -254,17 +254,17 @@ namespace PelnoDex
                         // Example: 500 available against 1000 of pool need gives half of each
                         // child's open need. The training expense is added back because Einkommen
                         // is used here rather than the reduced anrechenbares_Einkommen.
-                        kind.Ehegatte = (kind.Bedarf + kind.Mehrbedarf - kind.Einkommen  - kind.Kindergeld + ausgleichBedarf) * (verfuegbaresEinkommen / zwischenbedarf);
+                        kind.Ehegatte = (kind.Bedarf + kind.Mehrbedarf - kind.Einkommen  - kind.Kindergeld + ausgleichBedarf) * (zwischenbedarf == 0 ? 0 : verfuegbaresEinkommen / zwischenbedarf);
                         kind.Unterhalt = kind.Pflichtiger + kind.Ehegatte;
 
                         if (kind.Alter < 18)
                             global.AktFall.Ehefrau.BedarfmjKinder += kind.Ehegatte;
-                        else 
+                        else if (!kind.Priviliegiert)
                             global.AktFall.Ehefrau.BedarfvjKinder += kind.Ehegatte;
 
-                        // A privileged adult is added to both vj and priv, so this amount appears
-                        // in two totals.
-                        if( kind.Priviliegiert )
+                        // A privileged adult is added to priv only, so this amount appears
+                        // in one total.
+                        if( kind.Alter > 17 && kind.Priviliegiert )
                             global.AktFall.Ehefrau.BedarfprivKinder += kind.Ehegatte;
                     }
                     else
@@ -486,7 +486,7 @@ namespace PelnoDex
                                 // Full need at the other parent's bracket. The Ehegatte part
                                 // already paid is then subtracted, so Pflichtiger becomes the
                                 // remainder.
-                                kind.Unterhalt = kind.Bedarf + kind.Mehrbedarf - kind.anrechenbares_Einkommen - kind.Kindergeld + ausgleichBedarf;
+                                kind.Unterhalt = kind.Bedarf + kind.Mehrbedarf - kind.Einkommen - kind.Kindergeld + ausgleichBedarf;
                                 kind.Pflichtiger = kind.Unterhalt - kind.Ehegatte;
 
 

@@ -277,10 +277,10 @@ namespace PelnoDex
 
                 // The amounts already assigned for Aufenthalt 1 and 0 are taken off both parents'
                 // distributable amounts. The remaining children are then split by what is left.
-                // The result can be negative, and the clamps below keep the ratios within 0..1.
-                pflichtigesEinkommen -= @global.AktFall.Ehemann.BedarfmjKinder;
+                // The result is floored at 0, so the ratios below stay within 0..1.
+                pflichtigesEinkommen = Math.Max(0m, pflichtigesEinkommen - @global.AktFall.Ehemann.BedarfmjKinder);
 
-                ehegattenFamilienselbstbehalt -= @global.AktFall.Ehefrau.BedarfmjKinder;
+                ehegattenFamilienselbstbehalt = Math.Max(0m, ehegattenFamilienselbstbehalt - @global.AktFall.Ehefrau.BedarfmjKinder);
 
                 foreach (Kind kind in @global.AktFall.Kinder)
                 {
@@ -627,8 +627,8 @@ namespace PelnoDex
 
             // The assigned minors' shares are subtracted before the remaining children are split
             // by the leftovers. The clamps below keep the ratios within 0..1.
-            pflichtigesEinkommen2 -= @global.AktFall.Ehemann.BedarfmjKinder;
-            ehegattenFamilienselbstbehalt2 -= @global.AktFall.Ehefrau.BedarfmjKinder;
+            pflichtigesEinkommen2 = Math.Max(0m, pflichtigesEinkommen2 - @global.AktFall.Ehemann.BedarfmjKinder);
+            ehegattenFamilienselbstbehalt2 = Math.Max(0m, ehegattenFamilienselbstbehalt2 - @global.AktFall.Ehefrau.BedarfmjKinder);
 
 
             foreach (Kind kind in @global.AktFall.Kinder)

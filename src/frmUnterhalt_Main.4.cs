@@ -578,7 +578,7 @@ namespace PelnoDex {
                     // A stored case is updated in place. A case that was never stored goes through
                     // the save dialog to get an id.
                     if (global.AktFall.fall_id > -1) {
-                        Db.SaveUnterhaltDaten();//Update vornehmen
+                        if (Db.SaveUnterhaltDaten() != true) break;//Update vornehmen
 
                     }
                     else {                                                                   //es ist noch keine ID vorhanden
@@ -664,6 +664,7 @@ namespace PelnoDex {
 
                     //Ranking der Kinder
                     RankChildren();
+                    ultraGrid1.SetDataBinding(global.AktFall.Kinder, null);
 
 
 
@@ -693,6 +694,8 @@ namespace PelnoDex {
                             // The data is replaced by an empty Fall only after confirmation.
                             // Nothing is deleted in the database.
                             global.AktFall = new Fall();
+                            RankChildren();
+                            ultraGrid1.SetDataBinding(global.AktFall.Kinder, null);
                             showValues();
                         }
                     }

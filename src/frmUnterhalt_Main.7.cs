@@ -158,9 +158,9 @@ namespace PelnoDex
                     global.AktFall.OLG_Name = OLG_NN;
                     // Only the guideline row for this court, year and month is read. Years before
                     // 2013 are queried as year 0. Any stored month up to the calculation month
-                    // matches, and only the first row returned is used, so the row order of the
-                    // result decides which month applies.
-                    DataSet DS = Db.GetParameterSet("SELECT * FROM Leitlinien where OLG = '" + OLG_NN.Replace("'", "''") + "' AND JAHR = " + jahr.ToString() + " AND MONAT <= " + monat.ToString());
+                    // matches, and the result is sorted by month descending, so the latest of
+                    // these months applies.
+                    DataSet DS = Db.GetParameterSet("SELECT * FROM Leitlinien where OLG = '" + OLG_NN.Replace("'", "''") + "' AND JAHR = " + jahr.ToString() + " AND MONAT <= " + monat.ToString() + " ORDER BY MONAT DESC");
                     DataTable DT = DS.Tables[0];
                     if (DT.Rows.Count > 0)
                     {

@@ -22,7 +22,7 @@ namespace PelnoDex
             // While back is set, changes to the selection come from code rather than the user and
             // must not overwrite the calculation date.
             if (back == true) return;
-            if (index >= 0)
+            if (index >= 0 && index < @global.ChangeList.Count)
             {
                 // The combo index is used as an index into ChangeList, so both lists must keep the
                 // same order and length.
@@ -30,6 +30,13 @@ namespace PelnoDex
                 @global.AktFall.Berechnungsdatum = item.Datum.ToShortDateString();
                 // Children are ranked again before display because their ranking can depend on the
                 // calculation date.
+                RankChildren();
+                showValues();
+            }
+            else if (index >= 0 && ChangeDat.Items[index] is DateTime)
+            {
+                // Dates typed into the field have no ChangeList entry; their own value is used.
+                @global.AktFall.Berechnungsdatum = ((DateTime)ChangeDat.Items[index]).ToShortDateString();
                 RankChildren();
                 showValues();
             }

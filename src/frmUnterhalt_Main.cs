@@ -219,7 +219,8 @@ namespace PelnoDex {
 
             KindesunterhaltBerechnen();
 
-            Summe_KU_P = Summe_KU_B = 0;
+            Summe_KU_P = @global.AktFall.Ehemann.BedarfmjKinder + @global.AktFall.Ehemann.BedarfprivKinder;
+            Summe_KU_B = @global.AktFall.Ehefrau.BedarfmjKinder + @global.AktFall.Ehefrau.BedarfprivKinder;
 
             // Anrechenbares Nettoeinkommen = ([Bruttogehalt – Abzug bbA] * (1 – Arbeitsanreiz) + [Sonstiges] – [Ehebelastung] – Kindesunterhalt
             // bbA ist die pauschale von 5, 10, 20%
@@ -350,9 +351,9 @@ namespace PelnoDex {
                         k.AltersStufe = 4;
                     }
 
-                    // Only children aged 18 to 21 who are in school become privileged. Other
+                    // Only children aged 18 to 20 who are in school become privileged. Other
                     // adults are left to KindesunterhaltVjBerechnen.
-                    if (k.Alter > 17 && k.Alter < 22 && k.Schueler)
+                    if (k.Alter > 17 && k.Alter < 21 && k.Schueler)
                     {
                         k.Priviliegiert = true;
                     }
@@ -360,6 +361,7 @@ namespace PelnoDex {
 
                     // ALTERSSTUFE EINSEHEN
                     // BEDARFSERMITTLUNG
+                    k.anrechenbares_Einkommen = k.Einkommen;
 
                     if (k.Alter < 18)
                     {
@@ -533,6 +535,9 @@ namespace PelnoDex {
 
                         if (k.V_Bedarf > 0)
                         {
+                            F_DüsseldorferTabelleB(ref k, @global.AktFall.Ehefrau.Einkommensstufe);
+
+                            F_DüsseldorferTabelleP(ref k, @global.AktFall.Ehemann.Einkommensstufe);
                             k.Bedarf = k.V_Bedarf;
                         }
                         else
@@ -548,8 +553,8 @@ namespace PelnoDex {
                             }
 
                             // These two calls fill p_bvjbedarf and p_pvjbedarf, which the
-                            // fallbacks and caps below rely on. They are skipped when a fixed
-                            // V_Bedarf is set.
+                            // fallbacks and caps below rely on. With a fixed V_Bedarf they
+                            // run in the branch above.
                             F_DüsseldorferTabelleB(ref k, @global.AktFall.Ehefrau.Einkommensstufe);
 
                             F_DüsseldorferTabelleP(ref k, @global.AktFall.Ehemann.Einkommensstufe);

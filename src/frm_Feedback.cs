@@ -94,7 +94,7 @@ namespace PelnoDex
                 data.AppendLine(string.Format("Feedbackart = {0}%0d%0A ", fart.Text));
 
                 data.AppendLine("%0d%0A%0d%0A");
-                string fcldata = ultraTextEditor1.Text;
+                string fcldata = ultraTextEditor1.Text.Replace("%", "%25").Replace("&", "%26").Replace("#", "%23");
                 // The user's own line breaks are encoded the same way. Raw CR and LF would
                 // otherwise end up unencoded in the mailto URI.
                 fcldata = fcldata.Replace("\r", "%0d");

@@ -1529,7 +1529,7 @@ namespace PelnoDex
                     // all three cases.
                     if (kind.V_Unterhalt > 0M)
                         line += ", vereinbarter Unterhalt: ";
-                    else if (kind.Alter >= 18 && kind.p_vjunach != 0)
+                    else if (kind.Alter >= 18 && kind.p_vjunach == 0)
                         line += ", Unterhalt nach Bedarf: ";
                     else
                         line += ", Tabellenunterhalt: ";

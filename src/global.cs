@@ -239,11 +239,11 @@ namespace PelnoDex
             decimal oldPflichtiger = kind.Pflichtiger;
             decimal oldGatte = kind.Ehegatte;
 
-            // Both results subtract every housing cost plus the parent's care contribution from
-            // that parent's income share. The text output below then recomputes only one side,
+            // Both results subtract the parent's own housing costs and care contribution from
+            // that parent's income share and add the other parent's housing costs. The text output below then recomputes only one side,
             // picked by the sign of kind.Ehegatte.
-            kind.Pflichtiger = kind.Pflichtiger - (AktFall.Ehemann.p_wohnmehrkosten) - (restB1 + AktFall.Ehefrau.p_wohnmehrkosten);
-            kind.Ehegatte = kind.Ehegatte - (AktFall.Ehefrau.p_wohnmehrkosten) - (restB2 + AktFall.Ehemann.p_wohnmehrkosten);
+            kind.Pflichtiger = kind.Pflichtiger - (AktFall.Ehemann.p_wohnmehrkosten) - restB1 + AktFall.Ehefrau.p_wohnmehrkosten;
+            kind.Ehegatte = kind.Ehegatte - (AktFall.Ehefrau.p_wohnmehrkosten) - restB2 + AktFall.Ehemann.p_wohnmehrkosten;
 
 
             if (mit_TextAusgabe)

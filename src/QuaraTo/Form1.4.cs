@@ -103,9 +103,9 @@ namespace QuaraTo
                 ultraGrid1.DataSource = outText;
             }
 
-            double neu;
-            if (neueVersion.Length > 0 && double.TryParse(neueVersion.Replace(".", ""), out neu)
-                && neu > Convert.ToDouble(AKT_VERSION.Replace(".", "")))
+            Version neu;
+            if (neueVersion.Length > 0 && Version.TryParse(neueVersion.Trim(), out neu)
+                && neu > new Version(AKT_VERSION.Trim()))
             {
                 string text = "Es ist eine neue Programmversion '" + neueVersion + "' verfügbar.\r\nMöchten Sie auf die neue Version aktualisieren?\r\n";
                 if (AskForUpdate(text, "Neue Programmversion", MessageBoxButtons.YesNo) == DialogResult.Yes)

@@ -298,6 +298,7 @@ namespace PelnoDex
                 // is shared care (Wechselmodell).
                 if (k.Alter < 18)
                 {
+                    k.anrechenbares_Einkommen = k.Einkommen;
                     if (k.Aufenthalt != 2)
                     {
                         if (k.Alter < 18 && !k.Manuel)

@@ -40,6 +40,16 @@ namespace ADVOexpert.Tests
         }
 
         [Fact]
+        public void Formulare_enthalten_das_Zugewinnausgleich_Menue()
+        {
+            var f = new QuaraTo.Form1(new string[0]);
+            var tbm = Ui.Feld<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(f, "TBM");
+            var formulare = (Infragistics.Win.UltraWinToolbars.PopupMenuTool)tbm.Tools["Formulare"];
+            Assert.Contains(System.Linq.Enumerable.Cast<Infragistics.Win.UltraWinToolbars.ToolBase>(formulare.Tools), t => t.Key == "m_Zugewinnausgleich");
+            f.Dispose();
+        }
+
+        [Fact]
         public void Fehlende_Parameterdatenbank_wird_gemeldet()
         {
             var datei = Path.Combine(Daten.Ordner, global.ParameterDBF);

@@ -187,5 +187,89 @@ namespace ADVOexpert.Tests
             Assert.Equal(3000m, global.AktFall.Ehemann.Erwerbseinkommen.monatl_Nettoeinkommen);
             f.Dispose();
         }
+
+        [Fact]
+        public void Eigenes_Einkommen_eines_Kindes_bei_Sonstigen_mindert_den_Unterhalt()
+        {
+            Einkommen("3000", "1000");
+            global.AktFall.Kinder.Add(new Kind { Vorname = "Kind", Name = "Muster", Alter = 8, Aufenthalt = 2, Einkommen = 200 });
+            Ui.Rufe(f, "RankChildren");
+            Ui.Rufe(f, "showValues");
+            var k = global.AktFall.Kinder[0];
+            Assert.Equal(k.Bedarf - 200 - k.Kindergeld, k.Unterhalt);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Schueler_ist_nur_bis_zum_21_Geburtstag_privilegiert()
+        {
+            Einkommen("3000", "1000");
+            global.AktFall.Kinder.Add(new Kind { Vorname = "Lea", Name = "Muster", Alter = 21, Aufenthalt = 1, Schueler = true });
+            global.AktFall.Kinder.Add(new Kind { Vorname = "Tim", Name = "Muster", Alter = 20, Aufenthalt = 1, Schueler = true });
+            Ui.Rufe(f, "RankChildren");
+            Ui.Rufe(f, "showValues");
+            Assert.False(global.AktFall.Kinder.Find(x => x.Vorname == "Lea").Priviliegiert);
+            Assert.True(global.AktFall.Kinder.Find(x => x.Vorname == "Tim").Priviliegiert);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Wechselmodell_Zahlbetrag_wie_in_der_Ausgabe_mit_Wohnmehrkosten()
+        {
+            global.AktFall.Ehemann.anrechenbares_Einkommen = 3000;
+            global.AktFall.Ehefrau.anrechenbares_Einkommen = 3000;
+            global.AktFall.Ehemann.p_wohnmehrkosten = 100;
+            global.AktFall.Ehefrau.p_wohnmehrkosten = 50;
+            global.outText = new System.Data.DataTable();
+            foreach (var c in new[] { "Text1", "Text2" }) global.outText.Columns.Add(c, typeof(string));
+            global.outText.Columns.Add("FONT", typeof(int));
+            global.outText.Columns.Add("UNDERLINE", typeof(bool));
+            global.outText.Columns.Add("BOLD", typeof(bool));
+            var ohne = new Kind { Alter = 8, Aufenthalt = 3, V_Bedarf = 600 };
+            var mit = new Kind { Alter = 8, Aufenthalt = 3, V_Bedarf = 600 };
+            global.kindesUnterhaltWechselModellBerechnen(ohne, false, 1, false, false);
+            global.kindesUnterhaltWechselModellBerechnen(mit, false, 1, true, false);
+            Assert.Equal((mit.Pflichtiger, mit.Ehegatte), (ohne.Pflichtiger, ohne.Ehegatte));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Eingetipptes_Berechnungsdatum_laesst_sich_auswaehlen()
+        {
+            Einkommen("3000", "1000");
+            Kinder(8, 13);
+            var dat = Ui.Feld<ComboBox>(f, "ChangeDat");
+            dat.Text = "15.09.2026";
+            Ui.Rufe(f, "ChangeDat_Leave");
+            dat.SelectedIndex = dat.Items.Count - 1;
+            Assert.Equal("15.09.2026", global.AktFall.Berechnungsdatum);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Daten_loeschen_leert_das_Kinderraster()
+        {
+            Einkommen("3000", "1000");
+            Kinder(8, 13);
+            var grid = Ui.Feld<UltraGrid>(f, "ultraGrid1");
+            Assert.Equal(2, grid.Rows.Count);
+            Ui.Bestaetige(() => Ui.Rufe(f, "TBM_ToolClick", f, new ToolClickEventArgs(new ButtonTool("Daten löschen"))), DialogResult.Yes);
+            Assert.Empty(global.AktFall.Kinder);
+            Assert.Equal(0, grid.Rows.Count);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Neu_speichert_die_Notiz_des_neuen_Falls()
+        {
+            Ui.Dialog(() => Ui.Rufe(f, "TBM_ToolClick", f, new ToolClickEventArgs(new ButtonTool("Neu"))), d =>
+            {
+                Ui.Setze(d, "bezeichnung", "Notizfall");
+                Ui.Setze(d, "notiz", "Termin am 3.7.");
+                Ui.Rufe(d, "machzu_Click");
+            });
+            Assert.Equal("Termin am 3.7.", global.AktFall.Memo);
+            f.Dispose();
+        }
     }
 }

@@ -66,7 +66,7 @@ namespace ADVOexpert.Tests
             global.AktFall.Vliste.Add(Rente(false, 60, 1, "€"));
             f.Berechnen();
             Assert.True(global.AktFall.Vliste[0].A18II);
-            Assert.Contains(Ausdruck(f), t => t.Contains("nicht ausgeglichen"));
+            Assert.Contains(Ausdruck(f), t => t.Contains("nach §18 Abs. 2 VersAusglG nicht ausgeglichen"));
             f.Dispose();
         }
 

@@ -103,6 +103,29 @@ namespace ADVOexpert.Tests
         }
 
         [Fact]
+        public void Uebertragene_Position_ist_eine_eigene_Zeile_der_Zielliste()
+        {
+            var z = Oeffne(true);
+            var zg = global.AktFall.Zugewinn;
+            zg.Ehefrau.Anfangsvermögen.Position.Add(new ZugewinnItem { Position = 1, Bezeichnung = "Konto", Wert = 100 });
+            var d = new Detail2 { what = 0, record = zg.Ehemann.Anfangsvermögen };
+            d.Show();
+            var grid = Ui.Feld<UltraGrid>(d, "ultraGrid1");
+            Ui.Tippe(grid, "Auto");
+            Ui.Taste(grid, Keys.Tab);
+            Ui.Tippe(grid, "5000");
+            Ui.Taste(grid, Keys.Tab);
+            Ui.Feld<Button>(d, "ultraButton5").PerformClick();
+            var ziel = zg.Ehefrau.Anfangsvermögen.Position;
+            Assert.Equal(new[] { 1, 2 }, ziel.ConvertAll(p => p.Position));
+            Assert.Equal("Auto", ziel[1].Bezeichnung);
+            Assert.Equal(5000m, ziel[1].Wert);
+            Assert.NotSame(zg.Ehemann.Anfangsvermögen.Position[0], ziel[1]);
+            d.Dispose();
+            z.Dispose();
+        }
+
+        [Fact]
         public void Fall_wird_gespeichert_geschlossen_und_wieder_geoeffnet()
         {
             var z = Oeffne(true);

@@ -113,6 +113,7 @@ namespace PelnoDex
             if (CheckVariablen() != "") return;
             RE4 *= 100;
             WFUNDF *= 100;
+            VBEZ *= 100;
             LZZFREIB = WFUNDF;
             MPARA();
             MRE4JL();
@@ -131,6 +132,7 @@ namespace PelnoDex
             ASt_Netto = Math.Round(RE4Total - ASt_Lohn - ASt_Soli - ASt_Kirche - ASt_Rente - ASt_ALV - ASt_KV - ASt_PV, 2);
             WFUNDF /= 100;
             RE4 /= 100;
+            VBEZ /= 100;
         }
 
         /// <summary>
@@ -531,7 +533,7 @@ namespace PelnoDex
         private double F_PV(double KVBBGLZZ)
         {
             if (ASt_KV > 0)
-                return Math.Min(RE4SV, KVBBGLZZ) * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.5 : 0)) / 200;
+                return Math.Min(RE4SV, KVBBGLZZ) * (PVProz + PVProzE + (PVZ == 1 ? 0.5 : 0)) / 200;
             return 0;
         }
 

@@ -270,6 +270,7 @@ namespace PelnoDex
 
             RE4 *= 100d;
             WFUNDF *= 100d;
+            VBEZ *= 100d;
             LZZFREIB = WFUNDF;
             MPARA();
             MRE4JL();
@@ -289,8 +290,8 @@ namespace PelnoDex
             ASt_SoliS = Math.Round(SOLZS, 2);
             ASt_SoliV = Math.Round(SOLZV, 2);
             ASt_Kirche = Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheS = Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheV = Math.Round(F_KSt(KStProz, JBMG), 2);
+            ASt_KircheS = Math.Round(BKS * KStProz / 100d, 2);
+            ASt_KircheV = Math.Round(BKV * KStProz / 100d, 2);
             ASt_Rente = Math.Round(F_RV(RVBBGLZZ), 2);
             ASt_ALV = Math.Round(F_ALV(RVBBGLZZ), 2);
             ASt_KV = Math.Round(F_KRV(KVBBGLZZ), 2);
@@ -299,6 +300,7 @@ namespace PelnoDex
 
             WFUNDF /= 100d;
             RE4 /= 100d;
+            VBEZ /= 100d;
         }
 
         private string CheckVariablen()
@@ -1152,7 +1154,7 @@ if (LZZ == 3)
         {
             if (ZMVB == 0d)
                 ZMVB = 12d;
-            if (SONSTB != 0d & !(MBV == 0d))
+            if (SONSTB != 0d | !(MBV == 0d))
             {
                 MOSONST();
 
@@ -1400,12 +1402,12 @@ if (LZZ == 3)
             PVProz = 3.05;
             if (ASt_KV > 0d)
             {
-                if (RE4SV * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.7 : 0)) / 200d > KVBBGLZZ * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.7 : 0)) / 200d)
+                if (RE4SV * (PVProz + PVProzE + (PVZ == 1 ? 0.7 : 0)) / 200d > KVBBGLZZ * (PVProz + PVProzE + (PVZ == 1 ? 0.7 : 0)) / 200d)
                 {
-                    return KVBBGLZZ * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.7 : 0)) / 200d;
+                    return KVBBGLZZ * (PVProz + PVProzE + (PVZ == 1 ? 0.7 : 0)) / 200d;
                 }
                 else
-                    return RE4SV * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 ? 0.7 : 0d)) / 200d;
+                    return RE4SV * (PVProz + PVProzE + (PVZ == 1 ? 0.7 : 0d)) / 200d;
             }
             else
                 return 0d;

@@ -289,12 +289,13 @@ namespace PelnoDex
             // failure nothing below runs, so the outputs keep the values from the previous run.
             String s = CheckVariablen();
             if (s != "") return;
-            // Amounts are turned into cents here, and RE4 and WFUNDF are turned back at the end. A
-            // return after this point, or an exception between the two steps, leaves both values
+            // Amounts are turned into cents here, and RE4, WFUNDF and VBEZ are turned back at the
+            // end. A return after this point, or an exception between the two steps, leaves them
             // multiplied by 100.
             RE4 *= 100;
 
             WFUNDF *= 100;
+            VBEZ *= 100;
             LZZFREIB = WFUNDF;
             // PVA must be set before MPARA, because MPARA deducts 0.25 points per PVA step from
             // PVSATZAN.
@@ -321,10 +322,10 @@ namespace PelnoDex
             ASt_SoliV = Math.Round(SOLZV, 2);
 
             // Church tax is worked out on JBMG, which is the tax after child allowances. The S and
-            // V variants get the same value as ASt_Kirche.
+            // V variants are worked out on BKS and BKV.
             ASt_Kirche = Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheS = Math.Round(F_KSt(KStProz, JBMG), 2);
-            ASt_KircheV = Math.Round(F_KSt(KStProz, JBMG), 2);
+            ASt_KircheS = Math.Round(BKS * KStProz / 100, 2);
+            ASt_KircheV = Math.Round(BKV * KStProz / 100, 2);
 
             // The social insurance shares are based on RE4SV, capped at the contribution ceiling
             // for the pay period. That ceiling was set in CheckVariablen.
@@ -339,6 +340,7 @@ namespace PelnoDex
             ASt_Netto = Math.Round(RE4Total - ASt_Lohn - ASt_Soli - ASt_Kirche - ASt_Rente - ASt_ALV - ASt_KV - ASt_PV, 2);
             WFUNDF /= 100;
             RE4 /= 100;
+            VBEZ /= 100;
         }
         #endregion
 
@@ -1557,12 +1559,12 @@ namespace PelnoDex
                 // Comparing the two products only picks the lower of RE4SV and the ceiling,
                 // because both sides use the same factor. When the percentage is negative, the
                 // comparison is reversed.
-                if (RE4SV * (PVProz + PVProzE - PVAbschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200 >
-                    KVBBGLZZ * (PVProz + PVProzE - PVAbschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200)
+                if (RE4SV * (PVProz + PVProzE - PVAbschlag + (PVZ == 1 ? 1.2 : 0)) / 200 >
+                    KVBBGLZZ * (PVProz + PVProzE - PVAbschlag + (PVZ == 1 ? 1.2 : 0)) / 200)
                 {
-                    return KVBBGLZZ * (PVProz + PVProzE - PVAbschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200;
+                    return KVBBGLZZ * (PVProz + PVProzE - PVAbschlag + (PVZ == 1 ? 1.2 : 0)) / 200;
                 }
-                else return RE4SV * (PVProz + PVProzE - PVAbschlag + (Kinderlosenzuschlag == 1 ? 1.2 : 0)) / 200;
+                else return RE4SV * (PVProz + PVProzE - PVAbschlag + (PVZ == 1 ? 1.2 : 0)) / 200;
             }
             else return 0;
         }

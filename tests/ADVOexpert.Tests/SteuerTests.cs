@@ -6,6 +6,8 @@ namespace ADVOexpert.Tests
 {
     public class SteuerTests
     {
+        static ISteuer Neu(string klasse) => (ISteuer)Activator.CreateInstance(typeof(ISteuer).Assembly.GetType("PelnoDex." + klasse));
+
         // Sets a tax-year class as frmSteuerberechnung does: monthly period, class I, no church tax,
         // statutory insurance, 3,000 EUR gross a month.
         static ISteuer Monat(ISteuer s, int jahr, int monat, double kvz)
@@ -42,6 +44,50 @@ namespace ADVOexpert.Tests
             var s = Monat((ISteuer)Activator.CreateInstance(typeof(ISteuer).Assembly.GetType("PelnoDex." + klasse)), jahr, monat, kvz);
             Assert.Equal(lohnsteuer, s.ASt_Lohn, 2);
         }
+
+        // With a child allowance (ZKF 1) no childless surcharge is charged, although
+        // Kinderlosenzuschlag keeps its default 1: 3,000 € × 3.05 % / 2, or × 3.6 % / 2 in 2025.
+        [Theory]
+        [InlineData("Steuer23a", 2023, 5, 1.6, 45.75)]
+        [InlineData("Steuer25", 2025, 6, 2.5, 54.00)]
+        public void Pflegeversicherung_mit_Kind(string klasse, int jahr, int monat, double kvz, double pflege)
+        {
+            var s = Neu(klasse);
+            s.ZKF = 1;
+            Monat(s, jahr, monat, kvz);
+            Assert.Equal(pflege, s.ASt_PV, 2);
+        }
+
+        // Two children under 25 (ZKF 1 in class I) are one PVA step: the care rate in the provision
+        // allowance is 1.7 % - 0.25 % = 1.45 %, so the allowance is 36,000 × 9.3 % (pension) +
+        // 36,000 × (7.85 % + 1.45 %) = 6,696 € and the taxable income 36,000 - 1,230 - 36 - 6,696 =
+        // 28,038 €: 3,890 € a year by the tariff up to November 2024, 3,856 € by December's.
+        [Theory]
+        [InlineData("Steuer24a", 5, 324.17)]
+        [InlineData("Steuer24b", 12, 321.33)]
+        public void Lohnsteuer_mit_zwei_Kindern_unter_25(string klasse, int monat, double lohnsteuer)
+        {
+            var s = Neu(klasse);
+            s.ZKF = 1;
+            s.KinderUnter25 = 2;
+            Monat(s, 2024, monat, 1.7);
+            Assert.Equal(lohnsteuer, s.ASt_Lohn, 2);
+        }
+
+        // 3,000 € a month all pension, given in euros: the pension lump sum of 102 € replaces the
+        // employee's 1,230 € (the screen gives no VBEZM, so no pension allowance), so 1,128 € more
+        // is taxed: 5,134 € a year in 2020, 3,931 € in 2025. VBEZ is given back in euros.
+        [Theory]
+        [InlineData("Steuer", 2020, 1.1, 427.83)]
+        [InlineData("Steuer25", 2025, 2.5, 327.58)]
+        public void Versorgungsbezug_in_Euro(string klasse, int jahr, double kvz, double lohnsteuer)
+        {
+            var s = Neu(klasse);
+            s.VBEZ = 3000;
+            Monat(s, jahr, 6, kvz);
+            Assert.Equal(lohnsteuer, s.ASt_Lohn, 2);
+            Assert.Equal(3000, s.VBEZ);
+        }
     
         // The tax screen as the start window opens it: class I, 3,000 EUR a month, 2025.
         static frmSteuerberechnung Formular2025()
@@ -75,6 +121,40 @@ namespace ADVOexpert.Tests
             foreach (var feld in new[] { "E_Brutto", "E_StPflicht", "E_SVPflicht" }) Ui.Setze(f, feld, "3000");
             f.BerechnenSteuer();
             Assert.Equal("314,17 €", Ui.Text(f, "A_SumLohn0"));
+            f.Close();
+        }
+
+        // A small yearly health amount in 2010 clears the rate (private insurance) and the screen
+        // offers to take it as a monthly amount; the cleared rate used to end the program.
+        [Fact]
+        public void Formular_kleiner_KV_Betrag_2010_jaehrlich()
+        {
+            var f = Formular2025();
+            Ui.Setze(f, "W_Jahr", "2010");
+            Ui.Feld<Infragistics.Win.UltraWinEditors.UltraOptionSet>(f, "O_LZZ").CheckedIndex = 1;
+            foreach (var feld in new[] { "E_Brutto", "E_StPflicht", "E_SVPflicht" }) Ui.Setze(f, feld, "48000");
+            Ui.Setze(f, "E_KVDM", "200");
+            var meldung = Ui.Bestaetige(() => Ui.Rufe(f, "E_KVDM_Leave"), System.Windows.Forms.DialogResult.Yes);
+            Assert.StartsWith("ADVO EXPERT Steuerrecht|", meldung);
+            Assert.Equal("2400,00", Ui.Text(f, "E_KVDM"));
+            f.Close();
+        }
+
+        // Leaving self-employed mode gives the employee back his pension contribution, 9.3 % of
+        // 3,000 €; a Beamter stays without one.
+        [Fact]
+        public void Formular_Selbststaendig_verlassen()
+        {
+            var f = Formular2025();
+            foreach (var feld in new[] { "E_Brutto", "E_StPflicht", "E_SVPflicht" }) Ui.Setze(f, feld, "3000");
+            var selbst = Ui.Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "C_Selbststaendig");
+            selbst.Checked = true;
+            selbst.Checked = false;
+            Assert.Equal("279,00 €", Ui.Text(f, "A_SumRente"));
+            Ui.Feld<Infragistics.Win.UltraWinEditors.UltraOptionSet>(f, "O_Sozialversicherungspflicht").CheckedIndex = 1;
+            selbst.Checked = true;
+            selbst.Checked = false;
+            Assert.Equal("0,00 €", Ui.Text(f, "A_SumRente"));
             f.Close();
         }
 

@@ -91,7 +91,7 @@ namespace PelnoDex
                         // Only the first matching row is reused when several share the name.
                         DataRow row = dt.Rows[0];
                         global.AktFall.fall_id = Convert.ToInt32(row["FallID"]);
-                        global.AktFall.Bezeichnung = bezeichnung.Text.ToString().Trim();
+                        global.AktFall.Bezeichnung = bezeichnung.Text.Trim();
                         PelnoDex.Db.SaveUnterhaltDaten();
                         DialogResult = DialogResult.OK;
                         Close();
@@ -104,7 +104,7 @@ namespace PelnoDex
                 }
                 else
                 {
-                    global.AktFall.Bezeichnung = bezeichnung.Text.ToString().Trim();
+                    global.AktFall.Bezeichnung = bezeichnung.Text.Trim();
                     PelnoDex.Db.SaveUnterhaltDaten();
                     DialogResult = DialogResult.OK;
                     Close();

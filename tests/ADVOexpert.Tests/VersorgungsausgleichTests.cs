@@ -51,8 +51,8 @@ namespace ADVOexpert.Tests
             global.AktFall.Vliste.Add(Rente(true, 20));
             global.AktFall.Vliste.Add(Rente(false, 8));
             f.Berechnen();
-            Assert.Equal(10m, (decimal)global.AktFall.Vliste[0].AusgleichswertV);
-            Assert.Equal(4m, (decimal)global.AktFall.Vliste[1].AusgleichswertV);
+            Assert.Equal(10m, global.AktFall.Vliste[0].AusgleichswertV);
+            Assert.Equal(4m, global.AktFall.Vliste[1].AusgleichswertV);
             var text = string.Join("\n", Ausdruck(f));
             Assert.Contains("10,00 Entgeltpunkte", text);
             Assert.Contains("4,00 Entgeltpunkte", text);
@@ -84,7 +84,7 @@ namespace ADVOexpert.Tests
             Wiederoeffnen("VA");
             Assert.Equal(id, global.AktFall.fall_id);
             Assert.Equal(2, global.AktFall.Vliste.Count);
-            Assert.Equal(4m, (decimal)global.AktFall.Vliste[1].AusgleichswertV);
+            Assert.Equal(4m, global.AktFall.Vliste[1].AusgleichswertV);
             global.AktFall.fall_id = -1;
             f.Dispose();
         }

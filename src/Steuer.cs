@@ -8,63 +8,47 @@ namespace PelnoDex
     {
         #region Variablen übernehmen und checken
         /// <summary>
-        /// Converts each entered value in turn and returns the label of the first field that fails,
-        /// or an empty string once every value is converted and the yearly tables are set. Callers
-        /// can treat a non-empty result as "stop calculating".
+        /// Records a label for each entered value in turn, sets the yearly tables and returns the
+        /// label reached if a step throws, or an empty string otherwise. Callers can treat a
+        /// non-empty result as "stop calculating".
         /// </summary>
         private string CheckVariablen()
         {
-            // FehlerNr is set just before each conversion, so the catch can name exactly the field
-            // whose conversion threw.
+            // FehlerNr is set before each step, so the catch names the label reached when a step
+            // threw.
             string FehlerNr = string.Empty;
             try
             {
                 FehlerNr = "Berechnungsjahr";
-                SteuerJahr = Convert.ToInt32(SteuerJahr);
                 FehlerNr = "Berechnungsmonat";
-                SteuerMonat = Convert.ToInt32(SteuerMonat);
-                // This runs after the year and month are converted and before any amounts are
-                // read, so it sees the final SteuerJahr and SteuerMonat.
+                // This runs before any amounts are read.
                 FillTabellenVariablen();
                 FehlerNr = "Bruttoeinkommen";
-                RE4 = Convert.ToDouble(RE4);
                 // The _Pf copies are the amount times 100. For example, 2500.50 becomes 250050.
                 RE4_Pf = RE4 * 100;
                 FehlerNr = "sozialversicherungspflichtiges Einkommen";
-                RE4SV = Convert.ToDouble(RE4SV);
                 RE4SV_Pf = RE4SV * 100;
                 FehlerNr = "Lohnzahlungszeitraum";
-                LZZ = Convert.ToInt32(LZZ);
                 FehlerNr = "Versorgungsbezüge";
-                VBEZ = Convert.ToDouble(VBEZ);
                 VBEZ_Pf = VBEZ * 100;
                 FehlerNr = "Steuerklasse";
-                STKL = Convert.ToInt32(STKL);
                 FehlerNr = "Freibetrag";
-                WFUNDF = Convert.ToDouble(WFUNDF);
                 WFUNDF_Pf = WFUNDF * 100;
                 FehlerNr = "Kinderfreibetrag";
-                ZKF = Convert.ToDouble(ZKF);
                 FehlerNr = "Krankenversicherungsbeitrag in %";
-                KV_Proz = Convert.ToDouble(KV_Proz);
                 FehlerNr = "Krankenversicherungsbeitrag in €";
-                KV_DM = Convert.ToDouble(KV_DM);
                 FehlerNr = "Sozialversicherungspflicht";
-                KRV = Convert.ToInt32(KRV);
                 FehlerNr = "Kirchenzugehörigkeit";
-                R = Convert.ToInt32(R);
                 FehlerNr = "Bundesland";
-                RLand = Convert.ToInt32(RLand);
                 FehlerNr = "Altersentlastung";
-                ALTER1 = Convert.ToInt32(ALTER1);
                 // PVProz is reset on every call. That way the 2008 second-half rate set further
                 // down does not carry into a later calculation for another year or month.
                 PVProz = PVProz_1;
             }
             catch(Exception)
             {
-                // One message per failure. The first field that cannot be converted ends the
-                // check, so later fields are not converted on this call.
+                // One message per failure. The first step that throws ends the check, so later
+                // steps do not run on this call.
                 MessageBox.Show("Steuerberechnung nicht möglich! Wert für " + FehlerNr + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
                 return FehlerNr;
             }

@@ -372,7 +372,7 @@ namespace PelnoDex
         }
 
         /// <summary>
-        /// This method returns the label of the input being read when something throws, or "" on
+        /// This method returns the label reached when something throws, or "" on
         /// success. On success it also sets the contribution ceilings, the church-tax percent and
         /// the care-insurance extra for the state code.
         /// </summary>
@@ -381,43 +381,28 @@ namespace PelnoDex
             string empty = string.Empty;
             try
             {
-                // The label is set before each read, so the catch block can name the value that
+                // The label is set before each step, so the catch block can name the step that
                 // failed.
                 empty = "Berechnungsjahr";
-                SteuerJahr = this.SteuerJahr;
                 empty = "Berechnungsmonat";
-                SteuerMonat = this.SteuerMonat;
                 FillTabellenVariablen();
                 empty = "Bruttoeinkommen";
-                RE4 = this.RE4;
                 RE4_Pf = RE4 * 100.0;
                 empty = "sozialversicherungspflichtiges Einkommen";
-                RE4SV = this.RE4SV;
                 RE4SV_Pf = RE4SV * 100.0;
                 empty = "Lohnzahlungszeitraum";
-                LZZ = this.LZZ;
                 empty = "Versorgungsbezüge";
-                VBEZ = this.VBEZ;
                 VBEZ_Pf = VBEZ * 100.0;
                 empty = "Steuerklasse";
-                STKL = this.STKL;
                 empty = "Freibetrag";
-                WFUNDF = this.WFUNDF;
                 WFUNDF_Pf = WFUNDF * 100.0;
                 empty = "Kinderfreibetrag";
-                ZKF = this.ZKF;
                 empty = "Krankenversicherungsbeitrag in %";
-                KV_Proz = this.KV_Proz;
                 empty = "Krankenversicherungsbeitrag in €";
-                KV_DM = this.KV_DM;
                 empty = "Sozialversicherungspflicht";
-                KRV = this.KRV;
                 empty = "Kirchenzugehörigkeit";
-                R = this.R;
                 empty = "Bundesland";
-                RLand = this.RLand;
                 empty = "Altersentlastung";
-                ALTER1 = this.ALTER1;
             }
             catch (Exception)
             {

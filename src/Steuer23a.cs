@@ -331,7 +331,7 @@ namespace PelnoDex
         }
 
         /// <summary>
-        /// Reads each input in order and records its label first. If any conversion throws, the
+        /// Records the label of each input in order. If any step throws, the
         /// shown message names the last label reached and that label is returned, and LST2021 then
         /// stops. An empty return means success, and the contribution ceilings and church and care
         /// rates are then set from RLand and LZZ.
@@ -344,55 +344,40 @@ namespace PelnoDex
             {
                 // Steuerberechnungsjahr
                 VarInfo = "Berechnungsjahr";
-                SteuerJahr = Convert.ToInt32(SteuerJahr);
 
                 VarInfo = "Berechnungsmonat";
-                SteuerMonat = Convert.ToInt32(SteuerMonat);
 
                 FillTabellenVariablen();
 
                 VarInfo = "Bruttoeinkommen";
-                RE4 = Convert.ToDouble(RE4);
                 RE4_Pf = RE4 * 100d;
 
                 VarInfo = "sozialversicherungspflichtiges Einkommen";
-                RE4SV = Convert.ToDouble(RE4SV);
                 RE4SV_Pf = RE4SV * 100d;
 
                 VarInfo = "Lohnzahlungszeitraum";
-                LZZ = Convert.ToInt32(LZZ);
 
                 VarInfo = "Versorgungsbezüge";
-                VBEZ = Convert.ToDouble(VBEZ);
                 VBEZ_Pf = VBEZ * 100d;
 
                 VarInfo = "Steuerklasse";
-                STKL = Convert.ToInt32(STKL);
 
                 VarInfo = "Freibetrag";
-                WFUNDF = Convert.ToDouble(WFUNDF);
                 WFUNDF_Pf = WFUNDF * 100d;
 
                 VarInfo = "Kinderfreibetrag";
-                ZKF = Convert.ToDouble(ZKF);
 
                 VarInfo = "Krankenversicherungsbeitrag in %";
-                KV_Proz = Convert.ToDouble(KV_Proz);
 
                 VarInfo = "Krankenversicherungsbeitrag in €";
-                KV_DM = Convert.ToDouble(KV_DM);
 
                 VarInfo = "Sozialversicherungspflicht";
-                KRV = Convert.ToInt32(KRV);
 
                 VarInfo = "Kirchenzugehörigkeit";
-                R = Convert.ToInt32(R);
 
                 VarInfo = "Bundesland";
-                RLand = Convert.ToInt32(RLand);
 
                 VarInfo = "Altersentlastung";
-                ALTER1 = Convert.ToInt32(ALTER1);
             }
             catch (Exception)
             {

@@ -756,8 +756,8 @@ namespace PelnoDex
 
 
         /// <summary>
-        /// Converts every input and names the field being read, so a failed conversion can name it
-        /// in the message box. Returns that name on failure and "" on success. It also picks the
+        /// Names each input in turn, so a step that throws can be named in the message box.
+        /// Returns that name on failure and "" on success. It also picks the
         /// state-dependent ceilings, the care surcharge and the church-tax rate.
         /// </summary>
         private string CheckVariablen()
@@ -769,10 +769,8 @@ namespace PelnoDex
             try
             {
                 SVariable = "Berechnungsjahr";
-                this.SteuerJahr = Convert.ToInt32(SteuerJahr);
 
                 SVariable = "Berechnungsmonat";
-                this.SteuerMonat = Convert.ToInt32(SteuerMonat);
 
 
                 // Must run before the tax steps, because MRE4 and MRE4ALTE index these tables.
@@ -780,47 +778,34 @@ namespace PelnoDex
 
 
                 SVariable = "Bruttoeinkommen";
-                this.RE4 = Convert.ToDouble(RE4);
                 this.RE4_Pf = RE4 * 100;
 
                 SVariable = "sozialversicherungspflichtiges Einkommen";
-                this.RE4SV = Convert.ToDouble(RE4SV);
                 this.RE4SV_Pf = RE4SV * 100;
 
                 SVariable = "Lohnzahlungszeitraum";
-                this.LZZ = Convert.ToInt32(LZZ);
 
                 SVariable = "Versorgungsbezüge";
-                this.VBEZ = Convert.ToDouble(VBEZ);
                 this.VBEZ_Pf = VBEZ * 100;
 
                 SVariable = "Steuerklasse";
-                this.STKL = Convert.ToInt32(STKL);
 
                 SVariable = "Freibetrag";
-                this.WFUNDF = Convert.ToDouble(WFUNDF);
                 this.WFUNDF_Pf = WFUNDF * 100;
 
                 SVariable = "Kinderfreibetrag";
-                this.ZKF = Convert.ToDouble(ZKF);
 
                 SVariable = "Krankenversicherungsbeitrag in %";
-                this.KV_Proz = Convert.ToDouble(KV_Proz);
 
                 SVariable = "Krankenversicherungsbeitrag in €";
-                this.KV_DM = Convert.ToDouble(KV_DM);
 
                 SVariable = "Sozialversicherungspflicht";
-                this.KRV = Convert.ToInt32(KRV);
 
                 SVariable = "Kirchenzugehörigkeit";
-                this.R = Convert.ToInt32(R);
 
                 SVariable = "Bundesland";
-                this.RLand = Convert.ToInt32(RLand);
 
                 SVariable = "Altersentlastung";
-                this.ALTER1 = Convert.ToInt32(ALTER1);
 
             }
             catch (Exception)

@@ -445,62 +445,47 @@ namespace PelnoDex
             try
             {
                 FehlerFeldKurzname = "Berechnungsjahr";
-                // Each step first records its field name. If a conversion throws, the message then
+                // Each step first records its field name. If a step throws, the message then
                 // names the field that failed.
-                SteuerJahr = Convert.ToInt32(SteuerJahr);
 
                 FehlerFeldKurzname = "Berechnungsmonat";
-                SteuerMonat = Convert.ToInt32(SteuerMonat);
 
                 FillTabellenVariablen();
 
                 FehlerFeldKurzname = "Bruttoeinkommen";
-                RE4 = Convert.ToDouble(RE4);
                 RE4_Pf = RE4 * 100;
 
                 FehlerFeldKurzname = "sozialversicherungspflichtiges Einkommen";
-                RE4SV = Convert.ToDouble(RE4SV);
                 RE4SV_Pf = RE4SV * 100;
 
                 FehlerFeldKurzname = "Lohnzahlungszeitraum";
-                LZZ = Convert.ToInt32(LZZ);
 
                 FehlerFeldKurzname = "Versorgungsbezüge";
-                VBEZ = Convert.ToDouble(VBEZ);
                 VBEZ_Pf = VBEZ * 100;
 
                 FehlerFeldKurzname = "Steuerklasse";
-                STKL = Convert.ToInt32(STKL);
 
                 FehlerFeldKurzname = "Freibetrag";
-                WFUNDF = Convert.ToDouble(WFUNDF);
                 WFUNDF_Pf = WFUNDF * 100;
 
                 FehlerFeldKurzname = "Kinderfreibetrag";
-                ZKF = Convert.ToDouble(ZKF);
 
                 FehlerFeldKurzname = "Krankenversicherungsbeitrag in %";
-                KV_Proz = Convert.ToDouble(KV_Proz);
 
                 FehlerFeldKurzname = "Krankenversicherungsbeitrag in €";
-                KV_DM = Convert.ToDouble(KV_DM);
 
                 FehlerFeldKurzname = "Sozialversicherungspflicht";
-                KRV = Convert.ToInt32(KRV);
 
                 FehlerFeldKurzname = "Kirchenzugehörigkeit";
-                R = Convert.ToInt32(R);
 
                 FehlerFeldKurzname = "Bundesland";
-                RLand = Convert.ToInt32(RLand);
 
                 FehlerFeldKurzname = "Altersentlastung";
-                ALTER1 = Convert.ToInt32(ALTER1);
 
             }
             catch (Exception)
             {
-                // Any conversion failure shows a dialog and returns the field name. A non-empty
+                // Any failing step shows a dialog and returns the field name. A non-empty
                 // return makes LST2021 stop.
                 MessageBox.Show("Steuerberechnung nicht möglich! Wert für " + FehlerFeldKurzname + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
                 return FehlerFeldKurzname;

@@ -346,7 +346,7 @@ namespace PelnoDex {
             else
                 PVZ = 1;
 
-            // A failed conversion shows a message box and returns without touching any output, so
+            // A failed check shows a message box and returns without touching any output, so
             // results from the previous call remain in the Ast_ fields.
             if (CheckVariablen() != "")
                 return;
@@ -414,47 +414,32 @@ namespace PelnoDex {
             try {
                 //1Eingabevariablen
                 WERT = "Berechnungsjahr";
-                // The self-conversions only throw if the value cannot be converted; each WERT
-                // label is set first so the message names the field that failed.
-                SteuerJahr = System.Convert.ToInt32(SteuerJahr);
+                // Each WERT label is set first so the message names the field whose step
+                // failed.
                 WERT = "Berechnungsmonat";
-                SteuerMonat = System.Convert.ToInt32(SteuerMonat);
 
                 // The tables are refilled on every check, so the arrays always hold the same
                 // values before MRE4 and MRE4ALTE index them.
                 FillTabellenVariablen();
                 WERT = "Bruttoeinkommen";
-                RE4 = System.Convert.ToDouble(RE4);
                 RE4_Pf = RE4 * 100;
                 WERT = "sozialversicherungspflichtiges Einkommen";
-                RE4SV = System.Convert.ToDouble(RE4SV);
                 RE4SV_Pf = RE4SV * 100;
                 WERT = "Lohnzahlungszeitraum";
-                LZZ = System.Convert.ToInt32(LZZ);
                 WERT = "Versorgungsbezüge";
-                VBEZ = System.Convert.ToDouble(VBEZ);
                 VBEZ_Pf = VBEZ * 100;
                 WERT = "Steuerklasse";
-                STKL = System.Convert.ToInt32(STKL);
                 WERT = "Freibetrag";
-                WFUNDF = System.Convert.ToDouble(WFUNDF);
                 WFUNDF_Pf = WFUNDF * 100;
                 WERT = "Kinderfreibetrag";
-                ZKF = System.Convert.ToDouble(ZKF);
                 WERT = "Krankenversicherungsbeitrag in %";
-                KV_Proz = System.Convert.ToDouble(KV_Proz);
                 WERT = "Krankenversicherungsbeitrag in €";
-                KV_DM = System.Convert.ToDouble(KV_DM);
                 WERT = "Sozialversicherungspflicht";
-                KRV = System.Convert.ToInt32(KRV);
                 WERT = "Kirchenzugehörigkeit";
-                R = System.Convert.ToInt32(R);
                 WERT = "Bundesland";
-                RLand = System.Convert.ToInt32(RLand);
 
 
                 WERT = "Altersentlastung";
-                ALTER1 = System.Convert.ToInt32(ALTER1);
 
             }
             catch (Exception) {

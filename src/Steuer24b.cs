@@ -355,8 +355,8 @@ namespace PelnoDex
         #endregion
         #region private
         /// <summary>
-        /// Reads each input and returns the name of the first one that fails, or "" on success. w
-        /// is set before each conversion so the message names the failing field. This method also
+        /// Names each input in turn and returns the name reached when a step fails, or "" on
+        /// success. w is set before each step so the message names the failing field. This method also
         /// fills the tables and sets the ceilings, so it must run before any calculation.
         /// </summary>
         private string CheckVariablen()
@@ -365,40 +365,25 @@ namespace PelnoDex
             try
             {
                 w = "Berechnungsjahr";
-                SteuerJahr = Convert.ToInt32(SteuerJahr);
                 w = "Berechnungsmonat";
-                SteuerMonat = Convert.ToInt32(SteuerMonat);
                 FillTabellenVariablen();
                 w = "Bruttoeinkommen";
-                RE4 = Convert.ToDouble(RE4);
                 RE4_Pf = RE4 * 100;
                 w = "sozialversicherungspflichtiges Einkommen";
-                RE4SV = Convert.ToDouble(RE4SV);
                 RE4SV_Pf = RE4SV * 100;
                 w = "Lohnzahlungszeitraum";
-                LZZ = Convert.ToInt32(LZZ);
                 w = "Versorgungsbezüge";
-                VBEZ = Convert.ToDouble(VBEZ);
                 VBEZ_Pf = VBEZ * 100;
                 w = "Steuerklasse";
-                STKL = Convert.ToInt32(STKL);
                 w = "Freibetrag";
-                WFUNDF = Convert.ToDouble(WFUNDF);
                 WFUNDF_Pf = WFUNDF * 100;
                 w = "Kinderfreibetrag";
-                ZKF = Convert.ToDouble(ZKF);
                 w = "Krankenversicherungsbeitrag in %";
-                KV_Proz = Convert.ToDouble(KV_Proz);
                 w = "Krankenversicherungsbeitrag in €";
-                KV_DM = Convert.ToDouble(KV_DM);
                 w = "Sozialversicherungspflicht";
-                KRV = Convert.ToInt32(KRV);
                 w = "Kirchenzugehörigkeit";
-                R = Convert.ToInt32(R);
                 w = "Bundesland";
-                RLand = Convert.ToInt32(RLand);
                 w = "Altersentlastung";
-                ALTER1 = Convert.ToInt32(ALTER1);
             }
             catch (Exception)
             {

@@ -346,8 +346,8 @@ namespace PelnoDex
 
 
         /// <summary>
-        /// Checks and converts the inputs, fills the tables and sets the ceilings for the state and
-        /// pay period. It returns "" on success, or the German name of the field whose conversion
+        /// Checks the inputs, fills the tables and sets the ceilings for the state and
+        /// pay period. It returns "" on success, or the German name of the field whose step
         /// threw an exception.
         /// </summary>
         private string CheckVariablen()
@@ -357,28 +357,28 @@ namespace PelnoDex
             // check on IntegerFelder
             try
             {
-                S = "Berechnungsjahr"; SteuerJahr = Convert.ToInt32(SteuerJahr);
-                S = "Berechnungsmonat"; SteuerMonat = Convert.ToInt32(SteuerMonat);
+                S = "Berechnungsjahr";
+                S = "Berechnungsmonat";
+                // The tables are filled on every run, before any value is read, so TAB1 to
 
-                // The tables are filled on every run, before any value is converted, so TAB1 to
                 // TAB5 are always set when MRE4 runs.
                 FillTabellenVariablen();
 
-                S = "Bruttoeinkommen"; RE4 = Convert.ToDouble(RE4); RE4_Pf = RE4 * 100;
-                S = "sozialversicherungspflichtiges Einkommen"; RE4SV = Convert.ToDouble(RE4SV); RE4SV_Pf = RE4SV * 100;
-                S = "Lohnzahlungszeitraum"; LZZ = Convert.ToInt32(LZZ);
-                S = "Versorgungsbezüge"; VBEZ = Convert.ToDouble(VBEZ); VBEZ_Pf = VBEZ * 100;
+                S = "Bruttoeinkommen"; RE4_Pf = RE4 * 100;
+                S = "sozialversicherungspflichtiges Einkommen"; RE4SV_Pf = RE4SV * 100;
+                S = "Lohnzahlungszeitraum";
+                S = "Versorgungsbezüge"; VBEZ_Pf = VBEZ * 100;
 
-                S = "Steuerklasse"; STKL = Convert.ToInt32(STKL);
-                S = "Freibetrag"; WFUNDF = Convert.ToDouble(WFUNDF); WFUNDF_Pf = WFUNDF * 100;
-                S = "Kinderfreibetrag"; ZKF = Convert.ToDouble(ZKF);
-                S = "Krankenversicherungsbeitrag in %"; KV_Proz = Convert.ToDouble(KV_Proz);
-                S = "Krankenversicherungsbeitrag in €"; KV_DM = Convert.ToDouble(KV_DM);
+                S = "Steuerklasse";
+                S = "Freibetrag"; WFUNDF_Pf = WFUNDF * 100;
+                S = "Kinderfreibetrag";
+                S = "Krankenversicherungsbeitrag in %";
+                S = "Krankenversicherungsbeitrag in €";
 
-                S = "Sozialversicherungspflicht"; KRV = Convert.ToInt32(KRV);
-                S = "Kirchenzugehörigkeit"; R = Convert.ToInt32(R);
-                S = "Bundesland"; RLand = Convert.ToInt32(RLand);
-                S = "Altersentlastung"; ALTER1 = Convert.ToInt32(ALTER1);
+                S = "Sozialversicherungspflicht";
+                S = "Kirchenzugehörigkeit";
+                S = "Bundesland";
+                S = "Altersentlastung";
             }
             catch (Exception)
             {

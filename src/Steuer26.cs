@@ -422,9 +422,9 @@ namespace PelnoDex
         }
 
         /// <summary>
-        /// Returns an empty string when all inputs convert. Otherwise it shows a message box and
-        /// returns the label of the field that failed. sMessage is set before each conversion, so
-        /// the message names the field that threw. Besides checking, it also sets the ceilings, the
+        /// Returns an empty string when no step throws. Otherwise it shows a message box and
+        /// returns the label of the field that failed. sMessage is set before each step, so
+        /// the message names the field whose step threw. Besides checking, it also sets the ceilings, the
         /// church tax rate and the Saxony care share as side effects.
         /// </summary>
         private string CheckVariablen()
@@ -434,46 +434,31 @@ namespace PelnoDex
             try
             {
                 sMessage = "Berechnungsjahr";
-                SteuerJahr = Convert.ToInt32(SteuerJahr);
 
                 sMessage = "Berechnungsmonat";
-                SteuerMonat = Convert.ToInt32(SteuerMonat);
 
                 // The tables are refilled on every run, before any lookup by J or K.
                 FillTabellenVariablen();
 
                 sMessage = "Bruttoeinkommen";
-                RE4 = Convert.ToDouble(RE4);
                 RE4_Pf = RE4 * 100;
 
                 sMessage = "sozialversicherungspflichtiges Einkommen";
-                RE4SV = Convert.ToDouble(RE4SV);
                 RE4SV_Pf = RE4SV * 100;
 
                 sMessage = "Lohnzahlungszeitraum";
-                LZZ = Convert.ToInt32(LZZ);
                 sMessage = "Versorgungsbezüge";
-                VBEZ = Convert.ToDouble(VBEZ);
                 VBEZ_Pf = VBEZ * 100;
                 sMessage = "Steuerklasse";
-                STKL = Convert.ToInt32(STKL);
                 sMessage = "Freibetrag";
-                WFUNDF = Convert.ToDouble(WFUNDF);
                 WFUNDF_Pf = WFUNDF * 100;
                 sMessage = "Kinderfreibetrag";
-                ZKF = Convert.ToDouble(ZKF);
                 sMessage = "Krankenversicherungsbeitrag in %";
-                KV_Proz = Convert.ToDouble(KV_Proz);
                 sMessage = "Krankenversicherungsbeitrag in €";
-                KV_DM = Convert.ToDouble(KV_DM);
                 sMessage = "Sozialversicherungspflicht";
-                KRV = Convert.ToInt32(KRV);
                 sMessage = "Kirchenzugehörigkeit";
-                R = Convert.ToInt32(R);
                 sMessage = "Bundesland";
-                RLand = Convert.ToInt32(RLand);
                 sMessage = "Altersentlastung";
-                ALTER1 = Convert.ToInt32(ALTER1);
             }
             catch
             {

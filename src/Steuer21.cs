@@ -340,7 +340,7 @@ namespace PelnoDex
             // For monthly pay the annual tax is reduced to one twelfth; the multiply by 100 and
             // divide by 100 leave the value unchanged, so no rounding takes place here.
             if (LZZ == 2)
-                LSTJAHR = Convert.ToDouble(LSTJAHR / 12.0 * 100.0) / 100.0;
+                LSTJAHR = (LSTJAHR / 12.0 * 100.0) / 100.0;
             ASt_Lohn = Math.Round(LSTJAHR, 2);
             ASt_LohnS = Math.Round(STS, 2);
             ASt_LohnV = Math.Round(STV, 2);

@@ -282,7 +282,7 @@ namespace PelnoDex
             MSONST();
             MVMT();
 
-            if (LZZ == 2) LSTJAHR = Convert.ToDouble(LSTJAHR / 12d * 100d) / 100d;
+            if (LZZ == 2) LSTJAHR = (LSTJAHR / 12d * 100d) / 100d;
             ASt_Lohn = Math.Round(LSTJAHR, 2);
             ASt_LohnS = Math.Round(STS, 2);
             ASt_LohnV = Math.Round(STV, 2);

@@ -300,7 +300,7 @@ namespace PelnoDex
             // LSTJAHR holds a yearly amount in euros. For monthly LZZ 2, the * 100 / 100 cancels
             // out, so this is a plain division by 12 with no cent rounding before the Math.Round
             // below.
-            if (LZZ == 2) LSTJAHR = Convert.ToDouble(LSTJAHR / 12d * 100d) / 100d;
+            if (LZZ == 2) LSTJAHR = (LSTJAHR / 12d * 100d) / 100d;
             ASt_Lohn = Math.Round(LSTJAHR, 2);
             ASt_LohnS = Math.Round(STS, 2);
             ASt_LohnV = Math.Round(STV, 2);

@@ -42,7 +42,7 @@ namespace PelnoDex
 
             // For monthly runs the yearly tax is reduced to one month and cut to cents. For
             // example, 2400 a year gives 200.
-            if ((LZZ == 2)) LSTJAHR = (Convert.ToDouble(LSTJAHR / 12 * 100)) / 100;
+            if ((LZZ == 2)) LSTJAHR = (LSTJAHR / 12 * 100) / 100;
 
             this.ASt_Lohn = Math.Round(LSTJAHR, 2);
             this.ASt_LohnS = Math.Round(this.STS, 2);

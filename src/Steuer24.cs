@@ -410,7 +410,7 @@ namespace PelnoDex
             // For a monthly period the yearly tax is divided by 12, so ASt_Lohn holds a monthly
             // amount.
             if (LZZ == 2)
-                LSTJAHR = Convert.ToDouble(LSTJAHR / 12 * 100) / 100;
+                LSTJAHR = (LSTJAHR / 12 * 100) / 100;
 
             ASt_Lohn = System.Math.Round(LSTJAHR, 2);
             ASt_LohnS = System.Math.Round(STS, 2);

@@ -371,7 +371,7 @@ namespace PelnoDex {
 
             // The annual tax is converted to the pay period; weeks and days use a 360-day year.
             if (LZZ == 2)
-                LSTJAHR = Convert.ToDouble((LSTJAHR / 12) * 100) / 100;
+                LSTJAHR = ((LSTJAHR / 12) * 100) / 100;
             else if (LZZ == 3)
                 LSTJAHR = LSTJAHR * 7 / 360;
             else if (LZZ == 4)

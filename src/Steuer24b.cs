@@ -323,7 +323,7 @@ namespace PelnoDex
             LZZ = c;
             // For monthly pay the yearly tax is divided by 12, for example 3600 → 300. Other
             // periods keep the yearly figure.
-            if (LZZ == 2) LSTJAHR = Convert.ToDouble((LSTJAHR / 12) * 100) / 100;
+            if (LZZ == 2) LSTJAHR = ((LSTJAHR / 12) * 100) / 100;
             ASt_Lohn = Math.Round(LSTJAHR, 2);
             ASt_LohnS = Math.Round(STS, 2);
             ASt_LohnV = Math.Round(STV, 2);

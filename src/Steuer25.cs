@@ -310,7 +310,7 @@ namespace PelnoDex
             LZZ = keepLZZ;
             // LSTJAHR is an annual amount, so it is divided by 12 for a monthly period. The *100
             // and /100 leave the value unchanged; this is not a rounding step.
-            if (LZZ == 2) LSTJAHR = Convert.ToDouble(LSTJAHR / 12 * 100) / 100;
+            if (LZZ == 2) LSTJAHR = (LSTJAHR / 12 * 100) / 100;
             ASt_Lohn = Math.Round(LSTJAHR, 2);
             ASt_LohnS = Math.Round(STS, 2);
             ASt_LohnV = Math.Round(STV, 2);

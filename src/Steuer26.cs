@@ -379,7 +379,7 @@ namespace PelnoDex
             // dividing by 100 again leaves the value unchanged, so 3600 gives 300.
             if (LZZ == 2)
             {
-                LSTJAHR = Convert.ToDouble(((LSTJAHR / 12) * 100)) / 100;
+                LSTJAHR = ((LSTJAHR / 12) * 100) / 100;
             }
 
             ASt_Lohn = System.Math.Round(LSTJAHR, 2);

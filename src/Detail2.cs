@@ -359,13 +359,10 @@ namespace PelnoDex
 		/// </summary>
 		private void Ausgabesummen()
 		{
-			double db1 = 0;
 			double db12 = 0;
-			double db13 = 0;
-			double db14 = 0;
 			double db15 = db12;
-			double db122 = db13;
-			double db11 = db14;
+			double db122 = 0;
+			double db11 = 0;
 			for (int i = 0; i < record.Position.Count; i++)
 			{
 				db12 = db12 + Convert.ToDouble(record.Position[i].Wert);
@@ -871,7 +868,7 @@ namespace PelnoDex
 		private void BerechneRealWertVermögen()
 		{
 			int i;
-			string db1,db12,db13,db14,db15;
+			string db1,db14;
 			string s_datum = string.Empty;
 			double db2;
 			string dbws = "";
@@ -881,12 +878,8 @@ namespace PelnoDex
 			for (i = 0; i < record.Position.Count; i++)
 			{
 				db1 = record.Position[i].Wert.ToString();
-				db12 = record.Position[i].Wert_Gegner.ToString();
-				db13 = record.Position[i].Wert_Vergleich.ToString();
 				if (record.Position[i].Datum != null)
 					s_datum = record.Position[i].Datum.Value.ToShortDateString();
-				// db15 is not read afterwards. Realwert comes from db14 alone.
-				db15 = "0,00";
 
 				z = record.berechneWert;
 				if (what == 0 || what == 3)

@@ -141,12 +141,9 @@ namespace PelnoDex
             string h;
             {
 
-                DateTime bdat;
-                // The calculation date is converted twice here, once for the year and once for the
-                // month, so both parts must come from the same stored value.
-                bdat = Convert.ToDateTime(global.AktFall.Berechnungsdatum);
+                DateTime bdat = Convert.ToDateTime(global.AktFall.Berechnungsdatum);
                 int jahr = bdat.Year;
-                int monat = Convert.ToDateTime(global.AktFall.Berechnungsdatum).Month;
+                int monat = bdat.Month;
                 if (jahr < 2013)
                 {
                     jahr = 0;

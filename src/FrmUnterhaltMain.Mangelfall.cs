@@ -404,7 +404,6 @@ namespace PelnoDex
 
             // Selbstbehaltanpassung
             decimal mangelBetrag2 = 0;
-            decimal ueberschuss1 = 0;
             foreach (Kind kind in @global.AktFall.Kinder)
             {
                 if (kind.Alter != 0)
@@ -416,15 +415,6 @@ namespace PelnoDex
                         {
                             mangelBetrag2 += kind.Bedarf + kind.Mehrbedarf - kind.anrechenbares_Einkommen -
                                              kind.Kindergeld - kind.Unterhalt;
-                        }
-                    }
-                    else
-                    {
-                        if (kind.Bedarf + kind.Mehrbedarf - kind.anrechenbares_Einkommen -
-                            kind.Kindergeld - kind.Unterhalt > 0)
-                        {
-                            ueberschuss1 += kind.Bedarf + kind.Mehrbedarf - kind.anrechenbares_Einkommen -
-                                            kind.Kindergeld - kind.Unterhalt;
                         }
                     }
                 }

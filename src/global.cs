@@ -17,9 +17,6 @@ namespace PelnoDex
             decimal wohnMehrbedarf = 0;
             decimal abzugVonEinkommen = 0;
 
-            if (kind.berufstaetig)
-                abzugVonEinkommen = 0;
-
             // A manual need value greater than zero takes precedence over the table lookup.
             if (kind.V_Bedarf > 0)
             {
@@ -27,10 +24,7 @@ namespace PelnoDex
             }
             else
             {
-                if(AktFall.Elternunterhalt)
-                    global.F_DüsseldorferTabelle(ref kind, AktFall.PB_Einkommensstufe);
-                else
-                    global.F_DüsseldorferTabelle(ref kind, AktFall.PB_Einkommensstufe);
+                global.F_DüsseldorferTabelle(ref kind, AktFall.PB_Einkommensstufe);
             }
 
             // A manual support value greater than zero skips the whole need calculation, including

@@ -419,32 +419,32 @@ namespace PelnoDex
             {
                 case 6:
                     RVBBG = RVBBGO;
-                    KVBBG = 58050.0;
+                    KVBBG = KVBBGO;
                     PVBBG = PVBBGO;
                     break;
                 case 8:
                     RVBBG = RVBBGO;
-                    KVBBG = 58050.0;
+                    KVBBG = KVBBGO;
                     PVBBG = PVBBGO;
                     break;
                 case 12:
                     RVBBG = RVBBGO;
-                    KVBBG = 58050.0;
+                    KVBBG = KVBBGO;
                     PVBBG = PVBBGO;
                     break;
                 case 13:
                     RVBBG = RVBBGO;
-                    KVBBG = 58050.0;
+                    KVBBG = KVBBGO;
                     PVBBG = PVBBGO;
                     break;
                 case 15:
                     RVBBG = RVBBGO;
-                    KVBBG = 58050.0;
+                    KVBBG = KVBBGO;
                     PVBBG = PVBBGO;
                     break;
                 default:
                     RVBBG = RVBBGW;
-                    KVBBG = 58050.0;
+                    KVBBG = KVBBGW;
                     PVBBG = PVBBGW;
                     break;
              }
@@ -543,7 +543,7 @@ namespace PelnoDex
                 RVSATZAN = 0.093;
                 TBSVORV = 0.84;
             }
-            BBGKVPV = 58050.0;
+            BBGKVPV = KVBBGW;
             // The employee health share is 7% plus half of the extra contribution KVZ in percent.
             // Example: KVZ 1.3 gives 0.07 + 0.0065 = 0.0765.
             KVSATZAN = KVZ / 2.0 / 100.0 + 0.07;
@@ -789,19 +789,19 @@ namespace PelnoDex
             if (STKL == 1)
             {
                 SAP = 36.0;
-                KFB = ZKF * 8388.0;
+                KFB = ZKF * KinderFB;
             }
             else if (STKL == 2)
             {
                 EFA = 1908.0;
                 SAP = 36.0;
-                KFB = ZKF * 8388.0;
+                KFB = ZKF * KinderFB;
             }
             else if (STKL == 3)
             {
                 KZTAB = 2;
                 SAP = 36.0;
-                KFB = ZKF * 8388.0;
+                KFB = ZKF * KinderFB;
             }
             else if (STKL == 4)
             {
@@ -1053,7 +1053,7 @@ namespace PelnoDex
             SOLZFREI *= KZTAB;
             if (JBMG > SOLZFREI)
             {
-                SOLZJ = JBMG * 5.5 / 100.0;
+                SOLZJ = JBMG * Soli / 100.0;
                 SOLZJ = F_Rund_Pf_Ab(SOLZJ);
                 SOLZMIN = F_Rund_Pf_Ab((JBMG - SOLZFREI) * 11.9 / 100.0);
                 if (SOLZMIN < SOLZJ)
@@ -1179,7 +1179,7 @@ namespace PelnoDex
 
             if (SOLZSBMG > SOLZFREI)
             {
-                SOLZS = F_Rund_DM_Ab(STS * 5.5 / 100.0);
+                SOLZS = F_Rund_DM_Ab(STS * Soli / 100.0);
             }
             else
             {
@@ -1236,7 +1236,7 @@ namespace PelnoDex
 
                 if (SOLZVBMG > SOLZFREI)
                 {
-                    SOLZV = F_Rund_Pf_Ab(STV * 5.5 / 100.0);
+                    SOLZV = F_Rund_Pf_Ab(STV * Soli / 100.0);
                 }
                 else
                 {
@@ -1393,11 +1393,11 @@ namespace PelnoDex
             {
                 // Unemployment insurance is 2.4% of pay up to the pension ceiling, split in half
                 // for the employee share: 7100 × 2.4 / 200 = 85.20.
-                return num * 2.4 / 200.0;
+                return num * ALVProz / 200.0;
             }
             if (ZusatzKV == 6 && !Beamter)
             {
-                return num * 2.4 / 200.0;
+                return num * ALVProz / 200.0;
             }
             return 0.0;
         }
@@ -1447,7 +1447,7 @@ namespace PelnoDex
         {
             if (JBMG > SOLZFREI)
             {
-                double num1 = JBMG * 5.5 / 100.0;
+                double num1 = JBMG * Soli / 100.0;
                 double num2 = (JBMG - SOLZFREI) * 11.9 / 100.0;
                 if (num2 < num1)
                     num1 = num2;

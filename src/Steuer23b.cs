@@ -910,7 +910,7 @@ namespace PelnoDex
                 this.TBSVORV = 1;
             }
 
-            this.BBGKVPV = 59850;
+            this.BBGKVPV = KVBBGW;
             // The employee health share is 7 % plus half the extra contribution percent. For
             // example, KVZ 1.6 gives 0.07 + 0.008 = 0.078.
             this.KVSATZAN = KVZ / 2 / 100 + 0.0700000;

@@ -1659,7 +1659,7 @@ namespace PelnoDex {
         private double F_SolZ(double JBMG, int KZTAB) {
 
             if (JBMG > SOLZFREI) {
-                double Temp1 = JBMG * 5.5 / 100;
+                double Temp1 = JBMG * Soli / 100;
                 double Temp2 = (JBMG - SOLZFREI) * 11.9 / 100;
                 if (Temp2 < Temp1)
                     Temp1 = Temp2;

@@ -249,7 +249,7 @@ namespace PelnoDex
                 if (KRV == 0) BBGRV = RVBBGW; else BBGRV = RVBBGO;
                 RVSATZAN = 0.093;
             }
-            BBGKVPV = 62100;
+            BBGKVPV = KVBBGW;
             // The employee pays half of the additional rate KVZ on top of 7 %. For example, KVZ
             // 1.3 gives 0.0065 + 0.07 = 0.0765.
             KVSATZAN = KVZ / 2 / 100 + 0.0700;

@@ -760,12 +760,12 @@ namespace PelnoDex
         {
             if (KRV < 2)
             {
-                BBGRV = 96600.0;
+                BBGRV = RVBBGW;
 
                 RVSATZAN = 9.3 / 100;
             }
 
-            BBGKVPV = 66150.0;
+            BBGKVPV = KVBBGW;
             // The employee health rate is 7 % plus half of the additional contribution. Example:
             // KVZ 2.5 gives 0.07 + 0.0125 = 8.25 %.
             KVSATZAN = KVZ / 2 / 100 + 7.0 / 100;

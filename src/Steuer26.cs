@@ -473,33 +473,33 @@ namespace PelnoDex
             switch (RLand)
             {
                 case 6: // "Hessen"
-                    RVBBG = 96600;
-                    KVBBG = 69750;
+                    RVBBG = RVBBGO;
+                    KVBBG = KVBBGO;
                     PVBBG = PVBBGO;
                     break;
                 case 8: // "Rheinland-Pfalz", "Saarland", "Pfalz
-                    RVBBG = 96600;
-                    KVBBG = 69750;
+                    RVBBG = RVBBGO;
+                    KVBBG = KVBBGO;
                     PVBBG = PVBBGO;
                     break;
                 case 12: // "Sachsen"
-                    RVBBG = 96600;
-                    KVBBG = 69750;
+                    RVBBG = RVBBGO;
+                    KVBBG = KVBBGO;
                     PVBBG = PVBBGO;
                     break;
                 case 13: // "Sachsen-Anhalt", "Thüringen"
-                    RVBBG = 96600;
-                    KVBBG = 69750;
+                    RVBBG = RVBBGO;
+                    KVBBG = KVBBGO;
                     PVBBG = PVBBGO;
                     break;
                 case 15: // Land-Brandenburg
-                    RVBBG = 96600;
-                    KVBBG = 69750;
+                    RVBBG = RVBBGO;
+                    KVBBG = KVBBGO;
                     PVBBG = PVBBGO;
                     break;
                 default: // alle anderen
-                    RVBBG = 96600;
-                    KVBBG = 69750;
+                    RVBBG = RVBBGW;
+                    KVBBG = KVBBGW;
                     PVBBG = PVBBGW;
                     break;
             }
@@ -841,7 +841,7 @@ namespace PelnoDex
             BBGRVALV = 101400;                  //96600,00 aus 2017
             AVSATZAN = 0.013;                   // aus 0.015 in 2017
             RVSATZAN = 0.186 / 2;
-            BBGKVPV = 69750.0;                  //52500,00 aus 2017
+            BBGKVPV = KVBBGW;                   //52500,00 aus 2017
             // This is half the extra contribution plus 7 percent. For example, KVZ 1.6 gives 0.008
             // + 0.07 = 0.078.
             KVSATZAN = KVZ / 2 / 100 + 0.07;	//8.05 = KVZ

@@ -359,34 +359,34 @@ namespace PelnoDex
 		/// </summary>
 		private void Ausgabesummen()
 		{
-			double db12 = 0;
-			double db15 = db12;
-			double db122 = 0;
-			double db11 = 0;
+			double summeWert = 0;
+			double summeRealwert = summeWert;
+			double summeVergleich = 0;
+			double summeGegner = 0;
 			for (int i = 0; i < record.Position.Count; i++)
 			{
-				db12 = db12 + Convert.ToDouble(record.Position[i].Wert);
-				double db123 = Convert.ToDouble(record.Position[i].Wert_Gegner);
-				if (db123 == 0)
-					db11 = db11 + Convert.ToDouble(record.Position[i].Wert);
+				summeWert = summeWert + Convert.ToDouble(record.Position[i].Wert);
+				double wert = Convert.ToDouble(record.Position[i].Wert_Gegner);
+				if (wert == 0)
+					summeGegner = summeGegner + Convert.ToDouble(record.Position[i].Wert);
 				else
-					db11 = db11 + Convert.ToDouble(record.Position[i].Wert_Gegner);
-				db123 = Convert.ToDouble(record.Position[i].Wert_Vergleich);
-				if (db123 == 0)
-					db122 = db122 + Convert.ToDouble(record.Position[i].Wert);
+					summeGegner = summeGegner + Convert.ToDouble(record.Position[i].Wert_Gegner);
+				wert = Convert.ToDouble(record.Position[i].Wert_Vergleich);
+				if (wert == 0)
+					summeVergleich = summeVergleich + Convert.ToDouble(record.Position[i].Wert);
 				else
-					db122 = db122 + Convert.ToDouble(record.Position[i].Wert_Vergleich);
-				db15 = db15 + Convert.ToDouble(record.Position[i].Realwert);
+					summeVergleich = summeVergleich + Convert.ToDouble(record.Position[i].Wert_Vergleich);
+				summeRealwert = summeRealwert + Convert.ToDouble(record.Position[i].Realwert);
 			}
 			// Only the Wert and Realwert totals are stored on record, and they are stored as
 			// strings of the double sum. The other two totals are only displayed.
-			record.SummeWert=Convert.ToString(db12);
-			record.SummeRealWert=Convert.ToString(db15);
+			record.SummeWert=Convert.ToString(summeWert);
+			record.SummeRealWert=Convert.ToString(summeRealwert);
 
-			ultraLabel1.Text = string.Format("{0:C}", db12);
-			ultraLabel2.Text = string.Format("{0:C}", db11);
-			ultraLabel3.Text = string.Format("{0:C}", db122);
-			ultraLabel4.Text = string.Format("{0:C}", db15);	
+			ultraLabel1.Text = string.Format("{0:C}", summeWert);
+			ultraLabel2.Text = string.Format("{0:C}", summeGegner);
+			ultraLabel3.Text = string.Format("{0:C}", summeVergleich);
+			ultraLabel4.Text = string.Format("{0:C}", summeRealwert);	
 		}
 		/// <summary>
 		/// "Neu" appends a placeholder row at the end and opens its description for editing. The
@@ -829,33 +829,33 @@ namespace PelnoDex
 			_index = _row.ListIndex;
 
 			ZugewinnItem quelle=record.Position[_index];
-			ZugewinnItem record2=new ZugewinnItem();
-			record2.Bezeichnung = quelle.Bezeichnung;
-			record2.Fremdposition = quelle.Fremdposition;
-			record2.Datum = quelle.Datum;
-			record2.Wert = quelle.Wert;
-			record2.Wert_Gegner = quelle.Wert_Gegner;
-			record2.Wert_Vergleich = quelle.Wert_Vergleich;
-			record2.Realwert = quelle.Realwert;
+			ZugewinnItem kopie=new ZugewinnItem();
+			kopie.Bezeichnung = quelle.Bezeichnung;
+			kopie.Fremdposition = quelle.Fremdposition;
+			kopie.Datum = quelle.Datum;
+			kopie.Wert = quelle.Wert;
+			kopie.Wert_Gegner = quelle.Wert_Gegner;
+			kopie.Wert_Vergleich = quelle.Wert_Vergleich;
+			kopie.Realwert = quelle.Realwert;
 			if (what == 0)
 			{
-				record2.Position = global.AktFall.Zugewinn.Ehefrau.Anfangsvermögen.Position.Count + 1;
-				global.AktFall.Zugewinn.Ehefrau.Anfangsvermögen.Position.Add(record2);
+				kopie.Position = global.AktFall.Zugewinn.Ehefrau.Anfangsvermögen.Position.Count + 1;
+				global.AktFall.Zugewinn.Ehefrau.Anfangsvermögen.Position.Add(kopie);
 			}
 			else if (what == 1)
 			{
-				record2.Position = global.AktFall.Zugewinn.Ehefrau.Endvermögen.Position.Count + 1;
-                global.AktFall.Zugewinn.Ehefrau.Endvermögen.Position.Add(record2);
+				kopie.Position = global.AktFall.Zugewinn.Ehefrau.Endvermögen.Position.Count + 1;
+                global.AktFall.Zugewinn.Ehefrau.Endvermögen.Position.Add(kopie);
 			}
 			else if (what == 2)
 			{
-				record2.Position = global.AktFall.Zugewinn.Ehemann.Endvermögen.Position.Count + 1;
-                global.AktFall.Zugewinn.Ehemann.Endvermögen.Position.Add(record2);
+				kopie.Position = global.AktFall.Zugewinn.Ehemann.Endvermögen.Position.Count + 1;
+                global.AktFall.Zugewinn.Ehemann.Endvermögen.Position.Add(kopie);
 			}
 			else if (what == 3)
 			{
-				record2.Position = global.AktFall.Zugewinn.Ehemann.Anfangsvermögen.Position.Count + 1;
-                global.AktFall.Zugewinn.Ehemann.Anfangsvermögen.Position.Add(record2);
+				kopie.Position = global.AktFall.Zugewinn.Ehemann.Anfangsvermögen.Position.Count + 1;
+                global.AktFall.Zugewinn.Ehemann.Anfangsvermögen.Position.Add(kopie);
 			}
 		}
 		/// <summary>
@@ -868,66 +868,66 @@ namespace PelnoDex
 		private void BerechneRealWertVermögen()
 		{
 			int i;
-			string db1,db14;
-			string s_datum = string.Empty;
-			double db2;
-			string dbws = "";
-			int z = 0;
-			string s3 = "";
+			string wert,realwert;
+			string datum = string.Empty;
+			double preisindex;
+			string gewaehlterWert = "";
+			int basis = 0;
+			string gruppe = "";
 
 			for (i = 0; i < record.Position.Count; i++)
 			{
-				db1 = record.Position[i].Wert.ToString();
+				wert = record.Position[i].Wert.ToString();
 				if (record.Position[i].Datum != null)
-					s_datum = record.Position[i].Datum.Value.ToShortDateString();
+					datum = record.Position[i].Datum.Value.ToShortDateString();
 
-				z = record.berechneWert;
+				basis = record.berechneWert;
 				if (what == 0 || what == 3)
-					s3 = "Anfangsvermögen";
+					gruppe = "Anfangsvermögen";
 				if (what == 1 || what == 2)
-					s3 = "Endvermögen";
+					gruppe = "Endvermögen";
                 if (what == 5 || what == 6)
-                    s3 = "Trennungsvermögen";
+                    gruppe = "Trennungsvermögen";
                 if (what == 7 || what == 8)
-                    s3 = "Zuerwerb";
+                    gruppe = "Zuerwerb";
                 if (what == 9 || what == 10)
-                    s3 = "Zurechnung";
+                    gruppe = "Zurechnung";
 
-				if (z == 1)
-					dbws = db1;
-				else if (z == 2)
+				if (basis == 1)
+					gewaehlterWert = wert;
+				else if (basis == 2)
 				{
 					if (record.Position[i].Wert_Gegner > 0)
-						dbws = record.Position[i].Wert_Gegner.ToString();
-					else dbws = record.Position[i].Wert.ToString();
+						gewaehlterWert = record.Position[i].Wert_Gegner.ToString();
+					else gewaehlterWert = record.Position[i].Wert.ToString();
 				}
-				else if (z == 3)
+				else if (basis == 3)
 				{
 					if (record.Position[i].Wert_Vergleich > 0)
-						dbws = record.Position[i].Wert_Vergleich.ToString();
+						gewaehlterWert = record.Position[i].Wert_Vergleich.ToString();
 					else
-						dbws = record.Position[i].Wert.ToString();
+						gewaehlterWert = record.Position[i].Wert.ToString();
 				}
-				db14 = dbws;
+				realwert = gewaehlterWert;
 				// When IndexEheanfang is 0, Realwert equals the chosen value without scaling, so
 				// the division never runs.
-				if (s3 == "Anfangsvermögen")
+				if (gruppe == "Anfangsvermögen")
 				{
 					if (global.AktFall.Zugewinn.IndexEheanfang != 0)
-						db14 = Convert.ToString(Convert.ToDouble(dbws) * (global.AktFall.Zugewinn.IndexEheende / global.AktFall.Zugewinn.IndexEheanfang));
+						realwert = Convert.ToString(Convert.ToDouble(gewaehlterWert) * (global.AktFall.Zugewinn.IndexEheende / global.AktFall.Zugewinn.IndexEheanfang));
 				}
-				else if (s3 == "Zuerwerb" || s3 == "Zurechnung")
+				else if (gruppe == "Zuerwerb" || gruppe == "Zurechnung")
 				{
 					try
 					{
-						DateTime d = DateTime.Parse(s_datum);
-						db2 = Db.GetPreisindex(s_datum, 0);
-						if (db2 != 0)
-							db14 = Convert.ToString(Convert.ToDouble(dbws) * (global.AktFall.Zugewinn.IndexEheende / db2));
+						DateTime d = DateTime.Parse(datum);
+						preisindex = Db.GetPreisindex(datum, 0);
+						if (preisindex != 0)
+							realwert = Convert.ToString(Convert.ToDouble(gewaehlterWert) * (global.AktFall.Zugewinn.IndexEheende / preisindex));
 					}
 					catch (Exception) { }
 				}
-                else if (s3 == "Trennungsvermögen")
+                else if (gruppe == "Trennungsvermögen")
                 {
                     try
                     {
@@ -936,16 +936,16 @@ namespace PelnoDex
                         // value.
                         DateTime d = DateTime.Parse(global.AktFall.TrennungsDatum);
                         record.Position[i].Datum = d;
-                        db2 = Db.GetPreisindex(global.AktFall.TrennungsDatum, 0);
-                        if (db2 != 0)
-                            db14 = Convert.ToString(Convert.ToDouble(dbws) * (global.AktFall.Zugewinn.IndexEheende / db2));
+                        preisindex = Db.GetPreisindex(global.AktFall.TrennungsDatum, 0);
+                        if (preisindex != 0)
+                            realwert = Convert.ToString(Convert.ToDouble(gewaehlterWert) * (global.AktFall.Zugewinn.IndexEheende / preisindex));
                     }
                     catch (Exception) { }
                 }
 
 				// The value goes through a string and back to decimal. Parsing uses the current
 				// culture, in which the numbers were also formatted.
-				record.Position[i].Realwert = Convert.ToDecimal(db14);
+				record.Position[i].Realwert = Convert.ToDecimal(realwert);
 			}
 			
             // The grid is rebound so the disabled Realwert column shows the new values.

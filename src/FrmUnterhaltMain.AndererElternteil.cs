@@ -23,7 +23,7 @@ namespace PelnoDex
         private void CheckOtherParent()
         {
             decimal selbstbehalt;
-            decimal pflichtige = global.AktFall.Ehefrau.BedarfmjKinder + global.AktFall.Ehefrau.BedarfvjKinder  + global.AktFall.Ehefrau.BedarfprivKinder;
+            decimal bestehenderKindesunterhalt = global.AktFall.Ehefrau.BedarfmjKinder + global.AktFall.Ehefrau.BedarfvjKinder  + global.AktFall.Ehefrau.BedarfprivKinder;
 
             //Zusatzselbstbehalt
 
@@ -36,7 +36,7 @@ namespace PelnoDex
                 return;
 
             // bestehenden Unterhalt abziehen
-            decimal elternteilEinkommen = global.AktFall.Ehefrau.anrechenbares_Einkommen - selbstbehalt - pflichtige;
+            decimal elternteilEinkommen = global.AktFall.Ehefrau.anrechenbares_Einkommen - selbstbehalt - bestehenderKindesunterhalt;
             decimal weitererUnterhalt=0;
             decimal mangelStufe;
             decimal pflBedarf;

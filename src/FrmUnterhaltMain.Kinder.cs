@@ -325,55 +325,55 @@ namespace PelnoDex {
             foreach (Kind k in @global.AktFall.Kinder) {
                 DateTime dt;
                 if (k.Geburtstag == true && DateTime.TryParse(k.Geburtstag_Text, out dt)) {
-                    int p = 0;
+                    int alter = 0;
                     DateTime bday = Convert.ToDateTime(k.Geburtstag_Text);
-                    DateTime datasetter = DateTime.Now;
+                    DateTime stichtag = DateTime.Now;
                     changeItem citem = new changeItem();
                     if (k.Alter < 6) {
-                        int daten = 6 - k.Alter;
-                        p = k.Alter;
-                        // daten + p equals the bracket age, so the date is the birthday in that
-                        // bracket year. Example: born 2010-03-01 at age 4 gives daten 2, so
-                        // AddYears(6) gives 2016-03-01.
-                        datasetter = bday.AddYears(daten + p);
+                        int jahreBisStufe = 6 - k.Alter;
+                        alter = k.Alter;
+                        // jahreBisStufe + alter equals the bracket age, so the date is the birthday in
+                        // that bracket year. Example: born 2010-03-01 at age 4 gives jahreBisStufe 2,
+                        // so AddYears(6) gives 2016-03-01.
+                        stichtag = bday.AddYears(jahreBisStufe + alter);
                         citem.Aenderung = k.Vorname + " wird 6 Jahre alt.";
-                        citem.Datum = datasetter;
-                        p = p + daten;
+                        citem.Datum = stichtag;
+                        alter = alter + jahreBisStufe;
                     }
                     else if (k.Alter < 12) {
-                        int daten = 12 - k.Alter;
-                        p = k.Alter;
-                        datasetter = bday.AddYears(daten + p);
+                        int jahreBisStufe = 12 - k.Alter;
+                        alter = k.Alter;
+                        stichtag = bday.AddYears(jahreBisStufe + alter);
                         citem.Aenderung = k.Vorname + " wird 12 Jahre alt.";
-                        citem.Datum = datasetter;
-                        p = p + daten;
+                        citem.Datum = stichtag;
+                        alter = alter + jahreBisStufe;
                     }
                     else if (k.Alter < 18) {
-                        int daten = 18 - k.Alter;
-                        p = k.Alter;
-                        datasetter = bday.AddYears(daten + p);
+                        int jahreBisStufe = 18 - k.Alter;
+                        alter = k.Alter;
+                        stichtag = bday.AddYears(jahreBisStufe + alter);
                         citem.Aenderung = k.Vorname + " wird 18 Jahre alt.";
-                        citem.Datum = datasetter;
-                        p = p + daten;
+                        citem.Datum = stichtag;
+                        alter = alter + jahreBisStufe;
                     }
                     else if (k.Alter < 22) {
-                        int daten = 22 - k.Alter;
-                        p = k.Alter;
-                        datasetter = bday.AddYears(daten + p);
+                        int jahreBisStufe = 22 - k.Alter;
+                        alter = k.Alter;
+                        stichtag = bday.AddYears(jahreBisStufe + alter);
                         citem.Aenderung = k.Vorname + " wird 22 Jahre alt.";
-                        citem.Datum = datasetter;
-                        p = p + daten;
+                        citem.Datum = stichtag;
+                        alter = alter + jahreBisStufe;
                     }
                     else continue;
                     @global.ChangeList.Add(citem);
                     // From 6 the loop adds 12, 18 and 24; from 18 it adds 24; from 22 it adds
                     // nothing. The last entry can pass 22 because the step is always 6.
-                    while (p < 22) {
+                    while (alter < 22) {
                         citem = new changeItem();
-                        datasetter = datasetter.AddYears(6);
-                        p = p + 6;
-                        citem.Aenderung = k.Vorname + " wird " + p.ToString().Trim() + " Jahre alt.";
-                        citem.Datum = datasetter;
+                        stichtag = stichtag.AddYears(6);
+                        alter = alter + 6;
+                        citem.Aenderung = k.Vorname + " wird " + alter.ToString().Trim() + " Jahre alt.";
+                        citem.Datum = stichtag;
                         @global.ChangeList.Add(citem);
 
                     }

@@ -10,10 +10,10 @@ namespace PelnoDex
         {
             @global.SetViewStyle(this.Controls, this.components);
             // Replaced on every load, so rows from an earlier opening of the form are not carried
-            // into the grid bound at 2074.
+            // into the grid, which is bound to it at the end of this method.
             @global.outText = new DataTable();
-            // Text1 is the column blanked at 2064. The grid binds to these five columns, so
-            // renaming or retyping them changes what the grid receives.
+            // Text1 is the column blanked when shorti is set. The grid binds to these five
+            // columns, so renaming or retyping them changes what the grid receives.
             @global.outText.Columns.Add("Text1", Type.GetType("System.String"));
             @global.outText.Columns.Add("Text2", Type.GetType("System.String"));
             @global.outText.Columns.Add("FONT", Type.GetType("System.Int32"));
@@ -24,14 +24,15 @@ namespace PelnoDex
             int largeFont = 12;
             // DateTime.Parse uses the current culture and throws FormatException for text it
             // cannot read. Only the year is used here, for the section headings. Berechnungsdatum
-            // is parsed again at 165 and 285 and printed unparsed at 185.
+            // is parsed again in both ehebedingte-Belastungen loops and printed unparsed in their
+            // Gesamtbetrag rows.
             DateTime calcDate = DateTime.Parse(@global.AktFall.Berechnungsdatum);
             int dependents = 0;
             int children = 0;
             // dependents counts the spouse, when spousal maintenance is positive, plus every child
             // with an age above 0. Example: positive spousal maintenance and children aged 5 and
-            // 10 give dependents 3 and children 2. Above 2, the table-correction note at 323 is
-            // printed.
+            // 10 give dependents 3 and children 2. Above 2, the table-correction note in the
+            // dependents > 2 block is printed.
             if (@global.AktFall.Gatten_Unterhalt > 0M)
                 dependents = 1;
             foreach (Kind kind in @global.AktFall.Kinder)
@@ -44,7 +45,8 @@ namespace PelnoDex
                     ++dependents;
                 }
                 // pKI is only ever set to true here. It controls whether the spouse's adult-child
-                // maintenance is listed at 778 and 1701.
+                // maintenance is listed in the spouse's income block of both the shortfall and the
+                // plain branch.
                 if (kind.Praegend)
                     this.pKI = true;
             }
@@ -67,7 +69,8 @@ namespace PelnoDex
             @global.UB_Text("Die Berechnung erfolgt auf Basis der Düsseldorfer Tabelle und der Leitlinien des OLG " + @global.AktFall.OLG_Name + ".", "dl", normalFont, 0, 0);
             @global.UB_Text("Es besteht eine Unterhaltspflicht gegenüber folgenden Personen:", "dl", normalFont, 0, 0);
             // Ehegattenunterhalt 0 is the value for which the spouse is listed as a claimant and
-            // the spousal-maintenance sections are printed (548, 1262, 1528).
+            // the spousal-maintenance sections are printed (the spouse section of each branch and
+            // part II of the shortfall summary).
             if (@global.AktFall.Ehegattenunterhalt == 0)
                 @global.UB_Text(" - dem Gatten", "dl", normalFont, 0, 0);
             foreach (Kind kind in @global.AktFall.Kinder)
@@ -165,7 +168,7 @@ namespace PelnoDex
                 foreach (NEPosition nePosition in @global.AktFall.Ehemann.Nicht_Erwerbseinkommen.Positionen)
                 {
                     // A Bezeichnung of "?" is printed with a generic label instead of the stored
-                    // text; the same rule applies to items at 167 and 174.
+                    // text; the same rule applies to the ehebedingte Belastungen items below.
                     if (nePosition.Bezeichnung == "?")
                         @global.UB_Text("sonstige Einkünfte", "r", 10, 0, 0);
                     else
@@ -199,8 +202,8 @@ namespace PelnoDex
                 foreach (EhebedBelItem ehebedBelItem in @global.AktFall.Ehemann.Ehebedingte_Belastungen.Positionen)
                 {
                     // Items with an end date are printed only while that date is on or after
-                    // Berechnungsdatum; items without one are always printed. The total at 185 is
-                    // the stored Summe, not a sum of the printed rows.
+                    // Berechnungsdatum; items without one are always printed. The total printed
+                    // after this loop is the stored Summe, not a sum of the printed rows.
                     if (ehebedBelItem.Bis.HasValue)
                     {
                         if (ehebedBelItem.Bis.Value >= Convert.ToDateTime(@global.AktFall.Berechnungsdatum))
@@ -363,7 +366,7 @@ namespace PelnoDex
                 if (@global.AktFall.Ehemann.anrechenbares_Einkommen > 0M)
                 {
                     // With cp_manuel the level is reported as chosen rather than derived from
-                    // income; cg_manuel does the same for the spouse at 338.
+                    // income; cg_manuel does the same for the spouse's level further below.
                     if (!@global.cp_manuel)
                         @global.UB_Text(@global.AktFall.Pflichtiger1.Replace("d", "D") + " ist zur Berechnung des Kindesunterhaltes auf der Basis eines Einkommens in Höhe von " + @global.AktFall.Ehemann.anrechenbares_Einkommen.ToString("C") + " in Einkommensstufe " + @global.AktFall.Ehemann.Einkommensstufe.ToString() + " eingestuft worden.", "dl,", 10, 0, 0);
                     else
@@ -402,17 +405,17 @@ namespace PelnoDex
             }
             @global.UB_Text(" ", "dl", 10, 1, 0);
             // A non-zero Mangelstufe selects the shortfall presentation with ranks and quota; zero
-            // selects the plain per-child presentation from 1280 on. The two branches share no
-            // rows after this point except the grid binding.
+            // selects the plain per-child presentation in the else branch. The two branches
+            // share no rows after this point except the grid binding.
             if (@global.AktFall.Mangelstufe != 0)
             {
-                // Holds the spouse's uncovered need once the spouse section (805–815) has run. It
-                // stays zero when Ehegattenunterhalt is not 0, which keeps the rank-2 block at
-                // 1048 from being printed.
+                // Holds the spouse's uncovered need once the spouse section below has run. It
+                // stays zero when Ehegattenunterhalt is not 0, which keeps the rank-2 block
+                // (shortfall > 0M) from being printed.
                 decimal shortfall = 0M;
                 // Set when a non-privileged adult child with p_vjunach 1 gets no positive share
-                // from either parent. When set, it adds the subordination note at 830 and
-                // suppresses the whole 4th-rank block at 1097.
+                // from either parent. When set, it adds the subordination note after the
+                // Selbstbehalt statement and suppresses the whole 4th-rank block.
                 bool adultsNotPayable = false;
                 foreach (Kind kind in @global.AktFall.Kinder)
                 {
@@ -511,7 +514,8 @@ namespace PelnoDex
                         else
                         {
                             // Adults without the privileged flag get the adult need text.
-                            // Privileged adults are handled at 492, and minors skip both blocks.
+                            // Privileged adults are handled by the else-if branch below, and minors
+                            // skip both blocks.
                             if (kind.Alter >= 18 && !kind.Priviliegiert)
                             {
                                 // p_vjunach 1 selects the explanation based on both parents'
@@ -524,7 +528,7 @@ namespace PelnoDex
                                     @global.UB_Text("anrechenbaren Einkommen der Eltern berechnet.", "dl,", 10, 0, 0);
                                     // The parents' shares are explained only when at least one
                                     // parent has a positive share; otherwise the child is marked
-                                    // as not payable for 830.
+                                    // as not payable (adultsNotPayable) for the subordination note.
                                     if (kind.Pflichtiger > 0M || kind.Ehegatte > 0M)
                                     {
                                         @global.UB_Text("Das anrechenbare Einkommen " + @global.AktFall.Pflichtiger2 + " beträgt " + @global.AktFall.Ehemann.anrechenbares_Einkommen.ToString("C") + ", ", "dl,", 10, 0, 0);
@@ -593,7 +597,7 @@ namespace PelnoDex
                                     @global.UB_Text("anrechenbaren Einkommen der Eltern berechnet.", "dl,", 10, 0, 0);
                                     // For a privileged adult the capacities use F_Selbstbehalt
                                     // kind 1 and do not deduct other children's maintenance,
-                                    // unlike the non-privileged case at 457.
+                                    // unlike the non-privileged case above.
                                     decimal husbandCapacity = @global.AktFall.Ehemann.anrechenbares_Einkommen - @global.F_Selbstbehalt(1, @global.AktFall.Ehemann, false);
                                     decimal wifeCapacity = @global.AktFall.Ehefrau.anrechenbares_Einkommen - @global.F_Selbstbehalt(1, @global.AktFall.Ehefrau, false);
                                     if (@global.AktFall.Ehefrau.anrechenbares_Einkommen > 0M && @global.AktFall.Ehemann.anrechenbares_Einkommen > 0M)
@@ -665,15 +669,16 @@ namespace PelnoDex
                         @global.UB_Text((@global.AktFall.Ehemann.anrechenbares_Einkommen - childSupport).ToString("C") + char.ConvertFromUtf32(11), "dl,", normalFont, 1, 0);
                     }
                     // The label follows Anreizbruch only for exactly 0.1; any other value is
-                    // labelled 1/7. The amounts at 694 and 789 multiply by Anreizbruch itself.
+                    // labelled 1/7. The inline bonus amounts of the obligor and the spouse below
+                    // multiply by Anreizbruch itself.
                     // Example: base 2,500 at 0.1 gives a bonus of 250 under the label 1/10.
                     string fraction = "1/7";
                     if (@global.AktFall.Anreizbruch == 0.1M)
                         fraction = "1/10";
-                    // Retirement-provision maintenance is parked and set to zero, so the call on
-                    // 569 runs with Altersvorsorgeunterhalt at zero. It is restored at 826, inside
-                    // this same block. An exception thrown in between leaves it at zero in the
-                    // case object.
+                    // Retirement-provision maintenance is parked and set to zero, so the
+                    // Ermittle_Einkommen_fuer_Gattenunterhalt call below runs with
+                    // Altersvorsorgeunterhalt at zero. It is restored at the end of this same
+                    // block. An exception thrown in between leaves it at zero in the case object.
                     decimal altersvorsorgeunterhalt = @global.AktFall.Altersvorsorgeunterhalt;
                     @global.AktFall.Altersvorsorgeunterhalt = 0M;
                     // Every @global field read below is read only after this call. Those fields
@@ -682,8 +687,9 @@ namespace PelnoDex
                     // anrEinkommen…_fuer_GattenUnterhalt values. Keep the call between the zeroing
                     // above and the first of those reads.
                     @global.Ermittle_Einkommen_fuer_Gattenunterhalt(true, false);
-                    // The printed text at 584 defines the quota as non-earned over total income,
-                    // so a quota strictly between 0 and 1 means both kinds of income are present.
+                    // The printed non-earned-income percentage text below defines the quota as
+                    // non-earned over total income, so a quota strictly between 0 and 1 means both
+                    // kinds of income are present.
                     // The rows below then show the deductions divided between them before the
                     // earnings bonus. Example: non-earned 1,000 of 4,000 is 25 %; deductions of
                     // 800 split into 200 and 600, and the bonus base is earned income minus 600.
@@ -720,7 +726,7 @@ namespace PelnoDex
                                     @global.UB_Text(@global.AktFall.Ehemann.Nicht_Erwerbseinkommen.Summe.ToString("C"), "dl,", 10, 0, 0);
                                     // The two printed shares are the quota and 1 minus the quota,
                                     // so they add up to 100 %. Example: a quota of 0.25 prints
-                                    // 25.00 % here and 75.00 % at 604.
+                                    // 25.00 % here and 75.00 % in the earned-income deduction row.
                                     @global.UB_Text("./." + (@global.neeQuote_PF * 100M).ToString("0.00") + "% * berücksichtigungsfähige Abzüge " + @global.eheb_Belastung_PF.ToString("C"), "r", 10, 0, 0);
                                     @global.UB_Text("-" + @global.neeAbzuege_PF.ToString("C"), "dl,", 10, 0, 0);
                                     // Display only: non-earned income after its share of the
@@ -913,8 +919,9 @@ namespace PelnoDex
                                     @global.UB_Text("./. Unterhalt an minderjährige Kinder:", "r", 10, 0, 0);
                                     @global.UB_Text("-" + (@global.AktFall.Ehefrau.BedarfmjKinder + @global.AktFall.Ehefrau.BedarfprivKinder).ToString("C"), "dl", 10, 0, 0);
                                 }
-                                // pKI is set at 39 when any child has Praegend. The spouse's
-                                // adult-child maintenance is then listed as a deduction as well.
+                                // pKI is set in the method's first children loop when any child
+                                // has Praegend. The spouse's adult-child maintenance is then listed
+                                // as a deduction as well.
                                 if (this.pKI && @global.AktFall.Ehefrau.BedarfvjKinder > 0M)
                                 {
                                     @global.UB_Text("./. Unterhalt an vollj. Kinder:", "r", 10, 0, 0);
@@ -962,7 +969,7 @@ namespace PelnoDex
                         @global.UB_Text("Ungedeckter Bedarf " + @global.AktFall.Gatte2 + ":", "r", normalFont, 1, 0);
                         @global.UB_Text(shortfall.ToString("C"), "dl", normalFont, 1, 0);
                         // The need printed just above is the value before raising. The variable
-                        // shortfall carries the raised value on to the rank-2 test at 1048.
+                        // shortfall carries the raised value on to the rank-2 test further down.
                         if (@global.AktFall.Ehefrau.Erwerbseinkommen.monatl_Nettoeinkommen > 0M)
                             shortfall = 1000M;
                         else
@@ -977,8 +984,8 @@ namespace PelnoDex
                         @global.UB_Text(shortfall.ToString("C"), "dl", normalFont, 1, 0);
                     }
                     @global.UB_Text(" ", "dl", 10, 1, 0);
-                    // Restores the value parked at 567. It must stay inside this block, because
-                    // the value is parked only when the spouse section runs.
+                    // Restores the value parked in altersvorsorgeunterhalt. It must stay inside
+                    // this block, because the value is parked only when the spouse section runs.
                     @global.AktFall.Altersvorsorgeunterhalt = altersvorsorgeunterhalt;
                 }
                 // In the shortfall branch this statement is always printed, whether or not a
@@ -998,9 +1005,9 @@ namespace PelnoDex
                 {
                     decimal husbandCapacity;
                     decimal wifeCapacity;
-                    // checkForTwins() is evaluated again in every branch test here and at 881. Its
-                    // result decides which parent is measured against F_Selbstbehalt kind 1 and
-                    // which against kind 3.
+                    // checkForTwins() is evaluated again in every branch test here and in the
+                    // rank-1 capacity rows below. Its result decides which parent is measured
+                    // against F_Selbstbehalt kind 1 and which against kind 3.
                     if (@global.checkForTwins() == 1)
                     {
                         husbandCapacity = @global.AktFall.Ehemann.anrechenbares_Einkommen - @global.F_Selbstbehalt(3, @global.AktFall.Ehemann, false);
@@ -1028,9 +1035,9 @@ namespace PelnoDex
                 }
                 if (children > 0 && @global.checkForMinderjaehrige())
                 {
-                    // PrintTextOut is used for the rank headings here and at 1107, and UB_Text for
-                    // the rows below. The second argument is a tab or the single control character
-                    // returned by char.ConvertFromUtf32(11).
+                    // PrintTextOut is used for the rank headings here and in the 4th rank, and
+                    // UB_Text for the rows below. The second argument is a tab or the single
+                    // control character returned by char.ConvertFromUtf32(11).
                     @global.PrintTextOut("", char.ConvertFromUtf32(11), false, false);
                     if (@global.AktFall.Ehemann.Erwerbseinkommen.KorrekturFaktor_SB_notwendig > 0M)
                     {
@@ -1038,7 +1045,7 @@ namespace PelnoDex
                         // plus the factor, so the sum equals the returned value. Example: a
                         // returned 1,160 with factor 100 prints (1,060 + 100) = 1,160. Kind 3 is
                         // the value labelled "1. Rang" here, and kind 2 the one labelled "2. Rang"
-                        // at 1050.
+                        // in the rank-2 block.
                         @global.PrintTextOut("Im 1. Rang ist von einem Selbstbehalt auszugehen in Höhe von: (" + (@global.F_Selbstbehalt(3, @global.AktFall.Ehemann, false) - @global.AktFall.Ehemann.Erwerbseinkommen.KorrekturFaktor_SB_notwendig).ToString("C") + " + " + @global.AktFall.Ehemann.Erwerbseinkommen.KorrekturFaktor_SB_notwendig.ToString("C") + ") = ", "\t", false, false);
                         @global.PrintTextOut(@global.F_Selbstbehalt(3, @global.AktFall.Ehemann, false).ToString("C"), char.ConvertFromUtf32(11), false, false);
                     }
@@ -1114,7 +1121,7 @@ namespace PelnoDex
                 @global.UB_Text(deficiencyQuota.ToString(".00") + " %", "dl", 10, 0, 0);
                 @global.UB_Text(" ", "dl", 10, 1, 0);
                 // The reduced list covers minors and privileged adults. Non-privileged adults are
-                // skipped at 947 and appear in the 4th rank from 1099 on.
+                // skipped by the second continue below and appear in the 4th-rank block.
                 foreach (Kind kind in @global.AktFall.Kinder)
                 {
                     if (kind.Alter == 0)
@@ -1188,8 +1195,9 @@ namespace PelnoDex
                     if (kind.Aufenthalt == 3)
                     {
                         // Passes @global.sbnot and @global.MangelQuote, whereas the full-need
-                        // lists at 433 and 1350 pass false and 1M. Shared-residence children
-                        // therefore appear with the reduced quota here.
+                        // lists (the first child list of this branch and the plain branch's list)
+                        // pass false and 1M. Shared-residence children therefore appear with the
+                        // reduced quota here.
                         @global.kindesUnterhaltWechselModellBerechnen(kind, @global.sbnot, @global.MangelQuote, true, false);
                     }
                     else
@@ -1213,8 +1221,9 @@ namespace PelnoDex
                             @global.UB_Text("Bedarf des Kindes:", "r", normalFont, 1, 0);
                         else
                             @global.UB_Text("Reduzierter Bedarf des Kindes:", "r", normalFont, 1, 0);
-                        // Prints kind.Unterhalt, the reduced amount. The full-need lists at 543
-                        // and 1218 print the difference Bedarf − Kindergeld − income instead.
+                        // Prints kind.Unterhalt, the reduced amount. The full-need lists (the first
+                        // child list of this branch and the 4th-rank list) print the difference
+                        // Bedarf − Kindergeld − income instead.
                         @global.UB_Text(kind.Unterhalt.ToString("C"), "dl,", normalFont, 1, 0);
                     }
                     // Payment lines follow each child in the reduced list, using the shares as
@@ -1231,9 +1240,9 @@ namespace PelnoDex
                     }
                     @global.UB_Text(" ", "dl", 10, 1, 0);
                 }
-                // Rank 2 is printed only for a positive uncovered spouse need from 805–815. If
-                // minors are present, the rank-1 payments are deducted before the capacity is
-                // shown; otherwise only the rank-2 Selbstbehalt is deducted.
+                // Rank 2 is printed only for a positive uncovered spouse need from the spouse
+                // section. If minors are present, the rank-1 payments are deducted before the
+                // capacity is shown; otherwise only the rank-2 Selbstbehalt is deducted.
                 if (shortfall > 0M)
                 {
                     @global.UB_Text("Im 2. Rang (sonstige Unterhaltsberechtige Gatten) ist ", "dl,", 10, 0, 0);
@@ -1255,8 +1264,9 @@ namespace PelnoDex
                         @global.UB_Text("Bedarf gem. ehelichen Lebensverhältnissen: (" + @global.anrEinkommenGatte_fuer_GattenUnterhalt.ToString("C") + " + " + @global.anrEinkommenPflichtiger_fuer_GattenUnterhalt.ToString("C") + ") / 2 = ", "r", 10, 0, 0);
                         @global.UB_Text(((@global.anrEinkommenPflichtiger_fuer_GattenUnterhalt + @global.anrEinkommenGatte_fuer_GattenUnterhalt) / 2M).ToString("C"), "dl,", 10, 0, 0);
                         // Recomputed from the two incomes rather than taken from shortfall. It
-                        // therefore shows the plain half-difference even where 808 raised
-                        // shortfall to a minimum need, and it is not floored at zero here.
+                        // therefore shows the plain half-difference even where the spouse
+                        // section raised shortfall to a minimum need, and it is not floored at
+                        // zero here.
                         decimal uncoveredNeed = (@global.anrEinkommenPflichtiger_fuer_GattenUnterhalt + @global.anrEinkommenGatte_fuer_GattenUnterhalt) / 2M - @global.anrEinkommenGatte_fuer_GattenUnterhalt;
                         if (@global.anrEinkommenGatte_fuer_GattenUnterhalt > 0M)
                         {
@@ -1297,7 +1307,7 @@ namespace PelnoDex
                     foreach (Kind kind in @global.AktFall.Kinder)
                     {
                         // Skips entries with age 0, minors and privileged adults. Minors and
-                        // privileged adults are listed in the reduced list at 943.
+                        // privileged adults are listed in the reduced list above.
                         if (kind.Alter == 0 || kind.Alter < 18 || kind.Priviliegiert)
                             continue;
                         ++children;
@@ -1312,7 +1322,7 @@ namespace PelnoDex
                         decimal priorChildSupport = @global.AktFall.Ehemann.BedarfmjKinder + @global.AktFall.Ehemann.BedarfprivKinder;
                         // The first value printed is income minus the adult-child Selbstbehalt,
                         // before the rank-1 and rank-2 payments, and it is not floored. The
-                        // floored figure after those payments follows at 1128.
+                        // floored figure after those payments follows below.
                         decimal remaining = @global.AktFall.Ehemann.anrechenbares_Einkommen - @global.F_Selbstbehalt_Vollj(null);
                         @global.UB_Text("Nach Abzug des Selbstbehaltes vom anrechenbaren Einkommen verbleiben somit ", "r,", 10, 0, 0);
                         @global.UB_Text(remaining.ToString("C"), "dl,", 10, 0, 0);
@@ -1332,7 +1342,7 @@ namespace PelnoDex
                         }
                         // Example: 3,000 − 1,400 Selbstbehalt − 600 spousal − 500 child = 500. A
                         // result of zero or below is shown as 0 and suppresses the per-child
-                        // listing at 1133.
+                        // listing below.
                         remaining = @global.AktFall.Ehemann.anrechenbares_Einkommen - @global.F_Selbstbehalt_Vollj(null) - @global.AktFall.Gatten_Unterhalt - priorChildSupport;
                         if (remaining < 0M)
                             remaining = 0M;
@@ -1359,8 +1369,8 @@ namespace PelnoDex
                                     line = line + " lebt bei " + @global.AktFall.Gatte3;
                                 else
                                     line += " lebt in eigenem Haushalt";
-                                // Same label choice as 964; in both lists the amount printed is
-                                // Bedarf.
+                                // Same label choice as in the reduced list; in both lists the
+                                // amount printed is Bedarf.
                                 if (kind.V_Unterhalt > 0M)
                                     line += ", vereinbarter Unterhalt: ";
                                 else if (kind.Alter >= 18 && kind.p_vjunach == 0)
@@ -1432,8 +1442,9 @@ namespace PelnoDex
                                         @global.UB_Text("Bedarf des Kindes:", "r", normalFont, 1, 0);
                                     else
                                         @global.UB_Text("Reduzierter Bedarf des Kindes:", "r", normalFont, 1, 0);
-                                    // The same floored net need as 543, printed for 4th-rank
-                                    // children without an agreed amount.
+                                    // The same floored net need as in the first child list of
+                                    // this branch, printed for 4th-rank children without an
+                                    // agreed amount.
                                     @global.UB_Text((kind.Bedarf - kind.Kindergeld - kind.anrechenbares_Einkommen > 0M ? kind.Bedarf - kind.Kindergeld - kind.anrechenbares_Einkommen : 0M).ToString("C"), "dl,", normalFont, 1, 0);
                                 }
                                 if (kind.Pflichtiger > 0M)
@@ -1484,7 +1495,7 @@ namespace PelnoDex
                     }
                 }
                 // The spouse's part of the summary appears under the same condition as the spouse
-                // section at 548.
+                // section above (Ehegattenunterhalt == 0).
                 if (@global.AktFall.Ehegattenunterhalt == 0)
                 {
                     @global.UB_Text("II Ehegatte", "dl", 10, 0, 0);
@@ -1525,7 +1536,7 @@ namespace PelnoDex
                         line += " lebt im Wechselmodell bei beiden Elternteilen";
                     else
                         line += " lebt in eigenem Haushalt";
-                    // Chooses the label for the amount; the amount printed on 1306 is Bedarf in
+                    // Chooses the label for the amount; the amount printed after it is Bedarf in
                     // all three cases.
                     if (kind.V_Unterhalt > 0M)
                         line += ", vereinbarter Unterhalt: ";
@@ -1583,7 +1594,8 @@ namespace PelnoDex
                     else
                     {
                         // Non-privileged adults get the combined-income explanation; the shares
-                        // themselves are recomputed and printed at 1469–1496.
+                        // themselves are recomputed and printed in the KindesunterhaltVjBerechnen
+                        // block further down.
                         if (kind.Alter >= 18 && !kind.Priviliegiert)
                         {
                             if (kind.p_vjunach == 1)
@@ -1599,10 +1611,10 @@ namespace PelnoDex
                                 @global.UB_Text("Unter Berücksichtigung des Selbstbehaltes " + @global.AktFall.Pflichtiger2 + " von " + kind.Pflichtiger_Selbstbehalt.ToString("C") + " und ", "dl,", 10, 0, 0);
                                 @global.UB_Text(@global.AktFall.Gatte2 + " von " + kind.Ehegatte_Selbstbehalt.ToString("C") + " errechnet sich eine Haftungsquote ", "dl,", 10, 0, 0);
                                 @global.UB_Text(@global.AktFall.Pflichtiger2 + " von " + (kind.Pflichtiger_Prozent * 100M).ToString("0.00") + " % und " + @global.AktFall.Gatte2 + " von " + (kind.Ehegatte_Prozent * 100M).ToString("0.00") + " %.", "dl,", 10, 0, 0);
-                                // Same capacity formula as 457–460. The branches below fire only
-                                // when both parents have income and a capacity is strictly below
-                                // zero; a capacity of exactly zero falls through to the V_Bedarf
-                                // and table texts.
+                                // Same capacity formula as for non-privileged adults in the
+                                // shortfall branch. The branches below fire only when both parents
+                                // have income and a capacity is strictly below zero; a capacity of
+                                // exactly zero falls through to the V_Bedarf and table texts.
                                 decimal husbandCapacity = @global.AktFall.Ehemann.anrechenbares_Einkommen - @global.F_Selbstbehalt_Vollj(null) - @global.AktFall.Ehemann.BedarfmjKinder - @global.AktFall.Ehemann.BedarfprivKinder;
                                 decimal wifeCapacity = @global.AktFall.Ehefrau.anrechenbares_Einkommen - @global.F_Selbstbehalt_Vollj(@global.AktFall.Ehefrau) - @global.AktFall.Ehefrau.BedarfmjKinder - @global.AktFall.Ehefrau.BedarfprivKinder;
                                 if (@global.AktFall.Ehefrau.anrechenbares_Einkommen > 0M && @global.AktFall.Ehemann.anrechenbares_Einkommen > 0M && husbandCapacity < 0M)
@@ -1723,8 +1735,8 @@ namespace PelnoDex
                             @global.UB_Text(kind.Ehegatte.ToString("C"), "dl,", 10, 0, 0);
                             // If the obligor's share exceeds p_pvjbedarf, the shares are
                             // recomputed with true and the capped share is printed. This runs
-                            // before 1489, so the spouse's check compares the share as it stands
-                            // after that recomputation.
+                            // before the spouse's p_bvjbedarf test, so that check compares the
+                            // share as it stands after that recomputation.
                             if (kind.Pflichtiger > kind.p_pvjbedarf)
                             {
                                 @global.UB_Text("Weil aber " + @global.AktFall.Pflichtiger1 + " nicht zu höheren Unterhaltszahlungen herangezogen werden kann als ", "dl,", 10, 0, 0);
@@ -1746,7 +1758,7 @@ namespace PelnoDex
                             @global.UB_Text(" ", "dl,", 10, 0, 0);
                         }
                         // Privileged adults show the shares as stored, without the recomputation
-                        // and caps used for non-privileged adults at 1469.
+                        // and caps used for non-privileged adults above.
                         if (kind.Alter >= 18 && kind.Priviliegiert)
                         {
                             @global.UB_Text("Grundsätzlich sind beide Eltern verpflichtet, dem volljährigen Kind Unterhalt", "dl,", 10, 0, 0);
@@ -1798,17 +1810,18 @@ namespace PelnoDex
                     string fraction = "1/7";
                     if (@global.AktFall.Anreizbruch == 0.1M)
                         fraction = "1/10";
-                    // The same parking as in the shortfall branch. The recomputation on 1548 runs
-                    // with Altersvorsorgeunterhalt at zero, and the saved value is put back at
-                    // 1734.
+                    // The same parking as in the shortfall branch. The recomputation by
+                    // Ermittle_Einkommen_fuer_Gattenunterhalt below runs with
+                    // Altersvorsorgeunterhalt at zero, and the saved value is put back after the
+                    // uncovered need is printed.
                     decimal altersvorsorgeunterhalt = @global.AktFall.Altersvorsorgeunterhalt;
                     @global.AktFall.Altersvorsorgeunterhalt = 0M;
                     @global.Ermittle_Einkommen_fuer_Gattenunterhalt(true, false);
                     if (@global.neeQuote_PF < 1M && @global.neeQuote_PF > 0M)
                     {
-                        // A single condition equal to the nested tests at 572–576 of the shortfall
-                        // branch. The proportional split of deductions is shown unless neediff is
-                        // 1 and neeproz reaches the quota in percent.
+                        // A single condition equal to the nested neeAbzuege, neediff and neeproz
+                        // tests of the shortfall branch. The proportional split of deductions is
+                        // shown unless neediff is 1 and neeproz reaches the quota in percent.
                         if (@global.neeAbzuege_PF > 0M && @global.eeAbzuege_PF > 0M && !(@global.neediff == 1 && @global.neeproz >= @global.neeQuote_PF * 100M))
                         {
                             @global.UB_Text("Der 'Erwerbstätigenbonus' beträgt " + fraction + " des Erwerbseinkommens des Unterhaltspflichtigen.", "dl,", 10, 0, 0);
@@ -1868,7 +1881,7 @@ namespace PelnoDex
                     else
                     {
                         // Without split deductions, the bonus is computed inline from EE_PF less
-                        // eheb_Belastung_PF, as at 694.
+                        // eheb_Belastung_PF, as in the shortfall branch.
                         if (@global.EE_PF > 0M)
                         {
                             if (@global.AktFall.Ehemann.Naturalunterhalt > 0M)
@@ -1883,8 +1896,8 @@ namespace PelnoDex
                         @global.UB_Text(@global.anrEinkommenPflichtiger_fuer_GattenUnterhalt.ToString("C"), "dl,", normalFont, 1, 0);
                     }
                     @global.UB_Text(" ", "dl", 10, 1, 0);
-                    // The spouse's block in the plain branch uses the same selection as 700–794 of
-                    // the shortfall branch.
+                    // The spouse's block in the plain branch uses the same selection as the
+                    // spouse's block of the shortfall branch.
                     if (@global.EE_Gatte + @global.nEE_Gatte > 0M)
                     {
                         @global.UB_Text("Unterhaltsrelevantes Einkommen " + @global.AktFall.Gatte2 + ":", "r", normalFont, 1, 0);
@@ -1903,7 +1916,7 @@ namespace PelnoDex
                         if (@global.AktFall.Ehefrau.Nicht_Erwerbseinkommen.Summe > 0M && @global.neeAbzuege_Gatte > 0M && @global.eeAbzuege_Gatte > 0M)
                         {
                             // The short form is chosen by the same neediff and neeproz test used
-                            // for the obligor at 1551.
+                            // for the obligor above.
                             if (@global.neediff == 1 && @global.neeproz >= @global.neeQuote_PF * 100M)
                             {
                                 if (@global.EE_PF > 0M)
@@ -1979,7 +1992,7 @@ namespace PelnoDex
                                 }
                                 // The bonus row is also required to have positive earned income
                                 // for the spouse; the amount is computed inline with Anreizbruch
-                                // as at 789.
+                                // as in the shortfall branch.
                                 if (@global.EE_Gatte > 0M)
                                 {
                                     @global.UB_Text("./. Arbeitsanreiz, " + fraction + " von " + (@global.EE_Gatte - @global.eheb_Belastung_Gatte - (@global.AktFall.Ehefrau.BedarfmjKinder + @global.AktFall.Ehefrau.BedarfprivKinder)).ToString("C") + ":", "r", 10, 0, 0);
@@ -1997,17 +2010,17 @@ namespace PelnoDex
                     @global.UB_Text(((@global.anrEinkommenPflichtiger_fuer_GattenUnterhalt + @global.anrEinkommenGatte_fuer_GattenUnterhalt) / 2M).ToString("C"), "dl", 10, 0, 0);
                     @global.UB_Text("./. anrechenbares Einkommen" + @global.AktFall.Gatte2 + ":", "r", 10, 0, 0);
                     @global.UB_Text("-" + @global.anrEinkommenGatte_fuer_GattenUnterhalt.ToString("C"), "dl", 10, 0, 0);
-                    // The same half-difference as 805, floored at zero, but this branch applies no
-                    // minimum-need raise.
+                    // The same half-difference as shortfall in the shortfall branch, floored at
+                    // zero, but this branch applies no minimum-need raise.
                     decimal spouseNeed = (@global.anrEinkommenGatte_fuer_GattenUnterhalt + @global.anrEinkommenPflichtiger_fuer_GattenUnterhalt) / 2M - @global.anrEinkommenGatte_fuer_GattenUnterhalt;
                     if (spouseNeed < 0M)
                         spouseNeed = 0M;
                     @global.UB_Text("Ungedeckter Bedarf " + @global.AktFall.Gatte2 + ":", "r", normalFont, 1, 0);
                     @global.UB_Text(spouseNeed.ToString("C"), "dl", normalFont, 1, 0);
                     @global.UB_Text(" ", "dl", 10, 1, 0);
-                    // The restore must come before 1735, which chooses the provision text by this
-                    // very value. With the restore moved below that test, the retirement-provision
-                    // texts would never be chosen.
+                    // The restore must come before the provision tests below, which choose the
+                    // provision text by this very value. With the restore moved below those tests,
+                    // the retirement-provision texts would never be chosen.
                     @global.AktFall.Altersvorsorgeunterhalt = altersvorsorgeunterhalt;
                     // Tested in this order: both provisions, retirement only, health only, then
                     // neither. Only when neither applies are the total payments to the spouse
@@ -2048,9 +2061,9 @@ namespace PelnoDex
                     }
                 }
                 @global.UB_Text("ZUSAMMENFASSUNG", "dl", 10, 0, 0);
-                // This test and the one at 1826 check the same flag in opposite senses, so exactly
-                // one summary is written. Either the plain summary, or the splitting text followed
-                // by the staged recomputation.
+                // This test and the splitting test below check the same flag in opposite senses,
+                // so exactly one summary is written. Either the plain summary, or the splitting
+                // text followed by the staged recomputation.
                 if (!@global.AktFall.splitting)
                 {
                     @global.UB_Text("Unterhaltsansprüche sind von " + @global.AktFall.Pflichtiger3 + " wie folgt zu regeln:", "dl", normalFont, 1, 0);
@@ -2104,8 +2117,8 @@ namespace PelnoDex
                     @global.UB_Text((@global.AktFall.Kindes_Unterhalt + @global.AktFall.Gatten_Unterhalt).ToString("C"), "dl", normalFont, 1, 0);
                     if (@global.AktFall.streitwert)
                     {
-                        // Same yearly value as 1272: twelve months of combined child and spousal
-                        // maintenance.
+                        // Same yearly value as the shortfall branch's Streitwert: twelve months of
+                        // combined child and spousal maintenance.
                         decimal disputeValue = (@global.AktFall.Kindes_Unterhalt + @global.AktFall.Gatten_Unterhalt) * 12M;
                         @global.UB_Text(" ", "dl", 10, 1, 0);
                         @global.UB_Text("Der Streitwert beträgt ", "r", normalFont, 1, 0);
@@ -2190,19 +2203,19 @@ namespace PelnoDex
                     // Gatten_Unterhalt after each stage that runs.
                     decimal spouseSupport = @global.AktFall.Gatten_Unterhalt;
                     // Captured before the first BerechneSplittingWerte call. The stages read
-                    // Gatten_Unterhalt again at 1945, 1999 and 2054, so capturing it after a stage
-                    // would measure the advantage at 2056 from that stage instead of from the
-                    // amount before splitting.
+                    // Gatten_Unterhalt again into spouseSupport after each stage, so capturing it
+                    // after a stage would measure splittingAdvantage from that stage instead of
+                    // from the amount before splitting.
                     decimal originalSpouseSupport = @global.AktFall.Gatten_Unterhalt;
-                    // The stage-1 rows below are printed after BerechneSplittingWerte runs on
-                    // 1896, so they show the values current after that call.
+                    // The stage-1 rows below are printed after the first BerechneSplittingWerte
+                    // call, so they show the values current after that call.
                     @global.UB_Text("1. Stufe ", "dl", normalFont, 1, 0);
                     @global.UB_Text(" ", "dl", 10, 1, 0);
                     // The obligor's earned-income object is cloned here, before the first
-                    // BerechneSplittingWerte call. The clone is written back at 2062, after all
-                    // splitting stages, so the case object ends up holding the object as it was
-                    // before this section. An exception thrown between here and 2062 skips that
-                    // write-back.
+                    // BerechneSplittingWerte call. The clone is written back at the end of this
+                    // splitting block, after all stages, so the case object ends up holding the
+                    // object as it was before this section. An exception thrown before that
+                    // write-back skips it.
                     ErwEinkommen savedIncome = (ErwEinkommen)@global.AktFall.Ehemann.Erwerbseinkommen.Clone();
                     this.BerechneSplittingWerte();
                     if (spouseSupport > 1150.42M)
@@ -2257,7 +2270,7 @@ namespace PelnoDex
                     // stage 2 runs.
                     spouseSupport = @global.AktFall.Gatten_Unterhalt;
                     // A further stage runs only while the spousal maintenance read after the
-                    // previous stage stays below 1150.42. Together with the test at 2000 this
+                    // previous stage stays below 1150.42. Together with the stage-3 test below this
                     // allows at most three stages. Example: 900 after stage 1 and 1,000 after
                     // stage 2 run all three stages; 1,200 after stage 1 stops after one.
                     if (spouseSupport < 1150.42M)
@@ -2318,8 +2331,8 @@ namespace PelnoDex
                             @global.UB_Text(@global.AktFall.Gatten_Unterhalt.ToString("C"), "dl", normalFont, 1, 0);
                         }
                         spouseSupport = @global.AktFall.Gatten_Unterhalt;
-                        // The third stage uses the same bound as 1946, applied to the value read
-                        // after stage 2 at 1999.
+                        // The third stage uses the same bound as the stage-2 test, applied to the
+                        // value read into spouseSupport after stage 2.
                         if (spouseSupport < 1150.42M)
                         {
                             @global.UB_Text(" ", "dl", 10, 1, 0);
@@ -2378,7 +2391,8 @@ namespace PelnoDex
                             }
                         }
                         // spouseSupport now holds the value after the second or third stage,
-                        // whichever ran last. If only stage 1 ran, it keeps the value set at 1945.
+                        // whichever ran last. If only stage 1 ran, it keeps the value read after
+                        // stage 1.
                         spouseSupport = @global.AktFall.Gatten_Unterhalt;
                     }
                     // The advantage is the spousal maintenance after the last stage that ran,
@@ -2390,7 +2404,7 @@ namespace PelnoDex
                     @global.UB_Text(splittingAdvantage.ToString("C"), "dl", largeFont, 1, 0);
                     @global.UB_Text(" ", "dl", 10, 1, 0);
                     @global.UB_Text("Es wird darauf hingewiesen, dass die unterhaltspflichtige Person verpflichtet ist, der unterhaltsberechtigten Person den durch die Wahrnehmung des begrenzten Realsplittings entstehenden Nachteil zu erstatten. Der Anwender des Programms kann diesen Nachteil mit Hilfe des Steuerprogramms selbst errechnen. Der Nachteilsausgleich wäre als monatliche Belastung bei der unterhaltspflichtigen Person zu berücksichtigen.", "dl", normalFont, 1, 0);
-                    // Puts back the clone taken at 1895. This must stay after the last row that
+                    // Puts back the clone savedIncome. This must stay after the last row that
                     // prints splitting values, because every stage builds its gross-to-net block
                     // from @global.AktFall.Ehemann.Erwerbseinkommen.
                     @global.AktFall.Ehemann.Erwerbseinkommen = savedIncome;

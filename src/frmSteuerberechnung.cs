@@ -397,7 +397,7 @@ namespace PelnoDex
 			// SelectedIndex is zero-based, so it is shifted by one to give the calendar month
 			// 1..12; with no month selected the previous SteuerMonat stays in place.
 			if (!(W_Monat.SelectedIndex == -1))
-                aktSteuer.SteuerMonat = Convert.ToInt32(W_Monat.SelectedIndex + 1);
+                aktSteuer.SteuerMonat = W_Monat.SelectedIndex + 1;
 			// The year and month are stored before this early return, so a call made while
 			// BerechnungsSperre is set still records them but swaps no type and runs no
 			// calculation.

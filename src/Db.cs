@@ -17,7 +17,7 @@ namespace PelnoDex
         public static OleDbConnection DBParameter;
 
         // Passed to GetFallSet by the person list: all persons by name.
-        public static string PersonenConnectionString = "SELECT * FROM Personen ORDER BY NameVorname";
+        public static string PersonenAbfrage = "SELECT * FROM Personen ORDER BY NameVorname";
 
         // Tables loaded at start-up for the pension calculations.
         public static List<re> Rententabelle = new List<re>();
@@ -35,7 +35,7 @@ namespace PelnoDex
             return c;
         }
 
-        public static bool OpenVA(string pfad, bool exklusiv)
+        public static bool OpenFall(string pfad, bool exklusiv)
         {
             try
             {

@@ -115,7 +115,7 @@ namespace PelnoDex
                     // The whole list is reloaded from the database instead of removing one item,
                     // so the grid shows exactly what is stored after the delete.
                     System.Data.DataSet PersonenSet1;
-                    PersonenSet1 = Db.GetFallSet(Db.PersonenConnectionString);
+                    PersonenSet1 = Db.GetFallSet(Db.PersonenAbfrage);
                     DataTable tblPersonen1 = PersonenSet1.Tables[0];
                     // Same mapping as in PWahl_Shown, neu_Click and change_Click; a new column has
                     // to be added in all four places.
@@ -152,7 +152,7 @@ namespace PelnoDex
         {
             personen = new PListe();
             System.Data.DataSet PersonenSet;
-            PersonenSet = Db.GetFallSet(Db.PersonenConnectionString);
+            PersonenSet = Db.GetFallSet(Db.PersonenAbfrage);
             DataTable tblPersonen = PersonenSet.Tables[0];
             foreach (System.Data.DataRow dr in tblPersonen.Rows)
             {
@@ -205,7 +205,7 @@ namespace PelnoDex
                 // was.
                 personen = new PListe();
                 System.Data.DataSet PersonenSet;
-                PersonenSet = Db.GetFallSet(Db.PersonenConnectionString);
+                PersonenSet = Db.GetFallSet(Db.PersonenAbfrage);
                 DataTable tblPersonen = PersonenSet.Tables[0];
                 foreach (System.Data.DataRow dr in tblPersonen.Rows)
                 {
@@ -241,7 +241,7 @@ namespace PelnoDex
             {
                 personen = new PListe();
                 System.Data.DataSet PersonenSet;
-                PersonenSet = Db.GetFallSet(Db.PersonenConnectionString);
+                PersonenSet = Db.GetFallSet(Db.PersonenAbfrage);
                 DataTable tblPersonen = PersonenSet.Tables[0];
                 foreach (System.Data.DataRow dr in tblPersonen.Rows)
                 {

@@ -50,7 +50,7 @@ namespace PelnoDex
                         File.Copy(Path.Combine(quelle, db), global.Datenpfad + db, true);
                 if (offen)
                 {
-                    Db.OpenVA(global.Datenpfad + global.FallDBF, false);
+                    Db.OpenFall(global.Datenpfad + global.FallDBF, false);
                     Db.OpenParameter(global.Datenpfad + global.ParameterDBF, false);
                 }
                 global.AktFall = new Fall();

@@ -288,7 +288,7 @@ namespace QuaraTo
 
             try
                 {
-                if (PelnoDex.Db.OpenVA(PelnoDex.global.Datenpfad + PelnoDex.global.FallDBF,false))
+                if (PelnoDex.Db.OpenFall(PelnoDex.global.Datenpfad + PelnoDex.global.FallDBF,false))
                     {
                     DataSet dstemp = PelnoDex.Db.GetFallSet("SELECT * from Einstellungen");
                     DataTable dttemp = dstemp.Tables[0];
@@ -311,7 +311,7 @@ namespace QuaraTo
 
                             if (DoDataBaseUpdates())
                                 {
-                                if (PelnoDex.Db.OpenVA(PelnoDex.global.Datenpfad + PelnoDex.global.FallDBF,false))
+                                if (PelnoDex.Db.OpenFall(PelnoDex.global.Datenpfad + PelnoDex.global.FallDBF,false))
                                     {
                                     // Standardparameter vorhanden?
                                     if (UpDateParameter())

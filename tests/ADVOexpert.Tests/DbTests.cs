@@ -22,7 +22,7 @@ namespace ADVOexpert.Tests
             global.LoginName = Environment.UserName + " (" + Environment.MachineName + ")";
             // The licence stand-in refuses, so every test runs in the restricted mode the start sets.
             global.sstat = 2;
-            Assert.True(Db.OpenVA(Path.Combine(Ordner, global.FallDBF), false));
+            Assert.True(Db.OpenFall(Path.Combine(Ordner, global.FallDBF), false));
             Assert.True(Db.OpenParameter(Path.Combine(Ordner, global.ParameterDBF), false));
         }
 
@@ -78,7 +78,7 @@ namespace ADVOexpert.Tests
         [Fact]
         public void Fehlende_Datenbank_und_fehlende_Daten_werden_gemeldet()
         {
-            Assert.False(Db.OpenVA(Path.Combine(Daten.Ordner, "fehlt.db"), false));
+            Assert.False(Db.OpenFall(Path.Combine(Daten.Ordner, "fehlt.db"), false));
             Assert.False(Db.CheckPreisindex("01.01.1990", 0));
             global.AktFall = new Fall { fall_id = 99999 };
             Assert.False(Db.GetUnterhaltDaten());

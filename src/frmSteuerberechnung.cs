@@ -413,8 +413,7 @@ namespace PelnoDex
 				    {
 				    if ( aktSteuer.GetType() != typeof( Steuer))
 				        {
-						ISteuer newSteuer = new Steuer() ;
-					    aktSteuer =  convertSteuer (aktSteuer,newSteuer);
+						aktSteuer =  convertSteuer (aktSteuer,new Steuer());
 					    }
 					}
 				else
@@ -466,8 +465,7 @@ namespace PelnoDex
 				    {
 				    if ( aktSteuer.GetType() != typeof( Steuer21))
 				        {
-						ISteuer newSteuer21 = new Steuer21() ;
-						aktSteuer =  convertSteuer (aktSteuer,newSteuer21);
+						aktSteuer =  convertSteuer (aktSteuer,new Steuer21());
 					    }
 					} 
 				else
@@ -488,8 +486,7 @@ namespace PelnoDex
 				    {
 				    if ( aktSteuer.GetType() != typeof( Steuer22))
 				        {
-						ISteuer newSteuer22 = new Steuer22() ;
-						aktSteuer =  convertSteuer (aktSteuer,newSteuer22);
+						aktSteuer =  convertSteuer (aktSteuer,new Steuer22());
 					    }
 					} 
 				else
@@ -511,20 +508,17 @@ namespace PelnoDex
 				    {
 				    if ( aktSteuer.SteuerMonat < 4)
 				        {
-						ISteuer newSteuer23 = new Steuer23() ;
-						aktSteuer =  convertSteuer (aktSteuer,newSteuer23);
+						aktSteuer =  convertSteuer (aktSteuer,new Steuer23());
 						} 
 					else 
 					    {
 						if ( aktSteuer.SteuerMonat < 7)
 						    {
-							ISteuer newSteuer23a = new Steuer23a() ;
-							aktSteuer =  convertSteuer (aktSteuer,newSteuer23a);
+							aktSteuer =  convertSteuer (aktSteuer,new Steuer23a());
 							}
 						else
 						    {
-							ISteuer newSteuer23b = new Steuer23b() ;
-							aktSteuer =  convertSteuer (aktSteuer,newSteuer23b);
+							aktSteuer =  convertSteuer (aktSteuer,new Steuer23b());
 							} // end if <7
 						} // end if <4
 					// On conversion, KV_Proz and KVZ are always reset to the year's values, so
@@ -552,20 +546,17 @@ namespace PelnoDex
 				    {
 				    if ( aktSteuer.SteuerMonat < 4)
 				        {
-						ISteuer newSteuer24 = new Steuer24() ;
-						aktSteuer =  convertSteuer (aktSteuer,newSteuer24);
+						aktSteuer =  convertSteuer (aktSteuer,new Steuer24());
 						} 
 					else 
 					    {
 						if ( aktSteuer.SteuerMonat < 12)
 						    {
-							ISteuer newSteuer24a = new Steuer24a() ;
-							aktSteuer =  convertSteuer (aktSteuer,newSteuer24a);
+							aktSteuer =  convertSteuer (aktSteuer,new Steuer24a());
 							}
 						else
 						    {
-							ISteuer newSteuer24b = new Steuer24b() ;
-							aktSteuer =  convertSteuer (aktSteuer,newSteuer24b);
+							aktSteuer =  convertSteuer (aktSteuer,new Steuer24b());
 							} // end if <12
 						} // end if <4
 					aktSteuer.KV_Proz = 14.6 ;
@@ -603,8 +594,7 @@ namespace PelnoDex
 			    {
 				if ( aktSteuer != null)
 				    {
-						ISteuer newSteuer25 = new Steuer25() ;
-						aktSteuer =  convertSteuer (aktSteuer,newSteuer25);
+						aktSteuer =  convertSteuer (aktSteuer,new Steuer25());
 					aktSteuer.KV_Proz = 14.6 ;
 					aktSteuer.KVZ = 2.5 ;
 					E_KVZProz.Text = "2,5" ;
@@ -624,8 +614,7 @@ namespace PelnoDex
 			    {
 				if ( aktSteuer != null)
 				    {
-						ISteuer newSteuer26 = new Steuer26() ;
-						aktSteuer =  convertSteuer (aktSteuer,newSteuer26);
+						aktSteuer =  convertSteuer (aktSteuer,new Steuer26());
 					aktSteuer.KV_Proz = 14.6 ;
 					aktSteuer.KVZ = 2.9 ;
 					E_KVZProz.Text = "2,9" ;
@@ -648,8 +637,7 @@ namespace PelnoDex
 
         /// <summary>
         /// Copies the user inputs from the old tax object into a new one of another year's type and
-        /// returns the new object. Fields not listed here keep newSteuer's own defaults; LZZ and
-        /// Beamter are assigned twice with the same value.
+        /// returns the new object. Fields not listed here keep newSteuer's own defaults.
         /// </summary>
         private ISteuer convertSteuer(ISteuer altSteuer, ISteuer newSteuer)
         {
@@ -674,10 +662,8 @@ namespace PelnoDex
             newSteuer.ALTER1 = altSteuer.ALTER1 ;
 			newSteuer.Beamter = altSteuer.Beamter	;
             newSteuer.ASt_PV = altSteuer.ASt_PV	;
-            newSteuer.LZZ = altSteuer.LZZ	;
             newSteuer.ASt_Rente = altSteuer.ASt_Rente	;
             newSteuer.ASt_KV = altSteuer.ASt_KV	;
-            newSteuer.Beamter = altSteuer.Beamter	;
             return newSteuer;
         }
 

@@ -16,7 +16,8 @@ using Infragistics.Documents;
 namespace PelnoDex
 {
     /// <summary>
-    /// Grundmaske Antrag auf Ehegattenunterhalt
+    /// Child support owed by the other parent (Ehefrau): her share of the children's open need
+    /// (CheckOtherParent) and the shortfall check on her income (MangelfallKontrolleGatte).
     /// </summary>
     public partial class FrmUnterhaltMain : Form
     {

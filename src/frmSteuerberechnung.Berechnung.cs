@@ -306,10 +306,10 @@ namespace PelnoDex
 			A_SumNettoMonat0.Text = String.Format("{0:C}", aktSteuer.ASt_Netto / 12);
 			if (fiktiv)
 				A_Einkommensdifferenz.Text = String.Format("{0:C}", aktSteuer.ASt_Netto - nettoA);
-			bool jahr = (aktSteuer.LZZ == 1);
-			T_MonatsNetto.Visible = jahr;
-			A_SumNettoMonat0.Visible = jahr;
-			A_SumNettoMonat1.Visible = jahr && fiktiv;
+			bool jaehrlich = (aktSteuer.LZZ == 1);
+			T_MonatsNetto.Visible = jaehrlich;
+			A_SumNettoMonat0.Visible = jaehrlich;
+			A_SumNettoMonat1.Visible = jaehrlich && fiktiv;
 			A_SumLohn1.Visible = fiktiv;
 			A_SumSoli1.Visible = fiktiv;
 			A_SumKirche1.Visible = fiktiv;

@@ -77,17 +77,17 @@ namespace PelnoDex
 
             st.LZZ = 2;									// Monatsgehalt
             
-            st.VBEZ = Convert.ToDouble(global.AktFall.Ehemann.Erwerbseinkommen.VBEZ);
-            st.STKL = Convert.ToInt32(global.AktFall.Ehemann.Erwerbseinkommen.Steuerklasse);
-            st.WFUNDF = Convert.ToDouble(global.AktFall.Ehemann.Erwerbseinkommen.WFUNDF);
-            st.ZKF = Convert.ToDouble(global.AktFall.Ehemann.Erwerbseinkommen.ZKF);
+            st.VBEZ = global.AktFall.Ehemann.Erwerbseinkommen.VBEZ;
+            st.STKL = global.AktFall.Ehemann.Erwerbseinkommen.Steuerklasse;
+            st.WFUNDF = global.AktFall.Ehemann.Erwerbseinkommen.WFUNDF;
+            st.ZKF = global.AktFall.Ehemann.Erwerbseinkommen.ZKF;
             st.KV_Proz = Convert.ToDouble(global.AktFall.Ehemann.Erwerbseinkommen.prozent_KV);
-            st.KV_DM = Convert.ToDouble(global.AktFall.Ehemann.Erwerbseinkommen.KV_DM);
-            st.KVZ = Convert.ToDouble(global.AktFall.Ehemann.Erwerbseinkommen.KVZ);
-            st.KRV = Convert.ToInt32(global.AktFall.Ehemann.Erwerbseinkommen.KRV);
-            st.R = Convert.ToInt32(global.AktFall.Ehemann.Erwerbseinkommen.R);
-            st.RLand = Convert.ToInt32(global.AktFall.Ehemann.Erwerbseinkommen.RLand);
-            st.ALTER1 = Convert.ToInt32(global.AktFall.Ehemann.Erwerbseinkommen.ALTER1);
+            st.KV_DM = global.AktFall.Ehemann.Erwerbseinkommen.KV_DM;
+            st.KVZ = global.AktFall.Ehemann.Erwerbseinkommen.KVZ;
+            st.KRV = global.AktFall.Ehemann.Erwerbseinkommen.KRV;
+            st.R = global.AktFall.Ehemann.Erwerbseinkommen.R;
+            st.RLand = global.AktFall.Ehemann.Erwerbseinkommen.RLand;
+            st.ALTER1 = global.AktFall.Ehemann.Erwerbseinkommen.ALTER1;
 
             switch (st.SteuerJahr)
             {
@@ -114,7 +114,7 @@ namespace PelnoDex
             global.AktFall.Ehemann.Erwerbseinkommen.Pflegeversicherung = Convert.ToDecimal(st.ASt_PV);
             global.AktFall.Ehemann.Erwerbseinkommen.Steuerklasse = st.STKL;
             global.AktFall.Ehemann.Erwerbseinkommen.prozent_KV = Convert.ToDecimal(st.KV_Proz);
-            global.AktFall.Ehemann.Erwerbseinkommen.prozent_Kirchensteuer = Convert.ToDecimal(st.KStProz);
+            global.AktFall.Ehemann.Erwerbseinkommen.prozent_Kirchensteuer = st.KStProz;
 
             global.AktFall.Ehemann.Erwerbseinkommen.monatl_Nettoeinkommen = global.AktFall.Ehemann.Erwerbseinkommen.Monats_Brutto - Convert.ToDecimal(st.ASt_Lohn)
                 - Convert.ToDecimal(st.ASt_Soli) - Convert.ToDecimal(st.ASt_Kirche) - Convert.ToDecimal(st.ASt_Rente) - Convert.ToDecimal(st.ASt_ALV)
@@ -215,7 +215,7 @@ namespace PelnoDex
             st.Beamter = global.AktFall.Ehemann.Erwerbseinkommen.gesamtes_Netto_abgabefreig;
             // The maintenance added to WFUNDF is capped at 1150.42 a month; for example a
             // maintenance of 1500 adds 1150.42, a maintenance of 800 adds 800.
-            if (global.AktFall.Gatten_Unterhalt > Convert.ToDecimal(1150.42))
+            if (global.AktFall.Gatten_Unterhalt > 1150.42m)
                 st.WFUNDF = st.WFUNDF + 1150.42;
             else
                 st.WFUNDF = st.WFUNDF + Convert.ToDouble(global.AktFall.Gatten_Unterhalt);
@@ -263,7 +263,7 @@ namespace PelnoDex
                 global.AktFall.Ehemann.Erwerbseinkommen.Pflegeversicherung = Convert.ToDecimal(st.ASt_PV / 12);
                 global.AktFall.Ehemann.Erwerbseinkommen.Steuerklasse = st.STKL;
                 global.AktFall.Ehemann.Erwerbseinkommen.prozent_KV = Convert.ToDecimal(st.KV_Proz);
-                global.AktFall.Ehemann.Erwerbseinkommen.prozent_Kirchensteuer = Convert.ToDecimal(st.KStProz);
+                global.AktFall.Ehemann.Erwerbseinkommen.prozent_Kirchensteuer = st.KStProz;
 
             }
             else
@@ -278,7 +278,7 @@ namespace PelnoDex
                 global.AktFall.Ehemann.Erwerbseinkommen.Pflegeversicherung = Convert.ToDecimal(st.ASt_PV);
                 global.AktFall.Ehemann.Erwerbseinkommen.Steuerklasse = st.STKL;
                 global.AktFall.Ehemann.Erwerbseinkommen.prozent_KV = Convert.ToDecimal(st.KV_Proz);
-                global.AktFall.Ehemann.Erwerbseinkommen.prozent_Kirchensteuer = Convert.ToDecimal(st.KStProz);
+                global.AktFall.Ehemann.Erwerbseinkommen.prozent_Kirchensteuer = st.KStProz;
             }
 
             global.AktFall.Ehemann.Erwerbseinkommen.ZKF = st.ZKF;

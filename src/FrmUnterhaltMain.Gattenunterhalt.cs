@@ -26,7 +26,6 @@ namespace PelnoDex
                 // BerechneSplittingWerte overwrites Monats_Brutto, taxes and contributions on it;
                 // the copy is put back at the end so the stored input is not the result of the
                 // splitting passes.
-                saveEinkommen = new ErwEinkommen();
                 saveEinkommen = (ErwEinkommen)global.AktFall.Ehemann.Erwerbseinkommen.Clone();
 
                 // BerechneSplittingWerte feeds Gatten_Unterhalt back into WFUNDF and the
@@ -384,14 +383,12 @@ namespace PelnoDex
             /*          global.AktFall.Gatten_Unterhalt      */
             /*****************************************/
 
-            global.AktFall.Barunterhalt = new decimal(0);
-            global.AktFall.Altersvorsorgeunterhalt = new decimal(0);
+            global.AktFall.Barunterhalt = 0m;
+            global.AktFall.Altersvorsorgeunterhalt = 0m;
 
             global.Ermittle_Einkommen_fuer_Gattenunterhalt();
-            decimal einkommenPflichtiger = new decimal(0);
-            decimal einkommenGatte = new decimal(0);
-            einkommenPflichtiger = global.anrEinkommenPflichtiger_fuer_GattenUnterhalt;
-            einkommenGatte = global.anrEinkommenGatte_fuer_GattenUnterhalt;
+            decimal einkommenPflichtiger = global.anrEinkommenPflichtiger_fuer_GattenUnterhalt;
+            decimal einkommenGatte = global.anrEinkommenGatte_fuer_GattenUnterhalt;
 
             // Negative incomes count as 0 so a loss on one side does not enlarge the difference.
             if (einkommenGatte < 0) einkommenGatte = 0;

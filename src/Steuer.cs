@@ -8,39 +8,25 @@ namespace PelnoDex
     {
         #region Variablen übernehmen und checken
         /// <summary>
-        /// Records a label for each entered value in turn, sets the yearly tables and returns the
-        /// label reached if a step throws, or an empty string otherwise. Callers can treat a
-        /// non-empty result as "stop calculating".
+        /// Sets the yearly tables and the _Pf copies. Returns the label of the step that threw if
+        /// filling the tables fails, or an empty string otherwise. Callers can treat a non-empty
+        /// result as "stop calculating".
         /// </summary>
         private string CheckVariablen()
         {
-            // FehlerNr is set before each step, so the catch names the label reached when a step
-            // threw.
-            string FehlerNr = string.Empty;
+            // VarInfo is set before the one step that can throw (filling the tables), so the
+            // catch can name it.
+            string VarInfo = string.Empty;
             try
             {
-                FehlerNr = "Berechnungsjahr";
-                FehlerNr = "Berechnungsmonat";
+                VarInfo = "Berechnungsmonat";
                 // This runs before any amounts are read.
                 FillTabellenVariablen();
-                FehlerNr = "Bruttoeinkommen";
                 // The _Pf copies are the amount times 100. For example, 2500.50 becomes 250050.
                 RE4_Pf = RE4 * 100;
-                FehlerNr = "sozialversicherungspflichtiges Einkommen";
                 RE4SV_Pf = RE4SV * 100;
-                FehlerNr = "Lohnzahlungszeitraum";
-                FehlerNr = "Versorgungsbezüge";
                 VBEZ_Pf = VBEZ * 100;
-                FehlerNr = "Steuerklasse";
-                FehlerNr = "Freibetrag";
                 WFUNDF_Pf = WFUNDF * 100;
-                FehlerNr = "Kinderfreibetrag";
-                FehlerNr = "Krankenversicherungsbeitrag in %";
-                FehlerNr = "Krankenversicherungsbeitrag in €";
-                FehlerNr = "Sozialversicherungspflicht";
-                FehlerNr = "Kirchenzugehörigkeit";
-                FehlerNr = "Bundesland";
-                FehlerNr = "Altersentlastung";
                 // PVProz is reset on every call. That way the 2008 second-half rate set further
                 // down does not carry into a later calculation for another year or month.
                 PVProz = PVProz_1;
@@ -49,8 +35,8 @@ namespace PelnoDex
             {
                 // One message per failure. The first step that throws ends the check, so later
                 // steps do not run on this call.
-                MessageBox.Show("Steuerberechnung nicht möglich! Wert für " + FehlerNr + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
-                return FehlerNr;
+                MessageBox.Show("Steuerberechnung nicht möglich! Wert für " + VarInfo + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
+                return VarInfo;
             }
 
             // KZTAB must be set before the year switch below, because SOLZFREI is computed from it

@@ -378,36 +378,22 @@ namespace PelnoDex
         /// </summary>
         private string CheckVariablen()
         {
-            string empty = string.Empty;
+            string VarInfo = string.Empty;
             try
             {
-                // The label is set before each step, so the catch block can name the step that
-                // failed.
-                empty = "Berechnungsjahr";
-                empty = "Berechnungsmonat";
+                // The label is set before the one step that can throw (filling the tables), so
+                // the catch block can name it.
+                VarInfo = "Berechnungsmonat";
                 FillTabellenVariablen();
-                empty = "Bruttoeinkommen";
                 RE4_Pf = RE4 * 100.0;
-                empty = "sozialversicherungspflichtiges Einkommen";
                 RE4SV_Pf = RE4SV * 100.0;
-                empty = "Lohnzahlungszeitraum";
-                empty = "Versorgungsbezüge";
                 VBEZ_Pf = VBEZ * 100.0;
-                empty = "Steuerklasse";
-                empty = "Freibetrag";
                 WFUNDF_Pf = WFUNDF * 100.0;
-                empty = "Kinderfreibetrag";
-                empty = "Krankenversicherungsbeitrag in %";
-                empty = "Krankenversicherungsbeitrag in €";
-                empty = "Sozialversicherungspflicht";
-                empty = "Kirchenzugehörigkeit";
-                empty = "Bundesland";
-                empty = "Altersentlastung";
             }
             catch (Exception)
             {
-                MessageBox.Show("Steuerberechnung nicht möglich! Wert für " + empty + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
-                return empty;
+                MessageBox.Show("Steuerberechnung nicht möglich! Wert für " + VarInfo + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
+                return VarInfo;
             }
             // SOLZFREI is overwritten by MPARA (16956) and multiplied by KZTAB again in MSOLZ.
             // This value is not used unchanged by later steps.

@@ -309,41 +309,17 @@ namespace PelnoDex
 
             try
             {
-                VarInfo = "Berechnungsjahr";
-
                 VarInfo = "Berechnungsmonat";
 
                 FillTabellenVariablen();
 
-                VarInfo = "Bruttoeinkommen";
                 RE4_Pf = RE4 * 100d;
 
-                VarInfo = "sozialversicherungspflichtiges Einkommen";
                 RE4SV_Pf = RE4SV * 100d;
 
-                VarInfo = "Lohnzahlungszeitraum";
-
-                VarInfo = "Versorgungsbezüge";
                 VBEZ_Pf = VBEZ * 100d;
 
-                VarInfo = "Steuerklasse";
-
-                VarInfo = "Freibetrag";
                 WFUNDF_Pf = WFUNDF * 100d;
-
-                VarInfo = "Kinderfreibetrag";
-
-                VarInfo = "Krankenversicherungsbeitrag in %";
-
-                VarInfo = "Krankenversicherungsbeitrag in €";
-
-                VarInfo = "Sozialversicherungspflicht";
-
-                VarInfo = "Kirchenzugehörigkeit";
-
-                VarInfo = "Bundesland";
-
-                VarInfo = "Altersentlastung";
             }
             catch (Exception)
             {

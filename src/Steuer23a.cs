@@ -331,8 +331,8 @@ namespace PelnoDex
         }
 
         /// <summary>
-        /// Records the label of each input in order. If any step throws, the
-        /// shown message names the last label reached and that label is returned, and LST2021 then
+        /// Fills the tables and sets the _Pf copies. If filling the tables throws, the
+        /// shown message names the label set before it and that label is returned, and LST2021 then
         /// stops. An empty return means success, and the contribution ceilings and church and care
         /// rates are then set from RLand and LZZ.
         /// </summary>
@@ -342,42 +342,17 @@ namespace PelnoDex
 
             try
             {
-                // Steuerberechnungsjahr
-                VarInfo = "Berechnungsjahr";
-
                 VarInfo = "Berechnungsmonat";
 
                 FillTabellenVariablen();
 
-                VarInfo = "Bruttoeinkommen";
                 RE4_Pf = RE4 * 100d;
 
-                VarInfo = "sozialversicherungspflichtiges Einkommen";
                 RE4SV_Pf = RE4SV * 100d;
 
-                VarInfo = "Lohnzahlungszeitraum";
-
-                VarInfo = "Versorgungsbezüge";
                 VBEZ_Pf = VBEZ * 100d;
 
-                VarInfo = "Steuerklasse";
-
-                VarInfo = "Freibetrag";
                 WFUNDF_Pf = WFUNDF * 100d;
-
-                VarInfo = "Kinderfreibetrag";
-
-                VarInfo = "Krankenversicherungsbeitrag in %";
-
-                VarInfo = "Krankenversicherungsbeitrag in €";
-
-                VarInfo = "Sozialversicherungspflicht";
-
-                VarInfo = "Kirchenzugehörigkeit";
-
-                VarInfo = "Bundesland";
-
-                VarInfo = "Altersentlastung";
             }
             catch (Exception)
             {

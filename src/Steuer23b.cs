@@ -756,8 +756,9 @@ namespace PelnoDex
 
 
         /// <summary>
-        /// Names each input in turn, so a step that throws can be named in the message box.
-        /// Returns that name on failure and "" on success. It also picks the
+        /// Fills the tables and sets the _Pf copies. SVariable names the step that can throw
+        /// (filling the tables), so the message box can name it. Returns that name on failure
+        /// and "" on success. It also picks the
         /// state-dependent ceilings, the care surcharge and the church-tax rate.
         /// </summary>
         private string CheckVariablen()
@@ -768,8 +769,6 @@ namespace PelnoDex
 
             try
             {
-                SVariable = "Berechnungsjahr";
-
                 SVariable = "Berechnungsmonat";
 
 
@@ -777,35 +776,13 @@ namespace PelnoDex
                 FillTabellenVariablen();
 
 
-                SVariable = "Bruttoeinkommen";
                 this.RE4_Pf = RE4 * 100;
 
-                SVariable = "sozialversicherungspflichtiges Einkommen";
                 this.RE4SV_Pf = RE4SV * 100;
 
-                SVariable = "Lohnzahlungszeitraum";
-
-                SVariable = "Versorgungsbezüge";
                 this.VBEZ_Pf = VBEZ * 100;
 
-                SVariable = "Steuerklasse";
-
-                SVariable = "Freibetrag";
                 this.WFUNDF_Pf = WFUNDF * 100;
-
-                SVariable = "Kinderfreibetrag";
-
-                SVariable = "Krankenversicherungsbeitrag in %";
-
-                SVariable = "Krankenversicherungsbeitrag in €";
-
-                SVariable = "Sozialversicherungspflicht";
-
-                SVariable = "Kirchenzugehörigkeit";
-
-                SVariable = "Bundesland";
-
-                SVariable = "Altersentlastung";
 
             }
             catch (Exception)

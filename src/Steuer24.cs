@@ -444,43 +444,19 @@ namespace PelnoDex
 
             try
             {
-                FehlerFeldKurzname = "Berechnungsjahr";
-                // Each step first records its field name. If a step throws, the message then
-                // names the field that failed.
-
+                // The field name is recorded before the one step that can throw (filling the
+                // tables). If it throws, the message then names that field.
                 FehlerFeldKurzname = "Berechnungsmonat";
 
                 FillTabellenVariablen();
 
-                FehlerFeldKurzname = "Bruttoeinkommen";
                 RE4_Pf = RE4 * 100;
 
-                FehlerFeldKurzname = "sozialversicherungspflichtiges Einkommen";
                 RE4SV_Pf = RE4SV * 100;
 
-                FehlerFeldKurzname = "Lohnzahlungszeitraum";
-
-                FehlerFeldKurzname = "Versorgungsbezüge";
                 VBEZ_Pf = VBEZ * 100;
 
-                FehlerFeldKurzname = "Steuerklasse";
-
-                FehlerFeldKurzname = "Freibetrag";
                 WFUNDF_Pf = WFUNDF * 100;
-
-                FehlerFeldKurzname = "Kinderfreibetrag";
-
-                FehlerFeldKurzname = "Krankenversicherungsbeitrag in %";
-
-                FehlerFeldKurzname = "Krankenversicherungsbeitrag in €";
-
-                FehlerFeldKurzname = "Sozialversicherungspflicht";
-
-                FehlerFeldKurzname = "Kirchenzugehörigkeit";
-
-                FehlerFeldKurzname = "Bundesland";
-
-                FehlerFeldKurzname = "Altersentlastung";
 
             }
             catch (Exception)

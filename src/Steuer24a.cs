@@ -410,42 +410,26 @@ namespace PelnoDex {
         /// </summary>
         /// <returns>Wert der fehlerhaft ist, sonst string.Empty</returns>
         private String CheckVariablen() {
-            string WERT = String.Empty;
+            string VarInfo = String.Empty;
             try {
                 //1Eingabevariablen
-                WERT = "Berechnungsjahr";
-                // Each WERT label is set first so the message names the field whose step
-                // failed.
-                WERT = "Berechnungsmonat";
+                // The label is set before the one step that can throw (filling the tables), so
+                // the message can name it.
+                VarInfo = "Berechnungsmonat";
 
                 // The tables are refilled on every check, so the arrays always hold the same
                 // values before MRE4 and MRE4ALTE index them.
                 FillTabellenVariablen();
-                WERT = "Bruttoeinkommen";
                 RE4_Pf = RE4 * 100;
-                WERT = "sozialversicherungspflichtiges Einkommen";
                 RE4SV_Pf = RE4SV * 100;
-                WERT = "Lohnzahlungszeitraum";
-                WERT = "Versorgungsbezüge";
                 VBEZ_Pf = VBEZ * 100;
-                WERT = "Steuerklasse";
-                WERT = "Freibetrag";
                 WFUNDF_Pf = WFUNDF * 100;
-                WERT = "Kinderfreibetrag";
-                WERT = "Krankenversicherungsbeitrag in %";
-                WERT = "Krankenversicherungsbeitrag in €";
-                WERT = "Sozialversicherungspflicht";
-                WERT = "Kirchenzugehörigkeit";
-                WERT = "Bundesland";
-
-
-                WERT = "Altersentlastung";
 
             }
             catch (Exception) {
                 MessageBox.Show("Steuerberechnung nicht möglich! Wert für "
-                    + WERT + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
-                return WERT;
+                    + VarInfo + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
+                return VarInfo;
             }
             // This SOLZFREI value is replaced in MPARA before use, so the 972 factor has no effect
             // on the result.

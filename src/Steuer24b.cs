@@ -355,41 +355,27 @@ namespace PelnoDex
         #endregion
         #region private
         /// <summary>
-        /// Names each input in turn and returns the name reached when a step fails, or "" on
-        /// success. w is set before each step so the message names the failing field. This method also
+        /// Returns the name set before the step that failed, or "" on success. VarInfo is set before
+        /// filling the tables, the one step that can throw, so the message names it. This method also
         /// fills the tables and sets the ceilings, so it must run before any calculation.
         /// </summary>
         private string CheckVariablen()
         {
-            string w = string.Empty;
+            string VarInfo = string.Empty;
             try
             {
-                w = "Berechnungsjahr";
-                w = "Berechnungsmonat";
+                VarInfo = "Berechnungsmonat";
                 FillTabellenVariablen();
-                w = "Bruttoeinkommen";
                 RE4_Pf = RE4 * 100;
-                w = "sozialversicherungspflichtiges Einkommen";
                 RE4SV_Pf = RE4SV * 100;
-                w = "Lohnzahlungszeitraum";
-                w = "Versorgungsbezüge";
                 VBEZ_Pf = VBEZ * 100;
-                w = "Steuerklasse";
-                w = "Freibetrag";
                 WFUNDF_Pf = WFUNDF * 100;
-                w = "Kinderfreibetrag";
-                w = "Krankenversicherungsbeitrag in %";
-                w = "Krankenversicherungsbeitrag in €";
-                w = "Sozialversicherungspflicht";
-                w = "Kirchenzugehörigkeit";
-                w = "Bundesland";
-                w = "Altersentlastung";
             }
             catch (Exception)
             {
                 // Shows a dialog box, so this must be called on the UI thread.
-                MessageBox.Show("Steuerberechnung nicht möglich! Wert für " + w + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
-                return w;
+                MessageBox.Show("Steuerberechnung nicht möglich! Wert für " + VarInfo + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
+                return VarInfo;
             }
             // KZTAB still holds its value from the previous run at this point, because MZTABFBA
             // sets it later. MPARA overwrites SOLZFREI afterwards in any case.

@@ -346,44 +346,32 @@ namespace PelnoDex
 
 
         /// <summary>
-        /// Checks the inputs, fills the tables and sets the ceilings for the state and
-        /// pay period. It returns "" on success, or the German name of the field whose step
-        /// threw an exception.
+        /// Fills the tables, sets the _Pf copies and sets the ceilings for the state and
+        /// pay period. It returns "" on success, or the German name set before the step that
+        /// threw an exception (filling the tables).
         /// </summary>
         private string CheckVariablen()
         {
-            string S = string.Empty;
+            string VarInfo = string.Empty;
 
-            // check on IntegerFelder
             try
             {
-                S = "Berechnungsjahr";
-                S = "Berechnungsmonat";
+                VarInfo = "Berechnungsmonat";
                 // The tables are filled on every run, before any value is read, so TAB1 to
 
                 // TAB5 are always set when MRE4 runs.
                 FillTabellenVariablen();
 
-                S = "Bruttoeinkommen"; RE4_Pf = RE4 * 100;
-                S = "sozialversicherungspflichtiges Einkommen"; RE4SV_Pf = RE4SV * 100;
-                S = "Lohnzahlungszeitraum";
-                S = "Versorgungsbezüge"; VBEZ_Pf = VBEZ * 100;
+                RE4_Pf = RE4 * 100;
+                RE4SV_Pf = RE4SV * 100;
+                VBEZ_Pf = VBEZ * 100;
 
-                S = "Steuerklasse";
-                S = "Freibetrag"; WFUNDF_Pf = WFUNDF * 100;
-                S = "Kinderfreibetrag";
-                S = "Krankenversicherungsbeitrag in %";
-                S = "Krankenversicherungsbeitrag in €";
-
-                S = "Sozialversicherungspflicht";
-                S = "Kirchenzugehörigkeit";
-                S = "Bundesland";
-                S = "Altersentlastung";
+                WFUNDF_Pf = WFUNDF * 100;
             }
             catch (Exception)
             {
-                MessageBox.Show("Steuerberechnung nicht möglich! Wert für " + S + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
-                return S;
+                MessageBox.Show("Steuerberechnung nicht möglich! Wert für " + VarInfo + " fehlt!", "QuadaRix Familienrecht - Steuerberechnung");
+                return VarInfo;
             }
 
             // MPARA overwrites this value with 19950 before it is used.

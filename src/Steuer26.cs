@@ -423,8 +423,8 @@ namespace PelnoDex
 
         /// <summary>
         /// Returns an empty string when no step throws. Otherwise it shows a message box and
-        /// returns the label of the field that failed. sMessage is set before each step, so
-        /// the message names the field whose step threw. Besides checking, it also sets the ceilings, the
+        /// returns the label set before the step that failed. sMessage is set before filling the
+        /// tables, the one step that can throw, so the message names it. It also sets the ceilings, the
         /// church tax rate and the Saxony care share as side effects.
         /// </summary>
         private string CheckVariablen()
@@ -433,32 +433,17 @@ namespace PelnoDex
 
             try
             {
-                sMessage = "Berechnungsjahr";
-
                 sMessage = "Berechnungsmonat";
 
                 // The tables are refilled on every run, before any lookup by J or K.
                 FillTabellenVariablen();
 
-                sMessage = "Bruttoeinkommen";
                 RE4_Pf = RE4 * 100;
 
-                sMessage = "sozialversicherungspflichtiges Einkommen";
                 RE4SV_Pf = RE4SV * 100;
 
-                sMessage = "Lohnzahlungszeitraum";
-                sMessage = "Versorgungsbezüge";
                 VBEZ_Pf = VBEZ * 100;
-                sMessage = "Steuerklasse";
-                sMessage = "Freibetrag";
                 WFUNDF_Pf = WFUNDF * 100;
-                sMessage = "Kinderfreibetrag";
-                sMessage = "Krankenversicherungsbeitrag in %";
-                sMessage = "Krankenversicherungsbeitrag in €";
-                sMessage = "Sozialversicherungspflicht";
-                sMessage = "Kirchenzugehörigkeit";
-                sMessage = "Bundesland";
-                sMessage = "Altersentlastung";
             }
             catch
             {

@@ -49,8 +49,8 @@ namespace PelnoDex
 
                     O_LZZ.CheckedIndex = 0;
                     aktSteuer.LZZ = 2;
-                    // Clearing and then setting the lock again leaves BerechnungsSperre set until
-                    // line 81.
+                    // Clearing and then setting the lock again leaves BerechnungsSperre set
+                    // until the end of this method.
                     BerechnungsSperre = false;
                     BerechnungsSperre = true;
                 }

@@ -535,9 +535,6 @@ namespace PelnoDex {
 
                         if (k.V_Bedarf > 0)
                         {
-                            F_DüsseldorferTabelleB(ref k, @global.AktFall.Ehefrau.Einkommensstufe);
-
-                            F_DüsseldorferTabelleP(ref k, @global.AktFall.Ehemann.Einkommensstufe);
                             k.Bedarf = k.V_Bedarf;
                         }
                         else
@@ -551,14 +548,13 @@ namespace PelnoDex {
                             {
                                 F_DüsseldorferTabelle(ref k, @global.AktFall.PB_Einkommensstufe);
                             }
-
-                            // These two calls fill p_bvjbedarf and p_pvjbedarf, which the
-                            // fallbacks and caps below rely on. With a fixed V_Bedarf they
-                            // run in the branch above.
-                            F_DüsseldorferTabelleB(ref k, @global.AktFall.Ehefrau.Einkommensstufe);
-
-                            F_DüsseldorferTabelleP(ref k, @global.AktFall.Ehemann.Einkommensstufe);
                         }
+
+                        // These two calls fill p_bvjbedarf and p_pvjbedarf, which the
+                        // fallbacks and caps below rely on, also with a fixed V_Bedarf.
+                        F_DüsseldorferTabelleB(ref k, @global.AktFall.Ehefrau.Einkommensstufe);
+
+                        F_DüsseldorferTabelleP(ref k, @global.AktFall.Ehemann.Einkommensstufe);
 
                         if (k.V_Unterhalt > 0)
                         {

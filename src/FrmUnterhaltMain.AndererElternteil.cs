@@ -260,13 +260,10 @@ namespace PelnoDex
 
                         if (kind.Alter < 18)
                             global.AktFall.Ehefrau.BedarfmjKinder += kind.Ehegatte;
-                        else if (!kind.Priviliegiert)
-                            global.AktFall.Ehefrau.BedarfvjKinder += kind.Ehegatte;
-
-                        // A privileged adult is added to priv only, so this amount appears
-                        // in one total.
-                        if( kind.Alter > 17 && kind.Priviliegiert )
+                        else if (kind.Priviliegiert)
                             global.AktFall.Ehefrau.BedarfprivKinder += kind.Ehegatte;
+                        else
+                            global.AktFall.Ehefrau.BedarfvjKinder += kind.Ehegatte;
                     }
                     else
                     {

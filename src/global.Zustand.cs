@@ -159,8 +159,10 @@ namespace PelnoDex
                 if (geklickt != null && geklickt.Focused)
                     Betreten(geklickt);
                 // A key or click elsewhere, or a focus lost since, ends the entry; a key goes to the field that has the focus.
-                if (geklickt != (geklickt = Control.FromHandle(m.HWnd)) || feld?.Focused == false)
+                Control ziel = Control.FromHandle(m.HWnd);
+                if (ziel != geklickt || feld?.Focused == false)
                     feld = null;
+                geklickt = ziel;
                 if (m.Msg == 0x100 && geklickt != null)
                     Betreten(geklickt);
                 return false;

@@ -158,7 +158,6 @@ namespace PelnoDex
             rect = new System.Drawing.RectangleF(0, 140 + 38, 225, 20);
             e.Graph.DrawString(s, System.Drawing.Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
             s = String.Format("{0:C}", Convert.ToDouble(@global.AktFall.Zugewinn.Ehemann.Anfangsvermögen.SummeWert));
-                if (s.StartsWith("-")) s = "-" + s.TrimStart('-');
             e.Graph.StringFormat = new DevExpress.XtraPrinting.BrickStringFormat(System.Drawing.StringAlignment.Far);
             e.Graph.Font = new System.Drawing.Font("Tahoma", 10, System.Drawing.FontStyle.Regular);
             rect = new System.Drawing.RectangleF(e.Graph.ClientPageSize.Width / 2 - 50, 140 + 38, 140, 20);
@@ -283,7 +282,6 @@ namespace PelnoDex
             rect = new System.Drawing.RectangleF(0, 272 + 38 + 28 + 22 + 20 + 22, 225, 20);
             e.Graph.DrawString(s, System.Drawing.Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
             s = String.Format("{0:C}", Convert.ToDouble(@global.AktFall.Zugewinn.Ehefrau.Anfangsvermögen.SummeWert));
-            if (s.StartsWith("-")) s = "-" + s.TrimStart('-');
             e.Graph.StringFormat = new DevExpress.XtraPrinting.BrickStringFormat(System.Drawing.StringAlignment.Far);
             e.Graph.Font = new System.Drawing.Font("Tahoma", 10, System.Drawing.FontStyle.Regular);
             rect = new System.Drawing.RectangleF(e.Graph.ClientPageSize.Width / 2 - 50, 272 + 38 + 28 + 22 + 20 + 22, 140, 20);

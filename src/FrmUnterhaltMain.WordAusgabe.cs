@@ -579,7 +579,7 @@ namespace PelnoDex
                 // A nonzero Mangelstufe selects the shortfall layout. The else branch is the
                 // normal case with full payment.
                 bool bMangelfall = global.AktFall.Mangelstufe != 0;
-                if (global.AktFall.Mangelstufe != 0)
+                if (bMangelfall)
                 {
                     decimal rest;
                     rest = 0;

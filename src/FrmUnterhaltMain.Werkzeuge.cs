@@ -413,7 +413,7 @@ namespace PelnoDex
 				case "Speichern":
                     if (@global.AktFall.fall_id > -1)
                     {
-                        if (Db.SaveUnterhaltDaten() != true) break;
+                        if (!Db.SaveUnterhaltDaten()) break;
                     }
                     else
                     {

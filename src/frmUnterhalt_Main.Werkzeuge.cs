@@ -578,7 +578,7 @@ namespace PelnoDex {
                     // A stored case is updated in place. A case that was never stored goes through
                     // the save dialog to get an id.
                     if (global.AktFall.fall_id > -1) {
-                        if (Db.SaveUnterhaltDaten() != true) break;//Update vornehmen
+                        if (!Db.SaveUnterhaltDaten()) break;//Update vornehmen
 
                     }
                     else {                                                                   //es ist noch keine ID vorhanden

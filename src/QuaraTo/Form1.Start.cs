@@ -104,7 +104,7 @@ namespace QuaraTo
             }
 
             Version neu;
-            if (neueVersion.Length > 0 && Version.TryParse(neueVersion.Trim(), out neu)
+            if (neueVersion.Length > 0 && Version.TryParse(neueVersion, out neu)
                 && neu > new Version(AKT_VERSION.Trim()))
             {
                 string text = "Es ist eine neue Programmversion '" + neueVersion + "' verfügbar.\r\nMöchten Sie auf die neue Version aktualisieren?\r\n";

@@ -360,7 +360,7 @@ namespace PelnoDex
 		private void Ausgabesummen()
 		{
 			double summeWert = 0;
-			double summeRealwert = summeWert;
+			double summeRealwert = 0;
 			double summeVergleich = 0;
 			double summeGegner = 0;
 			for (int i = 0; i < record.Position.Count; i++)

@@ -1572,12 +1572,12 @@ if (LZZ == 3)
             PVProz = 3.05;
             if (ASt_KV > 0d)
             {
-                if (RE4SV * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 && ZKF <= 0d ? 0.7 : 0)) / 200d > KVBBGLZZ * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 && ZKF <= 0d ? 0.7 : 0)) / 200d)
+                if (RE4SV * (PVProz + PVProzE + (PVZ == 1 ? 0.7 : 0)) / 200d > KVBBGLZZ * (PVProz + PVProzE + (PVZ == 1 ? 0.7 : 0)) / 200d)
                 {
-                    return KVBBGLZZ * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 && ZKF <= 0d ? 0.7 : 0)) / 200d;
+                    return KVBBGLZZ * (PVProz + PVProzE + (PVZ == 1 ? 0.7 : 0)) / 200d;
                 }
                 else
-                    return RE4SV * (PVProz + PVProzE + (Kinderlosenzuschlag == 1 && ZKF <= 0d ? 0.7 : 0d)) / 200d;
+                    return RE4SV * (PVProz + PVProzE + (PVZ == 1 ? 0.7 : 0d)) / 200d;
             }
             else
                 return 0d;

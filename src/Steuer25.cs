@@ -357,15 +357,14 @@ namespace PelnoDex
             try
             {
                 VarInfo = "Berechnungsmonat";
-                // The tables are filled on every run, before any value is read, so TAB1 to
 
+                // The tables are filled on every run, before any value is read, so TAB1 to
                 // TAB5 are always set when MRE4 runs.
                 FillTabellenVariablen();
 
                 RE4_Pf = RE4 * 100;
                 RE4SV_Pf = RE4SV * 100;
                 VBEZ_Pf = VBEZ * 100;
-
                 WFUNDF_Pf = WFUNDF * 100;
             }
             catch (Exception)

@@ -41,7 +41,7 @@ namespace ADVOexpert.Tests
         [InlineData("Steuer26", 2026, 6, 2.9, 293.08)]
         public void Lohnsteuer_des_Jahres(string klasse, int jahr, int monat, double kvz, double lohnsteuer)
         {
-            var s = Monat((ISteuer)Activator.CreateInstance(typeof(ISteuer).Assembly.GetType("PelnoDex." + klasse)), jahr, monat, kvz);
+            var s = Monat(Neu(klasse), jahr, monat, kvz);
             Assert.Equal(lohnsteuer, s.ASt_Lohn, 2);
         }
 

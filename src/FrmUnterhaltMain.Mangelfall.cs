@@ -151,6 +151,7 @@ namespace PelnoDex
                 {
                     kinderQuote = 1;
                 }
+                @global.MangelQuote = kinderQuote;
 
 
                 decimal mjbedarf = 0;
@@ -495,6 +496,7 @@ namespace PelnoDex
             {
                 kinderQuote2 = 1;
             }
+            @global.MangelQuote = kinderQuote2;
 
             decimal mjbedarf2 = 0;
             decimal vjbedarf2 = 0;

@@ -129,6 +129,22 @@ namespace ADVOexpert.Tests
             f.Dispose();
         }
 
+        // 1,725 EUR less the self-retention of 1,450 leaves 275 for a need of 952: every claim is cut to 28.89 %.
+        [Fact]
+        public void Textzusammenfassung_nennt_die_Mangelquote_des_Mangelfalls()
+        {
+            Einkommen("1500", "950");
+            Ui.Setze(f, "P2", "300");
+            Ui.Rufe(f, "P2_Leave_1");
+            Kinder(8, 14);
+            var z = new frm_Zusammenfassung();
+            z.Show();
+            var zeile = global.outText.Select("Text1 LIKE 'Somit ergibt sich eine Mangelquote%'");
+            Assert.Equal("28,89 %", zeile[0]["Text2"]);
+            z.Dispose();
+            f.Dispose();
+        }
+
         [Fact]
         public void Oeffnen_zeigt_den_Fall_aus_Fall_db_und_laedt_ihn()
         {

@@ -728,6 +728,7 @@ namespace PelnoDex
                     E_KVDM.Text = "0";
                 }
                 aktSteuer.KRV = 1;                
+                aktSteuer.PKV = 0;
                 A_SumPflege.ReadOnly = true;                
                 A_SumPflege.ForeColor = Color.Black;
                 A_SumPflege.BackColor = R_Summen.BackColor;

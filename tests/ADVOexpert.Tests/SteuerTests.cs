@@ -140,6 +140,25 @@ namespace ADVOexpert.Tests
             f.Close();
         }
 
+        // Ticking statutory insurance again after answering "private" ends the private allowance: the wage tax is
+        // that of statutory insurance, as on a fresh screen.
+        [Fact]
+        public void Formular_gesetzliche_KV_nach_Privatversicherung()
+        {
+            var f = Formular2025();
+            Ui.Feld<Infragistics.Win.UltraWinEditors.UltraOptionSet>(f, "O_LZZ").CheckedIndex = 1;
+            foreach (var feld in new[] { "E_Brutto", "E_StPflicht", "E_SVPflicht" }) Ui.Setze(f, feld, "50000");
+            f.BerechnenSteuer();
+            var gesetzlich = Ui.Text(f, "A_SumLohn0");
+            Ui.Setze(f, "E_KVDM", "500");
+            Ui.Bestaetige(() => Ui.Rufe(f, "E_KVDM_Leave"), System.Windows.Forms.DialogResult.Yes);
+            Ui.Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "C_KV_Beitrag").Checked = true;
+            Ui.Setze(f, "E_KVDM", "0");
+            Ui.Rufe(f, "E_KVDM_Leave");
+            Assert.Equal(gesetzlich, Ui.Text(f, "A_SumLohn0"));
+            f.Close();
+        }
+
         // Leaving self-employed mode gives the employee back his pension contribution, 9.3 % of
         // 3,000 €; a Beamter stays without one.
         [Fact]

@@ -234,7 +234,7 @@ namespace QuaraTo
                         et += PelnoDex.global.Datenpfad;
                         et += " erwartet. Bitte überprüfen!";
                         f.ltext = et;
-                        if (f.ShowDialog() == DialogResult.Cancel) Close();
+                        if (f.ShowDialog() == DialogResult.Cancel) { Close(); return; }
                         }
                     else
                         FallDatenBankSichern();
@@ -245,7 +245,7 @@ namespace QuaraTo
                         et += PelnoDex.global.Datenpfad;
                         et += " erwartet. Bitte überprüfen!";
                         f.ltext = et;
-                        if (f.ShowDialog() == DialogResult.Cancel) Close();
+                        if (f.ShowDialog() == DialogResult.Cancel) { Close(); return; }
                         }
 
                     }
@@ -431,19 +431,21 @@ namespace QuaraTo
                 sku += w.Message;
                 MessageBox.Show(sku, PelnoDex.global.AnwName);
                 Close();
+                return;
                 }
 
             // Zinssätze einlesen
-            if (!PelnoDex.Db.GetRentenTabelle()) Close();
-            if (!PelnoDex.Db.GetSterbeTafeln()) Close();
-            if (!PelnoDex.Db.GetInvTafel()) Close();
-            if (!PelnoDex.Db.GetDRVTafeln()) Close();
+            if (!PelnoDex.Db.GetRentenTabelle()) { Close(); return; }
+            if (!PelnoDex.Db.GetSterbeTafeln()) { Close(); return; }
+            if (!PelnoDex.Db.GetInvTafel()) { Close(); return; }
+            if (!PelnoDex.Db.GetDRVTafeln()) { Close(); return; }
 
             if (!PelnoDex.Db.GetOLGListe())
                 {
                 string sku = "Die Liste der Oberlandesgerichte konnte nicht eingelesen werden!\nDas Programm wird beendet.";
                 MessageBox.Show(sku, PelnoDex.global.AnwName + " - Oberlandesgerichte");
                 Close();
+                return;
                 }
 
             this.Cursor = Cursors.Default;

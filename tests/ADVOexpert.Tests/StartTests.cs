@@ -49,6 +49,7 @@ namespace ADVOexpert.Tests
             f.Dispose();
         }
 
+        // "Beenden" ends the start there: no database is opened after it.
         [Fact]
         public void Fehlende_Parameterdatenbank_wird_gemeldet()
         {
@@ -58,6 +59,7 @@ namespace ADVOexpert.Tests
             {
                 var texte = Starte(out var f, out var titel);
                 Assert.Contains("Die Datenbank '" + global.ParameterDBF + "' wird im Verzeichnis:", texte);
+                Assert.False(global.DbOpen);
             }
             finally
             {

@@ -636,6 +636,7 @@ namespace PelnoDex
 					{
                         string tempFileName = Crypto.DecryptFile(fileName, _salt);
 						System.Runtime.Serialization.IFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+						formatter.Binder = new FallBinder();
 						Stream stream = new FileStream(tempFileName, FileMode.Open, FileAccess.Read);
 						@global.AktFall = (Fall)formatter.Deserialize(stream);
 						stream.Close();
@@ -660,6 +661,34 @@ namespace PelnoDex
 					showValues();
 
 				}
+			}
+		}
+
+		/// <summary>
+		/// A case file comes from elsewhere, so it may build only the case's own types and the lists
+		/// and values they hold; any other type ends the import with its error message.
+		/// </summary>
+		private sealed class FallBinder : System.Runtime.Serialization.SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				Type t = Type.GetType(typeName + ", " + assemblyName);
+				if (t == null || !Erlaubt(t))
+					throw new System.Runtime.Serialization.SerializationException("unzulässiger Typ " + typeName);
+				return t;
+			}
+
+			private static bool Erlaubt(Type t)
+			{
+				if (t.IsArray)
+					return Erlaubt(t.GetElementType());
+				if (t.IsGenericType)
+				{
+					Type d = t.GetGenericTypeDefinition();
+					return (d == typeof(System.Collections.Generic.List<>) || d == typeof(System.ComponentModel.BindingList<>) || d == typeof(Nullable<>))
+						&& Array.TrueForAll(t.GetGenericArguments(), Erlaubt);
+				}
+				return t.Assembly == typeof(Fall).Assembly || t.IsPrimitive || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime);
 			}
 		}
 

@@ -395,14 +395,15 @@ namespace QuaraTo
                         else
                             PelnoDex.global.GotOld = Convert.ToBoolean(drtemp["TakeOver"]);
 
-                        // Proxy settings are mirrored into the INI file. When no proxy is used,
-                        // the entries are blanked so earlier values do not remain.
+                        // Proxy settings are mirrored into the INI file, all but the password, which
+                        // stays empty there. When no proxy is used, the entries are blanked so earlier
+                        // values do not remain.
                         if (PelnoDex.global.Useproxy)
                             {
                             WritePrivateProfileString("ADVOStart", "PROXY", PelnoDex.global.Proxy, Path.GetDirectoryName(Application.ExecutablePath) + "\\ADVOStart.ini");
                             WritePrivateProfileString("ADVOStart", "PROXY_PORT", PelnoDex.global.Proxyport, Path.GetDirectoryName(Application.ExecutablePath) + "\\ADVOStart.ini");
                             WritePrivateProfileString("ADVOStart", "PROXY_USER", PelnoDex.global.Proxyuser, Path.GetDirectoryName(Application.ExecutablePath) + "\\ADVOStart.ini");
-                            WritePrivateProfileString("ADVOStart", "PROXY_PWD", PelnoDex.global.Proxypw, Path.GetDirectoryName(Application.ExecutablePath) + "\\ADVOStart.ini");
+                            WritePrivateProfileString("ADVOStart", "PROXY_PWD", "", Path.GetDirectoryName(Application.ExecutablePath) + "\\ADVOStart.ini");
                             }
                         else
                             {

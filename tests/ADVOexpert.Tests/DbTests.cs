@@ -36,7 +36,7 @@ namespace ADVOexpert.Tests
             Sql("INSERT INTO UnterhaltDaten (FallID, Daten) VALUES (?, ?)", fall.fall_id, daten.ToArray());
         }
 
-        static void Sql(string sql, params object[] werte)
+        public static void Sql(string sql, params object[] werte)
         {
             var cmd = Db.DBFall.CreateCommand();
             cmd.CommandText = sql;

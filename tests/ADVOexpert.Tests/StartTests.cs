@@ -68,6 +68,27 @@ namespace ADVOexpert.Tests
             }
         }
 
+        // The start mirrors the proxy settings into ADVOStart.ini, but not the password.
+        [Fact]
+        public void Proxy_Passwort_steht_nicht_in_der_INI()
+        {
+            var ini = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "ADVOStart.ini");
+            var alt = File.Exists(ini) ? File.ReadAllText(ini) : null;
+            Daten.Sql("UPDATE Einstellungen SET UseProxy = 1, Proxyserver = 'proxy.example', Proxypasswort = 'geheim'");
+            try
+            {
+                Starte(out var f, out var titel);
+                Assert.Contains("PROXY=proxy.example", File.ReadAllText(ini));
+                Assert.DoesNotContain("geheim", File.ReadAllText(ini));
+            }
+            finally
+            {
+                Daten.Sql("UPDATE Einstellungen SET UseProxy = 0, Proxyserver = '', Proxypasswort = ''");
+                if (alt == null) File.Delete(ini);
+                else File.WriteAllText(ini, alt);
+            }
+        }
+
         [Fact]
         public void Eingeschraenkt_wird_kein_Update_angeboten()
         {

@@ -756,10 +756,10 @@ namespace PelnoDex
 
         private void E_Anzahl_Leave(object sender, System.EventArgs e)
         {
-            // The number of persons only refreshes the garnishable amount and the allowance; the
-            // liquidity labels are not recalculated until another field is left.
+            // The number of persons changes the garnishable amount and so the liquidity, which
+            // berechnen works out after it.
             if (global.EingabeOK(E_Anzahl, false, 0, 0, 99999999))
-                Pfandfreibetragberechnen();
+                berechnen();
         }
         //Pfändungsfreigrenzenberechnung
         private void Pfandfreibetragberechnen()
@@ -769,8 +769,7 @@ namespace PelnoDex
             // the current culture matching the "{0:C}" format that wrote it, since only the "€"
             // sign is stripped.
             double e = Convert.ToDouble(A_Einkommen.Text.Replace("€", "").Trim());
-            // A zero or negative garnishable income leaves both result labels unchanged, so they
-            // can still show figures from an earlier input.
+            // A zero or negative garnishable income has nothing garnishable and nothing to keep free.
             if (e > 0)
             {
                 // E_Monat.SelectedIndex is 0-based; adding 1 gives the month number 1 to 12 shown
@@ -781,6 +780,7 @@ namespace PelnoDex
                 A_PfandFreibetrag.Text = String.Format("{0:C}", global.Pfandfreibetrag);
                 return;
             }
+            A_Pfandbetrag.Text = A_PfandFreibetrag.Text = String.Format("{0:C}", 0);
 
         }
 
@@ -800,9 +800,12 @@ namespace PelnoDex
             // income. Example: 2000 net with 200 garnishable gives 1800,00 €.
             A_Liquiditaet1.Text = String.Format("{0:C}", Convert.ToDouble(E_Nettoeinkommen.Text.Replace("€", "").Trim()) - Convert.ToDouble(A_Pfandbetrag.Text.Replace("€", "").Trim()));
             // If liquidity minus the personal allowance is negative, the displayed result is
-            // clamped to 0,00 € and A_J_Liquiditaet1 keeps its earlier value.
+            // clamped to 0,00 €; the average is the single month's liquidity, as below.
             if (Convert.ToDouble(A_Liquiditaet1.Text.Replace("€", "").Trim()) - Convert.ToDouble(E_Selbstbehalt.Text.Replace("€", "").Trim()) < 0)
+            {
                 A_Liquiditaet2.Text = "0,00 €";
+                A_J_Liquiditaet1.Text = A_Liquiditaet1.Text;
+            }
             else
             {
                 // With v starting at 0 and z set to 1, the "average" is just the single month's

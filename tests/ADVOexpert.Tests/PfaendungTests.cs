@@ -37,6 +37,26 @@ namespace ADVOexpert.Tests
             f.Close();
         }
 
+        // A new number of persons, then deductions that leave nothing garnishable, recompute the
+        // garnishable amount and the liquidity; the average follows the liquidity below the allowance.
+        [Fact]
+        public void Personenzahl_und_Abzuege_rechnen_Pfandbetrag_und_Liquiditaet_neu()
+        {
+            var f = Rechne("0", "2500");
+            Ui.Setze(f, "E_Selbstbehalt", "3000");
+            Ui.Rufe(f, "E_Selbstbehalt_Leave");
+            Ui.Setze(f, "E_Anzahl", "1");
+            Ui.Rufe(f, "E_Anzahl_Leave");
+            Assert.Equal("179,89 €", Ui.Text(f, "A_Pfandbetrag"));
+            Assert.Equal("2.320,11 €", Ui.Text(f, "A_Liquiditaet1"));
+            Assert.Equal("2.320,11 €", Ui.Text(f, "A_J_Liquiditaet1"));
+            Ui.Setze(f, "E_Mehrarbeit", "2500");
+            Ui.Rufe(f, "E_Mehrarbeit_Leave");
+            Assert.Equal("0,00 €", Ui.Text(f, "A_Pfandbetrag"));
+            Assert.Equal("2.500,00 €", Ui.Text(f, "A_Liquiditaet1"));
+            f.Close();
+        }
+
         [Fact]
         public void Ohne_Unterhaltspflicht_sind_70_Prozent_pfaendbar()
         {

@@ -286,10 +286,7 @@ namespace PelnoDex
                     KinderFB = 6912;
                     StKl56 = StKl562001;
                     SOLZFREI = (1836 * KZTAB);
-                    // For 2001, RVProz is set only when it is still zero. A non-zero value already
-                    // held is kept.
-                    if (RVProz == 0)
-                        RVProz = 19.1;
+                    RVProz = 19.1;
                     break;
                 case 2002:
                     Soli = 5.5;

@@ -26,6 +26,15 @@ namespace ADVOexpert.Tests
             return s;
         }
 
+        // A Steuer object worked for 2020 and then for 2001 takes 2001's pension rate: 3,000 × 19.1 % / 2.
+        [Fact]
+        public void Rentenbeitrag_2001_nach_einem_spaeteren_Jahr()
+        {
+            var s = Monat(Neu("Steuer"), 2020, 6, 1.1);
+            Monat(s, 2001, 6, 1.1);
+            Assert.Equal(286.50, s.ASt_Rente, 2);
+        }
+
         // Monthly wage tax worked by hand from the official wage-tax program (PAP) of each period.
         [Theory]
         [InlineData("Steuer", 2020, 6, 1.1, 405.16)]

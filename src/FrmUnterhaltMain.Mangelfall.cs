@@ -749,8 +749,10 @@ namespace PelnoDex
 
         /// <summary>
         /// This sets the child benefit by the child's rank in the family. From 2023 one amount per
-        /// year applies to every child; before, 2016 and every other year have their own amounts. Manually entered
-        /// values are never overwritten, and a rank below 1 leaves the value unchanged.
+        /// year applies to every child; before, each year from 2002 has its own amounts, and earlier
+        /// years get those of 2010 to 2014, as does 2015, whose retroactive raise does not count under
+        /// § 1612b BGB. Manually entered values are never overwritten, and a rank below 1 leaves the
+        /// value unchanged.
         /// </summary>
         private void F_Kindergeld(ref Kind kind, int kcount)
         {
@@ -762,6 +764,19 @@ namespace PelnoDex
             {
                 if (kind.Manuel == false)
                     kind.Kindergeld = jahr >= 2026 ? 259 : jahr == 2025 ? 255 : 250;
+            }
+            else if (jahr >= 2017 || jahr == 2009)
+            {
+                // The first and second child get the year's amount, the third 6 € and every further
+                // child 31 € more: 2009 164, 2017 192, 2018 194, from July 2019 204, 2021 219.
+                decimal betrag = jahr >= 2021 ? 219 : jahr == 2020 || jahr == 2019 && datum.Month >= 7 ? 204 : jahr >= 2018 ? 194 : jahr == 2017 ? 192 : 164;
+                if (kind.Manuel == false && kind.rank > 0)
+                    kind.Kindergeld = betrag + (kind.rank == 3 ? 6 : kind.rank > 3 ? 31 : 0);
+            }
+            else if (jahr >= 2002 && jahr <= 2008)
+            {
+                if (kind.Manuel == false && kind.rank > 0)
+                    kind.Kindergeld = kind.rank > 3 ? 179 : 154;
             }
             else if (jahr == 2016)
             {

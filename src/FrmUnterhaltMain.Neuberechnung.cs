@@ -136,7 +136,7 @@ namespace PelnoDex
                 {
                     if (@global.AktFall.BBAObergrenze > 0)
                     {
-                        @global.AktFall.Ehefrau.Berufsb_Aufwendungen.Pauschal_Summe = @global.FuBBA(@global.AktFall.Ehefrau.Erwerbseinkommen.monatl_Nettoeinkommen * @global.AktFall.Ehemann.Berufsb_Aufwendungen.Pauschal_Prozent / 100);
+                        @global.AktFall.Ehefrau.Berufsb_Aufwendungen.Pauschal_Summe = @global.FuBBA(@global.AktFall.Ehefrau.Erwerbseinkommen.monatl_Nettoeinkommen * @global.AktFall.Ehefrau.Berufsb_Aufwendungen.Pauschal_Prozent / 100);
                     }
                     else
                     {
@@ -366,10 +366,11 @@ namespace PelnoDex
                                     decimal rest = @global.AktFall.Ehemann.anrechenbares_Einkommen - @global.AktFall.Kindes_Unterhalt - @global.F_Selbstbehalt(2);
                                     decimal summe = alter + krank + elementar;
                                     // The shortfall is taken from old-age provision first and only
-                                    // the excess from elementary support. Example: alter 200,
-                                    // krank 150, elementar 900, rest 1000 gives summe 1250 and
-                                    // fehlbetrag 250, so alter becomes 0 and elementar 850; with
-                                    // rest 1100 the fehlbetrag is 150 and only alter drops, to 50.
+                                    // the excess from elementary support, which goes no lower than
+                                    // 0. Example: alter 200, krank 150, elementar 900, rest 1000
+                                    // gives summe 1250 and fehlbetrag 250, so alter becomes 0 and
+                                    // elementar 850; with rest 1100 the fehlbetrag is 150 and only
+                                    // alter drops, to 50.
                                     decimal fehlbetrag = summe - rest;
                                     decimal neuAlter = alter;
                                     decimal neuElementar = elementar;
@@ -377,7 +378,7 @@ namespace PelnoDex
                                     {
                                         neuAlter = 0m;
                                         fehlbetrag -= alter;
-                                        neuElementar = elementar - fehlbetrag;
+                                        neuElementar = Math.Max(0m, elementar - fehlbetrag);
                                     }
                                     else
                                     {
@@ -685,7 +686,7 @@ namespace PelnoDex
             // without asking.
             @global.AktFall.bedkont = true;
             // Ends at bracket 1 at the latest, so the loop terminates even if the remainder never
-            // reaches the control amount.
+            // reaches the control amount. Each lowered bracket is held to its own control amount.
             while (@global.AktFall.Rest_Einkommen < dbedtest && @global.AktFall.Ehemann.Einkommensstufe > 1)
             {
                 @global.AktFall.Ehemann.Einkommensstufe -= 1;
@@ -716,6 +717,7 @@ namespace PelnoDex
                 R3.Text = string.Format("{0:C}", @global.AktFall.Gatten_Unterhalt);
                 @global.AktFall.Rest_Einkommen = @global.AktFall.Ehemann.anrechenbares_Einkommen - @global.AktFall.Kindes_Unterhalt - @global.AktFall.Gatten_Unterhalt - @global.AktFall.Weiterer_Unterhalt;
                 R7.Text = string.Format("{0:C}", @global.AktFall.Rest_Einkommen);
+                dbedtest = Convert.ToDecimal(Db.Wert(Db.DBParameter, "SELECT Bedarfskontrollbetrag FROM DTabelle_Raw WHERE Stufe = ? AND Jahr = ? AND Monat <= ? ORDER BY Jahr, Monat DESC", @global.AktFall.Ehemann.Einkommensstufe, oldyear, month));
             }
         }
     }

@@ -8,7 +8,7 @@ namespace PelnoDex
     /// <summary>
     /// Mangelfall in spousal maintenance: the obligor keeps less than his Selbstbehalt, so elementary
     /// and old-age provision maintenance must be cut to what is left (rest). The proposal takes the
-    /// shortfall from the old-age provision first, then from the elementary maintenance; both can be changed.
+    /// shortfall from the old-age provision first, then from the elementary maintenance down to 0; both can be changed.
     /// </summary>
     public class frmMangel : Form
     {
@@ -37,7 +37,7 @@ namespace PelnoDex
             if (fehlbetrag > alter)
             {
                 r_alter = 0;
-                r_elementar = elementar - (fehlbetrag - alter);
+                r_elementar = Math.Max(0, elementar - (fehlbetrag - alter));
             }
             else
                 r_alter = alter - fehlbetrag;
@@ -57,7 +57,8 @@ namespace PelnoDex
                 MessageBox.Show("Bitte gültige Beträge eingeben.", global.AnwName);
                 return;
             }
-            if (el + al + krank > rest)
+            // The health provision is never cut, so where it alone exceeds the rest, both stay 0.
+            if (el + al > Math.Max(0, rest - krank))
             {
                 MessageBox.Show("Elementar-, Altersvorsorge- und Krankenvorsorgeunterhalt dürfen zusammen " + rest.ToString("C") + " nicht übersteigen.", global.AnwName);
                 return;

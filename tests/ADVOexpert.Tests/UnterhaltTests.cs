@@ -58,6 +58,60 @@ namespace ADVOexpert.Tests
             f.Dispose();
         }
 
+        // A flat rate of 10 % typed for the spouse (frmberuf) is hers alone: 100 EUR of her 1,000, not the obligor's 5 %.
+        [Fact]
+        public void Pauschale_des_Gatten_mit_eigenem_Prozentsatz()
+        {
+            Einkommen("3000", "1000");
+            global.AktFall.Ehefrau.Berufsb_Aufwendungen.Pauschal_Prozent = 10;
+            Ui.Rufe(f, "showValues");
+            Assert.Equal(string.Format("{0:C}", 100m), Ui.Text(f, "B3"));
+            f.Dispose();
+        }
+
+        // 4,000 EUR less 150 is group 6, one down for three dependants. Stepping down, each group is held to its
+        // own control amount: group 2 leaves 1,782 EUR, which keeps its 1,750, so the bracket stops there.
+        [Fact]
+        public void Bedarfskontrolle_misst_die_niedrigere_Gruppe_an_ihrem_Kontrollbetrag()
+        {
+            global.AktFall.Mangelfallkontrolle = true;
+            global.AktFall.showbedwarning = false;
+            global.AktFall.showredwarning = false;
+            Einkommen("4000", "0");
+            Kinder(8, 13);
+            Assert.Equal(2, global.AktFall.Ehemann.Einkommensstufe);
+            Assert.Equal(1782m, global.AktFall.Rest_Einkommen);
+            f.Dispose();
+        }
+
+        // 2,650 EUR less 5 % and the health provision of 300 leave 161 EUR above the self-retention after
+        // the child: the health provision is kept, and the elementary support goes to 0, not below.
+        [Fact]
+        public void Mangelfall_ohne_Rueckfrage_kuerzt_den_Elementarunterhalt_nicht_unter_null()
+        {
+            global.AktFall.showavuwarning = false;
+            global.AktFall.showredwarning = false;
+            Ui.Setze(f, "B8", "300");
+            Ui.Rufe(f, "B8_Leave");
+            Einkommen("2650", "0");
+            Kinder(8);
+            Assert.Equal(2, global.AktFall.Mangelstufe);
+            Assert.Equal(0m, global.AktFall.Elementarunterhalt);
+            Assert.Equal(300m, global.AktFall.Summe_Unterhalt);
+            f.Dispose();
+        }
+
+        // Child benefit of the calculation year: 204 EUR in 2020, half of it credited.
+        [Fact]
+        public void Kindergeld_des_Berechnungsjahres()
+        {
+            global.AktFall.Berechnungsdatum = "01.06.2020";
+            Einkommen("3000", "1000");
+            Kinder(8);
+            Assert.Equal(102m, global.AktFall.Kinder[0].Kindergeld);
+            f.Dispose();
+        }
+
         [Fact]
         public void Neuer_Fall_nach_Loeschen_rechnet_den_Ehegattenunterhalt_wie_ein_frisch_geoeffneter()
         {
